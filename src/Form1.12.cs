@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Data.OleDb;
 using BarcodeLib;
 using TranspControl;
-using ExcelLibrary.SpreadSheet;
 using System.Linq;
 using System.Web;
 using System.Runtime.InteropServices.ComTypes;

@@ -5,12 +5,9 @@ using System.Drawing.Drawing2D;
 using System.IO;
 using System.Windows.Forms;
 using BarcodeLib;
-using net.yadaq.DataMatrix;
-using Project_ID_Card_Part1.CustumConrolForm;
 using Project_ID_Card_Part1.Properties;
 using ThoughtWorks.QRCode.Codec;
 using System.Collections.Generic;
-using net.yadaq.DataMatrix.Options;
 
 #endregion
 

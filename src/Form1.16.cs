@@ -3,13 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using System.Resources;
-using ThoughtWorks.QRCode.Codec.Data;
 using ThoughtWorks.QRCode.Codec;
-using CSPreview;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Diagnostics;
-using Bzns_Card_Designer.Properties;
 using Bzns_Card_Designer;
 using Project_ID_Card_Part1.Forms;
 

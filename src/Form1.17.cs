@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using Barcode_Software;
 using System.Collections.Generic;
 using BarcodeLib;
-using RulerControl;
 using System.Drawing.Imaging;
 using TranspControl;
 

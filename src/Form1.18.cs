@@ -2,9 +2,6 @@ using System;
 using System.IO.Ports;
 using BarcodeLib;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
-using Project_ID_Card_Part1.Serialization;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
@@ -17,8 +14,6 @@ using System.Runtime.ConstrainedExecution;
 using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
-using myPicBoxDemo;
-using Project_ID_Card_Part1.Utils;
 
 namespace Project_ID_Card_Part1
 {

@@ -1,5 +1,4 @@
 #region Dynamic
-using Face_Detect;
 using System;
 using System.Collections.Generic;
 using System.IO;

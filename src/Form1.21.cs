@@ -10,13 +10,9 @@ using System.Xml;
 using System.Xml.XPath;
 using DataMatrix.net;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using SYSDATE = System.DateTime;
 using Microsoft.Win32.SafeHandles;
 using System.Security.Cryptography;
-using RulerControl;
-using NamedImageControl;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using Excel;
@@ -24,7 +20,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Security;
 using System.IO.Compression;
 using System.Management;
-using Face_Detect;
 namespace Project_ID_Card_Part1
 {
     public partial class Form1 : Form

@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.ComponentModel.Design;
-using ThoughtWorks.QRCode.Codec.Data;
 using ThoughtWorks.QRCode.Codec;
 using BarcodeLib;
 using DataMatrix.net;

@@ -12,8 +12,6 @@ using System.Globalization;
 using System.Xml.Serialization;
 using System.Data.OleDb;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.Net.Mail;
 using System.Security.Cryptography;
 using System.Threading;

@@ -10,29 +10,15 @@ using System.Data.OleDb;
 using System.IO;
 using Excel;
 using System.Linq;
-using Barcode_Software.Toolbox_Class;
 using Microsoft.Win32;
 using System.Drawing.Imaging;
-using Barcode_Software.Barcode_Software;
 using System.Management;
-using Barcode_Software.License_File;
-using ELTETIX_Rich_Snippet_Generator.Class_src;
-using ELTETIX_Rich_Snippet_Generator.Class_src.Data_Grid_File;
 using BarcodeLib;
-using Barcode_Software.Toolbox_Class.mail;
 using System.Text.RegularExpressions;
-using Barcode_Software.barcode_toolbox_commonfiles;
-using Barcode_Software.Impinj_Reader_Class;
-using ThoughtWorks.QRCode.Codec.Util;
 using ThoughtWorks.QRCode.Codec;
 using System.Threading;
 using System.Runtime.InteropServices;
 using DirectShowLib;
-using Barcode_Software.Database_Class;
-using Bzns_Card_Designer.Form_2_Document_Frm;
-using Bzns_Card_Designer.Form_2_File.clsHorizontalScrollableTabPanel.FlowLayout;
-using Bzns_Card_Designer.Form_2_File.UserDefine_controlClass;
-using BZNS;
 #pragma warning disable 612,618
 
 namespace Project_ID_Card_Part1

@@ -6,12 +6,10 @@ using System.Data.OleDb;
 
 using System.Data.Sql;
 using System.Data.SqlClient;
-using Project_Visitor_Card_Designing_Software;
 using System.Threading;
 using ExHtmlEditor;
 using BarcodeLib;
 using Excel = Microsoft.Office.Interop.Excel;
-using RulerControl;
 using System.Security.Cryptography;
 using PdfSharp.Pdf;
 using Project_ID_Card_Part1;

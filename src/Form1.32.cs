@@ -8,25 +8,12 @@ using System.Windows.Forms;
 using BarcodeLib;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using Project_ID_Card_Part1.Class_Folder;
-using Project_ID_Card_Part1.New_Card_Template_Folder;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using System.Management;
 using System.Media;
-using Excel_Office;
 using Image = System.Drawing.Image;
-using Face_Detect;
-using Visitor_id_Card_New.Card_Sizes_files;
-using Project_ID_Card_Part1.Layer;
-using Project_ID_Card_Part1.Visitor_id_Card_New.card_newui_des_file;
-using Project_ID_Card_Part1.Visitor_id_Card_New.card_newui_des_file.Visitor_Visiting_id_Card.Visitor_id_Card;
-using Project_ID_Card_Part1.Visitor_id_Card_New.card_newui_des_file.Face_Photo_Recognition.FaceRecog_WithCam;
-using Card;
-using Project_ID_Card_Part1.New_id_Card_UI_Class.usercontrol.Image_Effects;
-using Project_ID_Card_Part1.New_id_Card_UI_Class.UserFormClass;
-using Card_Designer;
 using Project_ID_Card_Part1.Properties;
 
 namespace Project_ID_Card_Part1

@@ -10,18 +10,8 @@ using System.Windows.Forms;
 using BarcodeLib;
 using DataMatrix;
 using DataMatrix.net;
-using Project_ID_Card_Part1.Excel_Package;
-using Project_ID_Card_Part1.Excel_Package.CellTypes;
-using Project_ID_Card_Part1.Excel_Package.Enums;
-using Project_ID_Card_Part1.Excel_Package.Headers;
-using Project_ID_Card_Part1.Excel_Package.List;
-using Project_ID_Card_Part1.Excel_Package.Main;
-using Project_ID_Card_Part1.Excel_Package.Utils;
 using Project_ID_Card_Part1.Properties;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
-using WebCam_Capture;
 using System.IO.Ports;
 
 

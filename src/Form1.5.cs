@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Drawing.Drawing2D;
 using System.Management;
 using System.Data.OleDb;
-using Face_Detect;
 using Project_ID_Card_Part1.Properties;
 using Excel = Microsoft.Office.Interop.Excel;
 

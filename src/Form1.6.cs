@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Collections.Generic;
 using Bzns_Card_Designer;
-using Face_Detect;
 using Microsoft.Win32;
 using System.Collections;
 using PdfSharp;

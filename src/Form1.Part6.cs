@@ -13,9 +13,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DS = DirectShowLib;
 using BarcodeLib;
-using MessagingToolkit.QRCode.Codec;
 using ThoughtWorks.QRCode.Codec;
-using MessagingToolkit.QRCode.ErrorCorrectLevel;
 using DataMatrix;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
@@ -24,11 +22,6 @@ using Lyquidity.UtilityLibrary.Controls;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using Microsoft.Office.Interop.Excel;
-using Gma.QrCodeNet.Encoding;
-using Gma.QrCodeNet.Encoding.Windows.Render;
-using RM = Microsoft.Performance.ResponseTime.Measurement;
-using IP = BuildCardModule.Image_Processing;
-using BIP.BarcodeTypes; 
 
 namespace Project_ID_Card_Part1
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using AForge.Controls;
-using AForge.Video.DirectShow;
 using BarcodeLib;
-using CodeWord1;
-using MySql.Data.MySqlClient;
-using pridetor_Type_of_Card_ID_Design.temp_design_const;
-using AForge.Imaging.Filters;
-using Project_ID_Card.Connection;
 using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
-using ControlCollection.Common;
 using PdfSharp.Drawing.BarCodes;
 using ZXing.QrCode;
 using ZXing;
@@ -22,23 +14,12 @@ using System.Threading;
 using Excel = Microsoft.Office.Interop.Excel;
 using ZXing.Common;
 using ZXing.Datamatrix;
-using XRCodeDemo.Models;
 using ZXing.Datamatrix.Internal;
 using ZXing.Datamatrix.Encoder;
 using ZXing.QrCode.Internal;
 using System.Drawing.Text;
-using ControlCollection;
-using ControlCollection.Common.Exchange;
-using Ionic.Zip;
-using ProjectID_CardTemplate_Demo.Control_Element_Class;
-using CCID_Card_Design;
-using CCID_Card_Design.Control_Element_Class;
-using ControlCollection.Common.DataObjects.Image;
 
-using RulerControl1;
-using Project_ID_Card;
 using System.Net.NetworkInformation;
-using RulerControl1.RulerClasses;
 
 
 namespace Project_ID_Card_Part1

@@ -17,7 +17,6 @@ using System.Net.Mail;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 
 
 namespace Project_ID_Card_Part1

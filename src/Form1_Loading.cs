@@ -4,12 +4,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 using System.IO;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using RulerControl;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using DirectShowLib;
@@ -18,7 +15,6 @@ using DataMatrix;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
 using System.Data.Odbc;
-using Face_Detect;
 
 
 namespace Project_ID_Card_Part1

@@ -4,19 +4,11 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml.XPath;
 using System.Xml.Xsl;
-using EZBarcodeV2;
 using System.Management;
 using DirectShowLib;
 using System.Drawing.Imaging;
-using MiFare_S1;
-using Multiple_Visitor_Data_Fill;
-using EZ_Settings_Utility;
-using ExportFileNameReader;
 using System.Linq;
 using System.Reflection.Emit;
-using View.WinForm;
-using BrightIdeasSoftware;
-using Project_ID_Card_Part1.Action;
 
 namespace Project_ID_Card_Part1
 {

@@ -12,12 +12,10 @@ using System.Drawing.Imaging;
 using System.Data.SqlClient;
 using Excel;
 using System.Data.OleDb;
-using FaceDetect;
 using DirectShowLib;
 using System.Reflection;
 using ThoughtWorks.QRCode.Codec;
 using DataMatrix.net;
-using ns;
 
 #endregion
 

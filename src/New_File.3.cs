@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using TranspControl;
 using System.Xml.Serialization;
 using CtrlCloneTst;
-using Signature;
 
 namespace Project_ID_Card_Part1
 {

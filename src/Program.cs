@@ -11,13 +11,7 @@ using System.Threading;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 
-using Barcode_Software.Class_files;
-using Barcode_Software.Forms.SW_Details_Forms;
 using Barcode_Software.Forms;
-using Barcode_Software.Forms.Book_Forms;
-using Barcode_Software.Forms.Logic_Forms;
-using Barcode_Software.V2_Class;
-using Barcode_Software.V2_Forms;
 using Online_Activation;
 
 namespace Project_ID_Card_Part1{

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using ColumnLibrary;
 using Project_ID_Card_Part1.Forms;
 using System.Management;
 using Barcode_Software;

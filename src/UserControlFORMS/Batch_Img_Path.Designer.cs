@@ -7,26 +7,10 @@ using BarcodeLib;
 using System.Drawing;
 using Microsoft.Win32;
 using System.Drawing.Printing;
-using Project_ID_Card_Part1.Forms.Card_BackGround;
-using Project_ID_Card_Part1.Forms.BarCode_Property;
-using Project_ID_Card_Part1.Forms.BarCode_Property.BarCode_Image_Generation_Property;
-using Project_ID_Card_Part1.Forms.Texting;
-using Project_ID_Card_Part1.Forms.QRCode_Property;
-using Project_ID_Card_Part1.Forms.Print_And_View;
-using Project_ID_Card_Part1.Forms.DataSet;
-using Project_ID_Card_Part1.Spread_Sheet_Forms;
-using Project_ID_Card_Part1.Forms.Camera_Property;
-using Project_ID_Card_Part1.Forms.Photo_Property;
-using Project_ID_Card_Part1.Project_setting;
-using Project_ID_Card_Part1.Forms.Text_Box_property;
-using Project_ID_Card_Part1.Forms.Card_Picture_Close_Border;
-using Project_ID_Card_Part1.Forms.Layout_Setting;
 using ThoughtWorks.QRCode.Codec;
 using System.Xml.Serialization;
 using System.IO.Ports;
-using Project_ID_Card_Part1.BarCode_User_Control;
 using System.Diagnostics.Eventing.Reader;
-using Project_ID_Card_Part1.Requirements;
 using Project_ID_Card_Part1.Properties;
 
 namespace Project_ID_Card_Part1.UserControlFORMS

@@ -1,6 +1,5 @@
 using Project_ID_Card_Part1.Forms;
 using Project_ID_Card_Part1.Forms.Card_Creation_mode;
-using ns;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ATPMain;
-using Bzns_Barcode_Control_Final;
 
 namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 {

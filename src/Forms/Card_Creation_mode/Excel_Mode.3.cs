@@ -1,7 +1,4 @@
 using Microsoft.Win32;
-using Project_ID_Card_Part1.Create_Card_To_File;
-using Project_ID_Card_Part1.Data_Base;
-using Project_ID_Card_Part1.Delete_Card_Image;
 using Project_ID_Card_Part1.Properties;
 using System;
 using System.Data;

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
-using CardTypeDLL;
-using Project_ID_Card_Part1.Forms.MyAppGallery;
 using System.Drawing.Imaging;
-using RenlaLinSoftware;
 namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 {
     public partial class Excel_Mode : Form

@@ -8,11 +8,8 @@ using Barcode_Software;
 using BarcodeLib;
 using Excel;
 using PdfSharp.Drawing;
-using Project_ID_Card_Part1.Barcoding_Function.Excel_Data;
 using Project_ID_Card_Part1.Forms;
-using Project_ID_Card_Part1.Forms.XML_Data;
 using Project_ID_Card_Part1.UserControlFORMS;
-using Project_ID_Card_Part1.UserControlFORMS._4_Printer_Select;
 
 namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 {

@@ -1,5 +1,4 @@
 using Excel;
-using Project_ID_Card_Part1.NativeHelper.Controls;
 using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1.Forms.Card_Creation_mode

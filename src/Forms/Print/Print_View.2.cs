@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Project_ID_Card_Part1.Design;
 using Bzns_Card_Designer;
 
 namespace Project_ID_Card_Part1.Forms.Print

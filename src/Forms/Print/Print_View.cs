@@ -9,7 +9,6 @@ using System.Management;
 using System.Resources;
 using System.Runtime.Serialization.Formatters.Binary;
 using Project_ID_Card_Part1;
-using Project_ID_Card_Part1.DATABASE_CONNECTION;
 namespace Project_ID_Card_Part1.Forms.Print
 {
     public partial class Print_View : Form

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Drawing.Imaging;
-using Project_ID_Card_Part1.Forms.Fill_User_Profile;
 
 namespace Project_ID_Card_Part1.Forms.User_Profile
 {
