@@ -10,7 +10,7 @@ namespace Project_ID_Card_Part1
         public static void Populate_ListBox_Acc_to_CardType(ListBox MyList_Box, CARD_CATEGORY My_CardCategory)
         {
             MyList_Box.Items.Clear();
-            if (My_CardCategory == CARD_CATEGORY.ID_Card)
+            if (My_CardCategory == CARD_CATEGORY.PVC_Card)
             {
                 MyList_Box.Items.AddRange(Form1.mainobj.Card_Size_name);
             }
@@ -45,7 +45,7 @@ namespace Project_ID_Card_Part1
             }
             // For ID_Card the parsed item text always replaces the custom values, so this branch
             // needs a real item string even when the index is -1.
-            if (My_CardCategory == CARD_CATEGORY.ID_Card)
+            if (My_CardCategory == CARD_CATEGORY.PVC_Card)
             {
                 //(3.43 x 1.37 INCHES)   or in MM
                 //(88 x 35.4 MM)

@@ -8,6 +8,7 @@ using System.Drawing.Drawing2D;
 using DataMatrix;
 using ThoughtWorks.QRCode.Codec; // for Qr Code detail we are using this Library
 using DataMatrix.net;  // For DataMatrix Code
+using TranspControl;
 namespace Project_ID_Card_Part1
 {
     /// <summary>
@@ -181,6 +182,11 @@ namespace Project_ID_Card_Part1
         /// it null.
         /// </summary>
         public DataTable MY_BatchProcessing_Table { get; set; }
+
+        /// <summary>
+        /// An empty entry whose properties are set one by one (Form1.Get_Undo_Redo_Snapshot).
+        /// </summary>
+        public Class1() { }
         
         /// <summary>
         /// Builds the entry for one element on a side. All values are stored as given, with no

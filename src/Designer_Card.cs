@@ -251,7 +251,7 @@ namespace Project_ID_Card_Part1
         /// Starts at 100; the shadow's value below starts at 50.
         /// </summary>
         private int transparacy = 100;
-        private Project_ID_Card_Part1.Fillstyle fill_style = Project_ID_Card_Part1.Fillstyle.Solid;
+        private TranspControl.Fillstyle fill_style = TranspControl.Fillstyle.Solid;
         private HatchStyle Hatsh_stl = HatchStyle.BackwardDiagonal;
         private Color outline_color = Color.Black;
         private int outlne_width = 1;
@@ -420,7 +420,7 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        public Project_ID_Card_Part1.Fillstyle FILL_STYLE
+        public TranspControl.Fillstyle FILL_STYLE
         {
             get
             {

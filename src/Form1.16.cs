@@ -479,7 +479,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 Mypanel tem_panel;
-                if (MyCard_Active_Side == ACTIVE_SIDE.FRNT)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     tem_panel = canvas;
                 }
@@ -949,7 +949,7 @@ namespace Project_ID_Card_Part1
                 Template_Tab_Click_N_Show();
                 CardRHS_Properties_TabControl.Dock = DockStyle.Fill;
                 pb.HideHandles();
-                if (MyCard_Active_Side == ACTIVE_SIDE.FRNT)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     mainobj.Reset_RHS_Control();
                     Right_Side_Properties.Show_RightSide_Properties(this, canvas);

@@ -22,12 +22,6 @@ namespace Project_ID_Card_Part1
 
         #region "Label,Text Fields"
 
-        public enum ACTIVE_SIDE
-        {
-            Side_1 = 1,
-            Side_2 = 2
-        };
-
         #endregion
         /// <summary>
         /// Sets MyControl_visible on every text and picture item of the side. Returns false if an
@@ -275,7 +269,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 Mypanel mypn_obj = canvas;
-                if (MyCard_Active_Side == Form1.ACTIVE_SIDE.Side_2)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_2)
                 {
                     mypn_obj = side2;
                 }

@@ -514,7 +514,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         public void update_dynamic_image_and_path(string imagepath, string ctrl_id, bool control_visiblty)
         {
-            if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+            if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
             {
                 try
                 {
@@ -671,7 +671,7 @@ namespace Project_ID_Card_Part1
                     txtbox.TextChanged += new EventHandler(Visitor_Dyn_Ctrl_TextChanged);
                 }
                 txtbox.Enabled = visible;
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     groupBox_new_frnt_Fields.Controls.Add(txtbox);
 
@@ -791,7 +791,7 @@ namespace Project_ID_Card_Part1
                 Textaslbl.Enabled = visible;
                 CheckBox addchk_CB = new CheckBox();
                 addchk_CB.Checked = visible;
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     groupBox_new_frnt_label.Controls.Add(Textaslbl);
                     Textaslbl.BorderStyle = BorderStyle.Fixed3D;
@@ -864,7 +864,7 @@ namespace Project_ID_Card_Part1
             {
                 checkbox_right.CheckedChanged += new EventHandler(Visitor_Dyn_Ctrl_CheckedChanged);
 
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     groupBox_new_frnt_Fields.Controls.Add(checkbox_right);
 
@@ -970,7 +970,7 @@ namespace Project_ID_Card_Part1
             {
                 checkbox_left.CheckedChanged += new EventHandler(Visitor_Dyn_Ctrl_CheckedChanged);
 
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     groupBox_new_frnt_label.Controls.Add(checkbox_left);
                     checkbox_left.Top = 15 + F_Lbl_Cnt * 30;
@@ -1037,7 +1037,7 @@ namespace Project_ID_Card_Part1
             try
             {
 
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     string im_path = "";
                     if (mycontrolid == "")
@@ -1134,7 +1134,7 @@ namespace Project_ID_Card_Part1
             string lMycontrol_IDname = "";
             if (ctrl_id == "")
             {
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     lMycontrol_IDname = "F_Photo" + field_Front.ToString();
                 }
@@ -1166,7 +1166,7 @@ namespace Project_ID_Card_Part1
                 Pbox = new T_PicBox();
                 if (ctrl_id == "")
                 {
-                    if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                    if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                     {
                         Pbox.MyControl_IDname = "F_Photo" + field_Front.ToString();
                     }

@@ -41,7 +41,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 Mypanel template_panel;
-                if (MyCard_Active_Side == ACTIVE_SIDE.FRONT)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     template_panel = canvas;
                 }
@@ -206,7 +206,7 @@ namespace Project_ID_Card_Part1
             {
                 // "F" or "B" tells the value setter which card side is currently shown.
                 string selected_case = "";
-                if (MyCard_Active_Side == ACTIVE_SIDE.FRONT)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     selected_case = "F";
                 }

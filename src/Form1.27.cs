@@ -1018,7 +1018,7 @@ namespace Project_ID_Card_Part1
             {
                 // Only the active side is searched. Side two uses side2, which must exist when
                 // side one is not active.
-                if (MyCard_Active_Side == ACTIVE_SIDE.ONE)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     foreach (Control _ctrl in canvas.Controls)
                     {

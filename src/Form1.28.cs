@@ -23,21 +23,26 @@ using DirectShowLib;
 
 namespace Project_ID_Card_Part1
 {
-    enum StartPage_Option
+    public enum StartPage_Option
     {
         SingleLiveMode,
         ExcelMode,
         GroupLiveMode,
-        DataBase_Mode
+        DataBase_Mode,
+        Template,
+        Wizard,
+        OpenFile,
+        None
     }
-    enum ACTIVE_SIDE
+    public enum ACTIVE_SIDE
     {
         Side_1,
         Side_2
     }
 
-    enum CARD_CATEGORY
+    public enum CARD_CATEGORY
     {
+        PVC_Card,
         Paper,
         Proximity,
         Paper_Slip,

@@ -46,7 +46,7 @@ namespace Project_ID_Card_Part1
                 
                 // In the scratch and wizard modes there is nothing to update unless the data grid
                 // is shown and holds at least two rows.
-                if ((MyCard_StartPage_Option == StartPage_Option.Start_From_Scratch) || (mainobj.MyCard_StartPage_Option == StartPage_Option.Wizard))
+                if ((MyCard_StartPage_Option == StartPage_Option.Template) || (mainobj.MyCard_StartPage_Option == StartPage_Option.Wizard))
                 { if (!this.dataGridView_Card_Data.Visible) { return; } if (this.dataGridView_Card_Data.Rows.Count <= 1) {return;} }
 
 
@@ -61,7 +61,7 @@ namespace Project_ID_Card_Part1
                 if ((tem_excel_col_name == false && tem_ser_path_name == false))
                 {
 
-                    if ((tem_img_name == "Fup_Photo") && ((MyCard_StartPage_Option == StartPage_Option.Start_From_Scratch) || (mainobj.MyCard_StartPage_Option == StartPage_Option.Wizard)))
+                    if ((tem_img_name == "Fup_Photo") && ((MyCard_StartPage_Option == StartPage_Option.Template) || (mainobj.MyCard_StartPage_Option == StartPage_Option.Wizard)))
                     {
                         // A photo control bound to neither a spreadsheet column nor a series is
                         // turned into a series-bound control here. Only the control named

@@ -427,7 +427,7 @@ namespace Project_ID_Card_Part1
                     {
                         ((OrientedTextLabel)mainobj.c).ForeColor1 = temp.BackColor;
                         ((OrientedTextLabel)mainobj.c).ForeColor2 = temp.BackColor;
-                        this.mainobj.Repaint_card_canvas();
+                        mainobj.Repaint_card_canvas();
                         mainobj.themeColorPickerToolStripSplitButton1.ForeColor = temp.BackColor;
                         Bzns_Card_Designer.Right_Side_Properties.RHS_Update_ForeColor1 = temp.BackColor;
                         Bzns_Card_Designer.Right_Side_Properties.RHS_Update_ForeColor2 = temp.BackColor;
@@ -483,7 +483,7 @@ namespace Project_ID_Card_Part1
 
                         Rectangle rect = new Rectangle(0, 0, temp.Width, temp.Height);
                         System.Drawing.Drawing2D.GraphicsPath FormPath = new System.Drawing.Drawing2D.GraphicsPath();
-                        if (temp.LABLE_SHAPE == Lable_Shape.Rectangle)
+                        if (temp.LABLE_SHAPE == Lable_Shape.Reactangle)
                         {
                             temp.Region = new Region(rect);
                             card_rb_rectangle.Checked = true;

@@ -35,20 +35,8 @@ namespace Project_ID_Card_Part1
         public DataGridView dataGridView_Card_Data;
         public DataGridView listBox_gp_mode_data;
         bool dyn_ctrl_created = false;
-        public string blank_def_img_path = "";
-        public string Water_Mark_default_Text = "";
         public ToolStripComboBox View_toolstrip_combobox;
-        public StartPage_Option MyCard_StartPage_Option { get; set; }
-        public ACTIVE_SIDE MyCard_Active_Side { get; set; }
-        public Lable_Shape MyCard_LabelSahpe { get; set; }
-        public int MyCard_crnr_radius { get; set; }
-        public PRESET MyCard_Preset { get; set; }
-        public CARD_CATEGORY MyCard_Category { get; set; }
-        public string MyCard_Category_SubType { get; set; }
-        public string MyCard_Name { get; set; }
         string Currrnt_Zoom_Value = "100%";
-        public Stack<List<Class1>> Ucontrol = new Stack<List<Class1>>();
-        public Stack<List<Class1>> Ucontrol_side2 = new Stack<List<Class1>>();
         /// <summary>
         /// Rebuilds one saved undo/redo record. Records of type "side1" and "side2" restore the
         /// card face settings. The other types recreate one element and hand it to Undo_Adder. Any

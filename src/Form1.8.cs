@@ -7,31 +7,15 @@ namespace Project_ID_Card_Part1
 {
     public partial class Form1 : Form
     {
-        public int   MyCard_crnr_radius { get; set; }
         public bool  loading_card = false;
-        public float Final_IDcard_Width;
-        public float Final_IDcard_Height;
 
-        public string ctrl_is_lock_msg_str;
-        public Mypanel canvas, Activepanel;
-        public static Form1 mainobj;
-        public PickBox pb;
-        public Control Selected_Control;
-
-        public Control c;
-        public Mypanel side2;
+        public Mypanel Activepanel;
 
 
         private Size      OriginalImageSize;
         private Size      ModifiedImageSize;
         private bool      check_card_limit_value_set = false;
         private int       last_size_list_sel = 0;
-        public  Color     Selected_Side_Clr;
-        private float     Previous_Zoom_Value_For_Cut_Copy = 0.0f;
-
-        public StartPage_Option MyCard_StartPage_Option { get; set;}
-        public ACTIVE_SIDE      MyCard_Active_Side      { get; set;}
-        public Lable_Shape      MyCard_LabelSahpe { get; set;}
 
 
 

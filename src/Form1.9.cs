@@ -36,7 +36,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -54,7 +54,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -103,7 +103,7 @@ namespace Project_ID_Card_Part1
             {
                 OpenFileDialog ofd = new OpenFileDialog();
                 ofd.Title = "Select Image";
-                ofd.Filter = this.mainobj.image_file_ext_filter;
+                ofd.Filter = mainobj.image_file_ext_filter;
 
                 if (ofd.ShowDialog() != DialogResult.Cancel)
                 {
@@ -133,7 +133,7 @@ namespace Project_ID_Card_Part1
                     }
                     catch (System.Exception err)
                     {
-                        this.mainobj.Message_Box_Log(err.Message);                        
+                        mainobj.Message_Box_Log(err.Message);                        
                         Message_Box_Show("Invalid image file.");
                     }
                 }
@@ -142,7 +142,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -168,7 +168,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -259,7 +259,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -282,7 +282,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -347,7 +347,7 @@ namespace Project_ID_Card_Part1
 
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -415,7 +415,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -557,7 +557,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -576,7 +576,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -612,7 +612,7 @@ namespace Project_ID_Card_Part1
                 }
                 catch (Exception er)
                 {
-                    this.mainobj.Message_Box_Log(er.Message);
+                    mainobj.Message_Box_Log(er.Message);
                 }
             }
             return new_size;
@@ -649,7 +649,7 @@ namespace Project_ID_Card_Part1
                 int width_allowed = this.panel_card_design.Width;
                 // In these modes the data grid can share the design panel, so its width is taken
                 // off the space the card may use.
-                if (MyCard_StartPage_Option == StartPage_Option.SingleCardMode || MyCard_StartPage_Option == StartPage_Option.Wizard)
+                if (MyCard_StartPage_Option == StartPage_Option.Template || MyCard_StartPage_Option == StartPage_Option.Wizard)
                 {
                     if (dataGridView_Card_Data.Visible)
                     {
@@ -848,7 +848,7 @@ namespace Project_ID_Card_Part1
                 // is given this form and can read them.
                 this.Make_Sides_Ready_For_Print_Export_Image_n_PDF();
                 Check_Dataset_OR_Excel_is_Used();
-                Project_ID_Card_Part1.Forms.Print.Print_View fmm = new Project_ID_Card_Part1.Forms.Print.Print_View(this,this.mainobj);
+                Project_ID_Card_Part1.Forms.Print.Print_View fmm = new Project_ID_Card_Part1.Forms.Print.Print_View(this,mainobj);
                 fmm.ShowDialog();
                 fmm.Dispose();fmm = null;
             }
@@ -1021,7 +1021,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 
@@ -1046,7 +1046,7 @@ namespace Project_ID_Card_Part1
             }
             catch (System.Exception er)
             {
-                this.mainobj.Message_Box_Log(er.Message);
+                mainobj.Message_Box_Log(er.Message);
             }
         }
 

@@ -443,6 +443,13 @@ namespace Project_ID_Card_Part1
         public string App_data_Path    = "";
         public string Data_Set_Folder_Path = "";
 
+        private StartPage_Option _MyCard_StartPage_Option;
+        private static StartPage_Option _Id_Card_Mode;
+        private ACTIVE_SIDE _MyCard_Active_Side;
+        private Lable_Shape _MyCard_LabelSahpe;
+        private int _MyCard_crnr_radius;
+        private PRESET _MyCard_Preset;
+        private CARD_CATEGORY _MyCard_Category;
         private string _MyCard_Category_SubType   = string.Empty;
         private string _MyCard_Name               = "Card 1";
         /// <summary>
@@ -499,7 +506,6 @@ namespace Project_ID_Card_Part1
         //Counter variable for all the shapes.
         public int i = 1;
         private int Lib_index = 1;
-        private string Currrnt_Zoom_Value = "100";
 
         #region COUNTER VARIABLE
         private int _SqurCounter = 1;
@@ -555,15 +561,6 @@ namespace Project_ID_Card_Part1
         #endregion
 
         #region Import excel file
-        public enum OfficeComponent
-        {
-            Word = 0,
-            Excel = 1,
-            MS_Access = 2,
-            FoxPro = 3,
-            DataBase = 4,
-        }
-
         public ArrayList dummy_arraylist_field  = new ArrayList();
         public ArrayList dummy_arraylist_label  = new ArrayList();
         public ArrayList dummy_arraylist_picbox = new ArrayList();

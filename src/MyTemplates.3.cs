@@ -186,7 +186,7 @@ namespace Project_ID_Card_Part1
                     // both always agree.
                     if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.SingleLiveMode)
                     {
-                        if ((CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.ID_Cards)
+                        if ((CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC_Card)
                         {
                             if (!radioButton_Card.Checked)
                                 radioButton_Card.Checked = true;
@@ -242,7 +242,7 @@ namespace Project_ID_Card_Part1
                 {
                     card_size = cardname;
                 }
-                else if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.ID_Cards)
+                else if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC_Card)
                 {
                     cardname = cardname.Trim();
                     if (cardname.Length > 0)

@@ -185,7 +185,7 @@ namespace Project_ID_Card_Part1
                 // so the same path is applied to both.
                 Rectangle rControl = new Rectangle(0, 0, MySample_Side_1.Width, MySample_Side_1.Height);
                 System.Drawing.Drawing2D.GraphicsPath gPath = new System.Drawing.Drawing2D.GraphicsPath();
-                if (MySample_Side_1.LABLE_SHAPE == Lable_Shape.Rectangle)
+                if (MySample_Side_1.LABLE_SHAPE == Lable_Shape.Reactangle)
                 {
                     MySample_Side_1.Region = new Region(rControl);
                     MySample_Side_2.Region = new Region(rControl);
@@ -367,7 +367,7 @@ namespace Project_ID_Card_Part1
                 System.Drawing.Drawing2D.GraphicsPath gPath = new System.Drawing.Drawing2D.GraphicsPath();
                 // The shape checks are separate ifs, not else-ifs. Only one can match, and any
                 // shape outside these three leaves the earlier regions in place.
-                if (MySample_Side_1.LABLE_SHAPE == Lable_Shape.Rectangle)
+                if (MySample_Side_1.LABLE_SHAPE == Lable_Shape.Reactangle)
                 {
                     MySample_Side_1.Region = new Region(rControl);
                     MySample_Side_2.Region = new Region(rControl);

@@ -165,7 +165,7 @@ namespace Project_ID_Card_Part1
                     {
                         // The combo items must be CARD_CATEGORY values. Any other item makes the
                         // cast throw, the message is logged and the label keeps its old text.
-                        if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.BUSINESS_CARD)
+                        if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC_Card)
                         {
                             card_prefix = card_prefix.Trim();
                             if (card_prefix.Length > 0 && card_prefix != "Custom")
@@ -193,7 +193,7 @@ namespace Project_ID_Card_Part1
                 }
                 else
                 {
-                    if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.BUSINESS_CARD)
+                    if (comboBox_category.SelectedItem != null && (CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC_Card)
                     {
                         card_prefix = card_prefix.Trim();
                         if (card_prefix.Length > 0 && card_prefix != "Custom")

@@ -6,7 +6,7 @@ namespace Project_ID_Card_Part1
 	/// <summary>
 	/// Empty form type; it declares no members of its own.
 	/// </summary>
-	public class New_File : System.Windows.Forms.Form
+	public partial class New_File : System.Windows.Forms.Form
 	{
 
 	}

@@ -498,7 +498,7 @@ namespace Project_ID_Card_Part1
         {
             // A typed value fires the same handler as the spinner arrows, so the corner radius
             // updates on each key release.
-            numericUpDown6_ValueChanged(sender, e);
+            numericUpDown_Card_Crnr_Radius_ValueChanged(sender, e);
         }
         private void radioButton6_CheckedChanged(object sender, EventArgs e)
         {

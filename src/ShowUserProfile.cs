@@ -636,7 +636,7 @@ namespace Project_ID_Card_Part1
             {
                 // Typing in Info mode marks the field as shown, so text entered there always
                 // appears on the card.
-                if ((FillUserProfile_SourceMode)Name_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Name_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_name.Checked = true;
                 }
@@ -649,7 +649,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Title_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Title_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_Position.Checked = true;
                 }
@@ -660,7 +660,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)CompanyName_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)CompanyName_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_Company.Checked = true;
                 }                
@@ -671,7 +671,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)CompanySlogan_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)CompanySlogan_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_slogen.Checked = true;
                 }                
@@ -682,7 +682,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Address_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Address_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_address.Checked = true;
                 }                
@@ -693,7 +693,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Phone_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Phone_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_phone.Checked = true;
                 }                
@@ -704,7 +704,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Fax_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Fax_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_faxno.Checked = true;
                 }                
@@ -715,7 +715,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Email_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Email_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_emailid.Checked = true;
                 }
@@ -726,7 +726,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Website_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Website_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_website.Checked = true;
                 }                
@@ -737,7 +737,7 @@ namespace Project_ID_Card_Part1
         {
             if (_LoadingRunning == false)
             {
-                if ((FillUserProfile_SourceMode)Unique_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Info)
+                if ((FillUserProfile_SourceMode)Unique_DS_comboBox.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     SUP_chb_uniqueno.Checked = true;
                 }                
@@ -869,7 +869,7 @@ namespace Project_ID_Card_Part1
                     Name_Dataset_comboBox.Enabled = true;
                     Right_Side_Properties.RHS_Update_Dataset_in_ComboBox(ref Name_Dataset_comboBox, false, true);
                 }
-                if (DS_or_UniqueIDMode_item == FillUserProfile_SourceMode.Info)
+                if (DS_or_UniqueIDMode_item == FillUserProfile_SourceMode.Manual)
                 {
                     Name_TB.Enabled = true;
                     Name_Dataset_comboBox.Enabled = false;

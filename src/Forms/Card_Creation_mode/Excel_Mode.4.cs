@@ -556,7 +556,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                     size_txt = selected_item;
                 }
                 else
-                    if ((comboBox_category.SelectedItem != null) && ((CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC))
+                    if ((comboBox_category.SelectedItem != null) && ((CARD_CATEGORY)comboBox_category.SelectedItem == CARD_CATEGORY.PVC_Card))
                     {
                         selected_item = selected_item.Trim();
                         if (selected_item.Length > 0)

@@ -135,7 +135,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                 PB = Form1.mainobj.pb;
 
 
-                My_CardSize = CardSize.GET_MyCard_Size(PRESET.HORIZONTAL, CARD_CATEGORY.PVC_Card, 0, "");
+                My_CardSize = CardSize.GET_MyCard_Size(PRESET.HORIZONTAL, CARD_CATEGORY.PVC_Card, 0, Form1.mainobj.Card_Size_name[0]);
 
                 numericUpDown_width.Value = (decimal)My_CardSize.Width;
                 numericUpDown_height.Value = (decimal)My_CardSize.Height;

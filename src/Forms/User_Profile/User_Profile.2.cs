@@ -474,7 +474,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
           try
           {
             FillUserProfile_SourceMode mode = (FillUserProfile_SourceMode)comboBox_ds_photo.SelectedItem;
-            if (mode != FillUserProfile_SourceMode.None)
+            if (mode != FillUserProfile_SourceMode.Manual)
             {
               if (comboBox_ser_exl_photo.SelectedIndex!=-1)
               {

@@ -349,7 +349,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                 MyFillUserProfileClass.FillUserProfileEnable = checkBox_fill_user_prof.Checked;
                 MyFillUserProfileClass.ExcelBinding = checkBox_use_excel.Checked;
                 //----------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_name.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_name.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupName.Text = textBox_name.Text;
                     MyFillUserProfileClass.FupName.DataSet = false;
@@ -377,7 +377,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupName.ExcelBinding_ColumnIndex = comboBox_ser_exl_name.SelectedIndex;
                 }
                 //-----------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_position.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_position.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupTitle.Text = textBox_position.Text;
                     MyFillUserProfileClass.FupTitle.DataSet = false;
@@ -400,7 +400,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupTitle.ExcelBinding_ColumnIndex = comboBox_ser_el_position.SelectedIndex;
                 }
                 //-------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_comp_name.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_comp_name.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupCompanyName.Text = textBox_comp_name.Text;
                     MyFillUserProfileClass.FupCompanyName.DataSet = false;
@@ -423,7 +423,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupCompanyName.ExcelBinding_ColumnIndex = comboBox_ser_exl_comp_name.SelectedIndex;
                 }
                 //-----------
-                if ((FillUserProfile_SourceMode)comboBox_ds_slogan.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_slogan.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupCompanySlogan.Text = textBox_slogan.Text;
                     MyFillUserProfileClass.FupCompanySlogan.DataSet = false;
@@ -446,7 +446,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupCompanySlogan.ExcelBinding_ColumnIndex = comboBox_ser_exl_slogan.SelectedIndex;
                 }
                 //--------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_address.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_address.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupAddress.Text = textBox_address.Text;
                     MyFillUserProfileClass.FupAddress.DataSet = false;
@@ -469,7 +469,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupAddress.ExcelBinding_ColumnIndex = comboBox_ser_exl_address.SelectedIndex;
                 }
                 //----------
-                if ((FillUserProfile_SourceMode)comboBox_ds_phone.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_phone.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupPhoneNo.Text = textBox_phone.Text;
                     MyFillUserProfileClass.FupPhoneNo.DataSet = false;
@@ -492,7 +492,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupPhoneNo.ExcelBinding_ColumnIndex = comboBox_ser_exl_phone.SelectedIndex;
                 }
                 //--------------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_fax.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_fax.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupFaxNo.Text = textBox_fax.Text;
                     MyFillUserProfileClass.FupFaxNo.DataSet = false;
@@ -515,7 +515,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupFaxNo.ExcelBinding_ColumnIndex = comboBox_ser_exl_fax.SelectedIndex;
                 }
                 //-------------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_email.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_email.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupEmailID.Text = textBox_email.Text;
                     MyFillUserProfileClass.FupEmailID.DataSet = false;
@@ -538,7 +538,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupEmailID.ExcelBinding_ColumnIndex = comboBox_ser_exl_email.SelectedIndex;
                 }
                 //----------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_website.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_website.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupWebsite.Text = textBox_website.Text;
                     MyFillUserProfileClass.FupWebsite.DataSet = false;
@@ -561,7 +561,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupWebsite.ExcelBinding_ColumnIndex = comboBox_ser_exl_website.SelectedIndex;
                 }
                 //--------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_idNUM.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_idNUM.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupUniqueNo.Text = textBox_idNUM.Text;
                     MyFillUserProfileClass.FupUniqueNo.DataSet = false;
@@ -584,7 +584,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                     MyFillUserProfileClass.FupUniqueNo.ExcelBinding_ColumnIndex = comboBox_ser_exl_idNUM.SelectedIndex;
                 }
                 //---------------
-                if ((FillUserProfile_SourceMode)comboBox_ds_photo.SelectedItem == FillUserProfile_SourceMode.TextBox)
+                if ((FillUserProfile_SourceMode)comboBox_ds_photo.SelectedItem == FillUserProfile_SourceMode.Manual)
                 {
                     MyFillUserProfileClass.FupPhoto.Image_Location = pictureBox1.ImageLocation;
                     MyFillUserProfileClass.FupPhoto.DataSet = false;
