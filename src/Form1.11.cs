@@ -621,12 +621,13 @@ namespace Project_ID_Card_Part1
                 page.Height = XUnit.FromPresentation(Convert.ToDouble(Normalize_panel_1.Size.Height));
 
                 XGraphics v = XGraphics.FromPdfPage(page);
-                // Switching the underlying graphics to pixel units keeps the bitmap drawn at the
-                // origin in the same units the page size was taken from.
-                v.Graphics.PageUnit = GraphicsUnit.Pixel;
                 v.SmoothingMode = PdfSharp.Drawing.XSmoothingMode.HighQuality;
 
-                v.DrawImage(card_image, new Point(0, 0));
+                // PDFsharp takes the bitmap as a PNG stream; it is drawn over the whole page, so
+                // the card keeps the page size whatever the export DPI made its pixel size.
+                MemoryStream card_png = new MemoryStream();
+                card_image.Save(card_png, ImageFormat.Png);
+                v.DrawImage(XImage.FromStream(card_png), 0, 0, page.Width.Point, page.Height.Point);
                 // The document is saved before the graphics object and document are disposed, so
                 // the drawn image is in the file when it is written.
                 document.Save(file_Path);

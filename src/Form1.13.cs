@@ -917,7 +917,7 @@ namespace Project_ID_Card_Part1
                     }
                     #endregion
                     //////////////////////// Color Wheel //////////////////////////////
-                    Colour_Wheel.UC_colorwheel.UC_colorobj.iScheme = canvas.CLR_SCM_VAL;
+                    UC_colorwheel.UC_colorobj.iScheme = canvas.CLR_SCM_VAL;
                     #endregion
                     // This handles a template swap that keeps the user's text. The old content in
                     // Temp_front and Temp_back is rescaled if the sizes differ, then merged into

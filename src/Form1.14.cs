@@ -8,6 +8,7 @@ using BarcodeLib;
 using Project_ID_Card_Part1.Properties;
 using ThoughtWorks.QRCode.Codec;
 using System.Collections.Generic;
+using Project_ID_Card_Part1.CustumConrolForm;
 
 #endregion
 
@@ -617,9 +618,9 @@ namespace Project_ID_Card_Part1
                         Right_Side_Properties.RHS_Excel_Binding_Column = -1;
                         Right_Side_Properties.RHS_Excel_Binding_Row = -1;
 
-                        this.UC_colorwheel_pic.UC_colorobj_pic.button_lib.Enabled = true;
-                        this.UC_colorwheel_pic.UC_colorobj_pic.button_browse.Enabled = true;
-                        this.UC_colorwheel_pic.UC_colorobj_pic.button_camera.Enabled = true;
+                        UC_colorwheel_pic.UC_colorobj_pic.button_lib.Enabled = true;
+                        UC_colorwheel_pic.UC_colorobj_pic.button_browse.Enabled = true;
+                        UC_colorwheel_pic.UC_colorobj_pic.button_camera.Enabled = true;
                     }
                     else if (this.imageediting_cb_selectsource.SelectedIndex == 1)
                     {
@@ -1035,6 +1036,7 @@ namespace Project_ID_Card_Part1
 
                 #endregion
 
+                X.Controls.Add(UC_Flow);
                 X.Show();
             }
             catch (Exception ex)

@@ -45,9 +45,24 @@ namespace Project_ID_Card_Part1
         public int Export_Card_Counter = 0;
         public bool Image_Card_Export_Flag = false;
         public bool error_found_in_export = false;
+        bool _HaveError = false;
+
+        /// <summary>Rows Start_Range up to, not including, Total_Count go to a batch export.</summary>
+        public int Start_Range = 0;
+        public int Total_Count = 0;
+        public System.Drawing.Text.TextRenderingHint MyTextRenderingHint_BATCH = System.Drawing.Text.TextRenderingHint.AntiAliasGridFit;
 
         /// <summary>Cards of a batch PDF export, one page each (MakePDF).</summary>
         public ImageList my_ImageList_For_PDF;
+
+        /// <summary>The card images of a PDF export, in page order, at full size.</summary>
+        public class ImageList : List<Image>, IDisposable
+        {
+            public void Dispose()
+            {
+                ForEach(card => card.Dispose());
+            }
+        }
 
         /// <summary>
         /// Exported JPEG files are written by Image.Save with the encoder's own compression, so

@@ -23,11 +23,17 @@ namespace Project_ID_Card_Part1
         public int form_load = 0;
 
         /// <summary>
-        /// True until a card is ready for design; the start page and the open paths set it.
+        /// True once a card is ready for design; the start page clears it and the start and open
+        /// paths set it.
         /// </summary>
         public bool Card_For_Design_Of_Not = false;
 
         public bool Start_From_Inner_Template = false;
+
+        /// <summary>
+        /// 1 while the template window (MyTemplates) drives the shared PickBox, 0 otherwise.
+        /// </summary>
+        public int run_from_template_frm_wnd = 0;
 
         /// <summary>
         /// The preset in use before custom size was switched on, put back when it is switched off.
@@ -54,6 +60,15 @@ namespace Project_ID_Card_Part1
                     panel.Visible = false;
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the visitor field-entry panel for the live (visitor, Excel) modes, or hides it for
+        /// a plain design.
+        /// </summary>
+        public void Show_Hide_Fill_Profile_Panel_Live_Mode(bool show)
+        {
+            panel_fill_up_vstr_mode.Visible = show;
         }
 
         /// <summary>

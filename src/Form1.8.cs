@@ -480,9 +480,9 @@ namespace Project_ID_Card_Part1
             else
             { View__chb_gridline.Checked = false;} 
             this.MyPanel_MouseClick_Funtion(side2);
-            this.Right_Side_Properties.RHS_Border_Style = side2.BORDER_DASHSTYLE;
-            this.Right_Side_Properties.RHS_Border_Width = Convert.ToInt32(side2.BORDER_WIDTH);
-            this.Right_Side_Properties.RHS_Border_Color = side2.BORDER_COLOR;
+            Right_Side_Properties.RHS_Border_Style = side2.BORDER_DASHSTYLE;
+            Right_Side_Properties.RHS_Border_Width = Convert.ToInt32(side2.BORDER_WIDTH);
+            Right_Side_Properties.RHS_Border_Color = side2.BORDER_COLOR;
             Right_Side_Properties.Show_RightSide_Properties(this, side2);
                 // The flag is set to true and then reset to false unless the fill is an image.
                 // update_card_background_image therefore sees true only for an image fill.

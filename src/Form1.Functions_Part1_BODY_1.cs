@@ -1121,14 +1121,14 @@ namespace Project_ID_Card_Part1
                             // Handles are hidden before the properties reload, then rewired and
                             // reselected afterwards, so they match the updated box.
                             this.pb.HideHandles();
-                            this.Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
-                            this.Right_Side_Properties.RHS_Image_Address = imagepath;
-                            this.Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
+                            Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
+                            Right_Side_Properties.RHS_Image_Address = imagepath;
+                            Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
                             this.Change_Value_img_gp_mode(imagepath, control_id, wh);
                             this.update_dynamic_image_and_path(imagepath, control_id, ((Project_ID_Card_Part1.T_PicBox)this.GotFocusControl).MyControl_visible);
                             this.pb.WireControl(this.Selected_Control);
                             this.pb.SelectControl(this.Selected_Control, new EventArgs());
-                            this.Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
+                            Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
                         }
                         else
                         {
@@ -1173,13 +1173,13 @@ namespace Project_ID_Card_Part1
                         if (message_result == DialogResult.Yes)
                         {
                             this.pb.HideHandles();
-                            this.Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
-                            this.Right_Side_Properties.RHS_Image_Address = imagepath;
-                            this.Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
+                            Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
+                            Right_Side_Properties.RHS_Image_Address = imagepath;
+                            Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
                             this.activepanel_image_path(imagepath);
                             this.pb.WireControl(this.Selected_Control);
                             this.pb.SelectControl(this.Selected_Control, new EventArgs());
-                            this.Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
+                            Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
                         }
                         else if (message_result == DialogResult.No)
                         {
@@ -1205,13 +1205,13 @@ namespace Project_ID_Card_Part1
                         if (message_result == DialogResult.Yes)
                         {
                             this.pb.HideHandles();
-                            this.Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
-                            this.Right_Side_Properties.RHS_Image_Address = imagepath;
-                            this.Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
+                            Right_Side_Properties.RHS_Load_Properties(this.Selected_Control);
+                            Right_Side_Properties.RHS_Image_Address = imagepath;
+                            Right_Side_Properties.UPDATE_VALUES(this.Selected_Control, true);
                             this.activepanel_image_path(imagepath);
                             this.pb.WireControl(this.Selected_Control);
                             this.pb.SelectControl(this.Selected_Control, new EventArgs());
-                            this.Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
+                            Right_Side_Properties.Show_RightSide_Properties(this, this.Selected_Control);
                         }
                         else if (message_result == DialogResult.No)
                         {

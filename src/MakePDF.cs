@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
-using System.Windows.Forms;
+using System.Drawing.Imaging;
+using System.IO;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 
@@ -13,22 +14,25 @@ namespace Project_ID_Card_Part1
     {
         /// <summary>
         /// One page per image of card_images, each page the image's pixel size in presentation
-        /// units (as SAVE_PDF_File does for a single card). title becomes the document title.
+        /// units (1/96 inch, as SAVE_PDF_File does for a single card), which is the card's size
+        /// for the 96 dpi cards of a batch. title becomes the document title.
         /// </summary>
-        public void MakeCardPdfImages(ImageList card_images, string pdf_path, string title)
+        public void MakeCardPdfImages(Form1.ImageList card_images, string pdf_path, string title)
         {
             using (PdfDocument document = new PdfDocument())
             {
                 document.Info.Title = title;
                 document.Info.CreationDate = DateTime.Today;
-                foreach (Image card in card_images.Images)
+                foreach (Image card in card_images)
                 {
                     PdfPage page = document.AddPage();
                     page.Width = XUnit.FromPresentation(card.Width);
                     page.Height = XUnit.FromPresentation(card.Height);
+                    MemoryStream card_png = new MemoryStream();
+                    card.Save(card_png, ImageFormat.Png);
                     using (XGraphics g = XGraphics.FromPdfPage(page))
                     {
-                        g.DrawImage(card, 0, 0, page.Width.Point, page.Height.Point);
+                        g.DrawImage(XImage.FromStream(card_png), 0, 0, page.Width.Point, page.Height.Point);
                     }
                 }
                 document.Save(pdf_path);

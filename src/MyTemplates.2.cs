@@ -10,6 +10,7 @@ using System;
     using System.Reflection;
     using System.Resources;
     using System.Windows.Forms;
+    using Bzns_Card_Designer;
 public partial class MyTemplates : Form
 {
      #region "-------------------=------   For Loading my Sample Template   -----------"

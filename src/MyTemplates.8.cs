@@ -306,7 +306,7 @@ namespace Project_ID_Card_Part1
 				comboBox_preset.Enabled = false;
 				comboBox_category.Enabled = false;
 				listBox_card_size.Enabled = false;
-				Enable_Disable_size_width_height_ctrl(status: true);
+				Enable_Disable_size_width_height_ctrl(enable_disable: true);
 				listBox_card_size.SelectedIndex = -1;
 				MySampleSide_Preset = PRESET.CUSTOM;
 				tree_item_template_loading = false;
@@ -318,7 +318,7 @@ namespace Project_ID_Card_Part1
 				comboBox_preset.Enabled = true;
 				comboBox_category.Enabled = true;
 				listBox_card_size.Enabled = true;
-				Enable_Disable_size_width_height_ctrl(status: false);
+				Enable_Disable_size_width_height_ctrl(enable_disable: false);
 				comboBox_preset.SelectedItem = Last_Preset;
 				// Leaving custom size with no size selected falls back to the first listed size.
 				if (listBox_card_size.SelectedIndex == -1)

@@ -39,7 +39,7 @@ namespace Project_ID_Card_Part1
         Mypanel _Normalize_panel_2;
         T_PicBox Photo;
         PRESET Last_Preset = PRESET.HORIZONTAL;
-        Lable_Shape lable_style = Lable_Shape.Rectangle;
+        Lable_Shape lable_style = Lable_Shape.Reactangle;
         Point MyCursor_point = new Point(0, 0);
         Point card_1_location = new Point();
         Point card_2_location = new Point();
@@ -203,11 +203,15 @@ namespace Project_ID_Card_Part1
         {
             if (!((RadioButton)sender).Checked)
                 return;
+            // Emptying the list must not reach comboBox_gdt_mode_SelectedIndexChanged, which reads
+            // the selected item.
+            comboBox_gdt_mode.SelectedIndexChanged -= comboBox_gdt_mode_SelectedIndexChanged;
             comboBox_gdt_mode.Items.Clear();
             if (radioButton_Gradient.Checked)
                 comboBox_gdt_mode.Items.AddRange(Enum.GetNames(typeof(LinearGradientMode)));
             else if (radioButton_Fill_Style.Checked)
                 comboBox_gdt_mode.Items.AddRange(Enum.GetNames(typeof(HatchStyle)));
+            comboBox_gdt_mode.SelectedIndexChanged += comboBox_gdt_mode_SelectedIndexChanged;
             comboBox_gdt_mode.Enabled = comboBox_gdt_mode.Items.Count > 0;
             if (comboBox_gdt_mode.Items.Count > 0)
                 comboBox_gdt_mode.SelectedIndex = 0;
@@ -384,8 +388,6 @@ namespace Project_ID_Card_Part1
                 side.Click -= new EventHandler(MySample_Side_1_Click);
                 side.MouseMove -= new MouseEventHandler(MySample_Side_1_MouseMove);
                 side.ContextMenuStrip = null;
-                side.Dock = DockStyle.None;
-                side.Location = new Point(0, 0);
             }
             PB.HideHandles();
             PB.Selected_Control = null;

@@ -31,12 +31,12 @@ namespace Project_ID_Card_Part1
 
         public static object Show(EventHandler<WaitWindowEventArgs> WorkerMethod, string message)
         {
-            return new WaitWindow(WorkerMethod, message, true, true).Run();
+            return new WaitWindow(WorkerMethod, message, true, false).Run();
         }
 
         public static object Show(EventHandler<WaitWindowEventArgs> WorkerMethod, string message, string title)
         {
-            WaitWindow window = new WaitWindow(WorkerMethod, message, true, true);
+            WaitWindow window = new WaitWindow(WorkerMethod, message, true, false);
             window.Text = title;
             return window.Run();
         }

@@ -86,9 +86,9 @@ namespace ExHtmlEditor.ColorPicker
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Rectangle button = ButtonBounds;
+            int width = Width - DropDownButtonWidth - 6;
             using (SolidBrush brush = new SolidBrush(color))
-                e.Graphics.FillRectangle(brush, button.X + 3, button.Bottom - 5, Math.Max(1, button.Width - 6), 4);
+                e.Graphics.FillRectangle(brush, 3, Height - 5, Math.Max(1, width), 4);
         }
     }
 }
