@@ -136,7 +136,9 @@ namespace Project_ID_Card_Part1
             Text_tsbtn_italic.BackgroundImage = text_italic ? Resources.B_click : null;
             Text_tsbtn_underline.BackgroundImage = text_underline ? Resources.B_click : null;
             themeColorPickerToolStripSplitButton1.Color = l.ForeColor1;
-            themeColorPickerToolStripSplitButton2.Color = l.cuteColor1;
+            checkBox_txt_bkgnd_trans.Checked = l.TEXT_FILLSTYLE == OrientedTextLabel.Text_BackGround_Fillstyle.Transparent;
+            if (!checkBox_txt_bkgnd_trans.Checked)
+                themeColorPickerToolStripSplitButton2.Color = l.BackColor;
             Text_cb_bordersize.SelectedItem = (l.TEXT_BORDER ? l.TEXT_BORDER_WIDTH : 0).ToString();
             Text_tsddr_bordercolor.Color = l.TEXT_BORDER_COLOR;
             Text_chb_autosize.Checked = l.AUTOSIZE;
@@ -232,7 +234,7 @@ namespace Project_ID_Card_Part1
             numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, m.Card_Corner_radius_Fun);
         }
 
-        private static decimal In_Range(NumericUpDown n, decimal value)
+        internal static decimal In_Range(NumericUpDown n, decimal value)
         {
             return Math.Max(n.Minimum, Math.Min(n.Maximum, value));
         }

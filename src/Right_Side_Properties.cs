@@ -100,13 +100,10 @@ namespace Bzns_Card_Designer
                 RHS_Update_Font = l.TEXT_FONT;
                 RHS_Update_ForeColor1 = l.ForeColor1;
                 RHS_Update_ForeColor2 = l.ForeColor2;
-                RHS_Update_BackColor1 = l.cuteColor1;
-                RHS_Update_BackColor2 = l.cuteColor2;
                 RHS_Update_VerticalAllingment = l.VERTICAL_ALLINGMENT;
                 RHS_Update_HorizontalAllingment = l.HORIZONTAL_ALLINGMENT;
                 RHS_Autosize = l.AUTOSIZE;
                 RHS_Autowrap = l.AUTOWRAP;
-                RHS_Rotate_Angle = (int)l.RotationAngle;
                 Load_Border(l.TEXT_BORDER, l.TEXT_BORDER_COLOR, l.TEXT_BORDER_WIDTH, l.TEXT_BORDERSTYLE);
                 Load_Binding(l.DataSet, l.Datasetname, l.ExcelBinding, l.ExcelBinding_ColumnIndex, l.ExcelBinding_RowIndex);
             }
@@ -200,13 +197,10 @@ namespace Bzns_Card_Designer
                 l.TEXT_FONT = RHS_Update_Font;
                 l.ForeColor1 = RHS_Update_ForeColor1;
                 l.ForeColor2 = RHS_Update_ForeColor2;
-                l.cuteColor1 = RHS_Update_BackColor1;
-                l.cuteColor2 = RHS_Update_BackColor2;
                 l.VERTICAL_ALLINGMENT = RHS_Update_VerticalAllingment;
                 l.HORIZONTAL_ALLINGMENT = RHS_Update_HorizontalAllingment;
                 l.AUTOSIZE = RHS_Autosize;
                 l.AUTOWRAP = RHS_Autowrap;
-                l.RotationAngle = RHS_Rotate_Angle;
                 l.TEXT_BORDER = RHS_Have_Border;
                 l.TEXT_BORDER_COLOR = RHS_Border_Color;
                 l.TEXT_BORDER_WIDTH = RHS_Border_Width;
