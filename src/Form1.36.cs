@@ -22,6 +22,10 @@ namespace Project_ID_Card_Part1
         public Control C_lc;
         /// <summary>Style buttons of the text panel; text_bold_italic_undline_pro builds the font from them.</summary>
         public bool text_bold, text_italic, text_underline;
+        /// <summary>Fill pattern, border and its dash style a new card side starts with, beside Intial_Color1 and the others.</summary>
+        public MODE_FILLPATTERN Intial_MFP = MODE_FILLPATTERN.SOLID_COLOR;
+        public bool Intial_Border = false;
+        public DashStyle Intial_Border_Dashstyle = DashStyle.Solid;
         private Font _Text_Font;
         private FontFamily objFontFamily;
         private InstalledFontCollection objFontCollection;
@@ -165,7 +169,6 @@ namespace Project_ID_Card_Part1
             Imageediting_sizeY_txt.Text = p.Height.ToString();
             // The picture panel's own controls load from the picture when its path box changes.
             textBox_img_path.Text = UC_colorwheel_pic.UC_colorobj_pic.textBox_img_path.Text = p.Image_Location;
-            pictureBox_img_copy.Image = p.GRAPHIC_IMAGE_TEST;
             int source = p.ExcelBinding && imageediting_cb_selectsource.Items.Count > 2 ? 2 : p.DataSet ? 1 : 0;
             imageediting_cb_selectsource.SelectedIndex = source;
             Show_Hide_Image_DS_Field(source != 0, source == 0 ? "M" : source == 1 ? "S" : "E");
@@ -325,10 +328,7 @@ namespace Project_ID_Card_Part1
                     continue;
                 }
                 if (created_new)
-                {
                     pb.SelectControl(ctrl, EventArgs.Empty);
-                    Right_Side_Properties.Show_RightSide_Properties(this, ctrl);
-                }
             }
             Activepanel.Invalidate();
         }

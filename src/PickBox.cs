@@ -130,6 +130,11 @@ namespace Project_ID_Card_Part1
             }
             ctl.Focus();
             ShowHandles();
+            // The properties panel (the template window's, when run from it) shows the item just selected.
+            if (!RunFromTemplate)
+                Right_Side_Properties.Show_RightSide_Properties(F1, ctl);
+            else if (MyTemplates.mytemplate != null)
+                MyTemplates.mytemplate.Templates_Load_Properties(ctl);
         }
 
         public void ShowHandles()

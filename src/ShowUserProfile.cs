@@ -776,7 +776,7 @@ namespace Project_ID_Card_Part1
                     Form1.mainobj.run_from_template_frm_wnd = 0;
                     MyPb.RunFromTemplate = false;
                 }
-                this.sup = null;
+                sup = null;
                 panel_preview.Location = new Point((this.groupBox_preview.Width / 3), (this.groupBox_preview.Height / 3));
                 // The zoom value is set to 100, then the size is scaled by Zoom_Value percent. For
                 // example, a 400 px wide panel at Zoom_Value 50 becomes 200 px wide.

@@ -20,7 +20,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
             // Without this guard, every control filled during loading would send a change back
             // while the other controls still hold stale values.
             if (_LoadingRunning == true) { return; }
-            if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card)
+            if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template)
             {
                 // The single-card template takes no side code. Only the wizard path below is given
                 // one.
@@ -49,7 +49,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
         private void textBox8_TextChanged(object sender, EventArgs e)
         {
             if (_LoadingRunning == true) { return; }
-            if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card)
+            if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template)
             {
                 MyTemplates.mytemplate.Change_Value(true, ((TextBox)sender).Text, "Fup_EmailID", true, (FillUserProfile_SourceMode)comboBox_ds_email.SelectedItem, Convert.ToString(comboBox_ser_exl_email.SelectedItem), comboBox_ser_exl_email.SelectedIndex, false);
             }
@@ -70,7 +70,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
         private void textBox9_TextChanged(object sender, EventArgs e)
         {
             if (_LoadingRunning == true) { return; }
-            if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card)
+            if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template)
             {
                 MyTemplates.mytemplate.Change_Value(true, ((TextBox)sender).Text, "Fup_Website", true, (FillUserProfile_SourceMode)comboBox_ds_website.SelectedItem, Convert.ToString(comboBox_ser_exl_website.SelectedItem), comboBox_ser_exl_website.SelectedIndex, false);
             }
@@ -92,7 +92,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
         private void textBox5_TextChanged(object sender, EventArgs e)
         {
             if (_LoadingRunning == true) { return; }
-            if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card)
+            if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template)
             {
                 MyTemplates.mytemplate.Change_Value(true, ((TextBox)sender).Text, "Fup_UniqueNo", true, (FillUserProfile_SourceMode)comboBox_ds_idNUM.SelectedItem, Convert.ToString(comboBox_ser_exl_idNUM.SelectedItem), comboBox_ser_exl_idNUM.SelectedIndex, false);
             }
@@ -137,7 +137,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
             {
                 // In single-card mode, a path containing this text is skipped entirely: the
                 // preview and the template value stay as they were.
-                if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card && image_path.Contains("lp.dld") == true) { return; }
+                if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template && image_path.Contains("lp.dld") == true) { return; }
                 // A path that does not exist shows the placeholder image and returns before the
                 // template or wizard is told anything. The stored photo value is therefore left
                 // unchanged for a missing file.
@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                 // The value is pushed before the image is loaded. If Image.FromFile then throws,
                 // the template or wizard already holds the new path even though the preview did
                 // not change.
-                if (Form1.mainobj.MyCard_StartPage_Option == CardSelectMode.One_Simple_Card)
+                if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.Template)
                 {
                     MyTemplates.mytemplate.Change_Value(true, image_path, "Fup_Photo", true, (FillUserProfile_SourceMode)comboBox_ds_photo.SelectedItem, Convert.ToString(comboBox_ser_exl_photo.SelectedItem), comboBox_ser_exl_photo.SelectedIndex, false);
                 }

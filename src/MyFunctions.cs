@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Diagnostics;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Project_ID_Card_Part1
+{
+    /// <summary>
+    /// Small helpers shared by the main form and the card dialogs.
+    /// </summary>
+    public static class MyFunctions
+    {
+        /// <summary>
+        /// Hands every item of a card side to the selection frame: locked items can only be
+        /// selected, the others also moved and resized. The frame's own handles (plain Labels)
+        /// are skipped.
+        /// </summary>
+        public static void ADD_HANDLER(PickBox pb, Mypanel side)
+        {
+            if (pb == null || side == null)
+                return;
+            foreach (Control ctl in side.Controls)
+            {
+                if (ctl.GetType() == typeof(Label))
+                    continue;
+                System.Reflection.PropertyInfo locked = ctl.GetType().GetProperty("LOCKED");
+                if (locked != null && (bool)locked.GetValue(ctl, null))
+                    pb.Lck_Cntrl(ctl);
+                else
+                    pb.WireControl(ctl);
+            }
+        }
+
+        /// <summary>
+        /// True when the name (a file name or a full path) can be used on disk.
+        /// </summary>
+        public static bool Check_ValidFileName(string name)
+        {
+            return name != null && name.Trim().Length > 0
+                && name.IndexOfAny(Path.GetInvalidPathChars()) < 0
+                && Path.GetFileName(name).IndexOfAny(Path.GetInvalidFileNameChars()) < 0;
+        }
+
+        public static string Getdate(string format)
+        {
+            return DateTime.Now.ToString(format);
+        }
+
+        public static string GetTime(string format)
+        {
+            return DateTime.Now.ToString(format);
+        }
+
+        /// <summary>
+        /// The cell of a batch table as text; "" when the table, row or column is missing.
+        /// </summary>
+        public static string Get_Batch_Series_Columns_Value(DataTable table, int row, int column)
+        {
+            if (table == null || row < 0 || row >= table.Rows.Count || column < 0 || column >= table.Columns.Count)
+                return "";
+            return Convert.ToString(table.Rows[row][column]);
+        }
+
+        /// <summary>
+        /// The first line of a data series file in the DataSet folder; "" when there is none.
+        /// </summary>
+        public static string Get_First_Value_Of_Dataset(string dataset_name)
+        {
+            string path = Path.Combine(Application.StartupPath, "DataSet", dataset_name ?? "");
+            if (!File.Exists(path))
+                return "";
+            using (StreamReader sr = new StreamReader(path))
+            {
+                return sr.ReadLine() ?? "";
+            }
+        }
+
+        /// <summary>
+        /// Opens a web address, a file or a folder with the program the system uses for it.
+        /// </summary>
+        public static void Open_Link(string link)
+        {
+            Process.Start(link);
+        }
+    }
+}
