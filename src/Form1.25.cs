@@ -10,7 +10,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Xml.Serialization;
-using System.Data.OleDb;
+using Stubs.OleDb;
 using ThoughtWorks.QRCode.Codec;
 using System.Net.Mail;
 using System.Security.Cryptography;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Barcode_Software;
 using ELTETIX_Rich_Snippet_Generator;
-using System.Data.OleDb;
+using Stubs.OleDb;
 using System.IO;
 using Excel;
 using System.Linq;
@@ -131,6 +131,27 @@ namespace Project_ID_Card_Part1
         {
             try
             {
+                // The visitor records live beside their photos in Visitor_Log under the start-up
+                // folder. The columns are the ones the INSERT in sm_btn_applytoall_Click names; the
+                // Use_ flags read back as True/False.
+                string db_folder = Path.Combine(Application.StartupPath, "Visitor_Log");
+                string db_file = Path.Combine(db_folder, "Visitor_Records.db");
+                connectionString = "Data Source=" + db_file;
+                if (File.Exists(db_file) == false)
+                {
+                    Directory.CreateDirectory(db_folder);
+                    using (OleDbConnection con = new OleDbConnection(connectionString))
+                    {
+                        con.Open();
+                        OleDbCommand cmd = new OleDbCommand("CREATE TABLE Visitor_Records ([ID] INTEGER PRIMARY KEY AUTOINCREMENT, [Photo] TEXT, [Date_Time_Stamp] TEXT, " +
+                            "[VName_lb] TEXT, [Position_lb] TEXT, [CompanyName_lb] TEXT, [Slogan_lb] TEXT, [Address_lb] TEXT, [Phone_lb] TEXT, [Fax_lb] TEXT, [Email_lb] TEXT, [Website_lb] TEXT, [UniqueNo_lb] TEXT, [EntryDate_lb] TEXT, [EntryTime_lb] TEXT, " +
+                            "[VName] TEXT, [Position] TEXT, [CompanyName] TEXT, [Slogan] TEXT, [Address] TEXT, [Phone] TEXT, [Fax] TEXT, [Email] TEXT, [Website] TEXT, [UniqueNo] TEXT, [Use_Date] BIT, [EntryDate] TEXT, [Use_Time] BIT, [EntryTime] TEXT, [Other] TEXT, " +
+                            "[VName_lb_B] TEXT, [Position_lb_B] TEXT, [CompanyName_lb_B] TEXT, [Slogan_lb_B] TEXT, [Address_lb_B] TEXT, [Phone_lb_B] TEXT, [Fax_lb_B] TEXT, [Email_lb_B] TEXT, [Website_lb_B] TEXT, [UniqueNo_lb_B] TEXT, [EntryDate_lb_B] TEXT, [EntryTime_lb_B] TEXT, " +
+                            "[VName_B] TEXT, [Position_B] TEXT, [CompanyName_B] TEXT, [Slogan_B] TEXT, [Address_B] TEXT, [Phone_B] TEXT, [Fax_B] TEXT, [Email_B] TEXT, [Website_B] TEXT, [UniqueNo_B] TEXT, [Use_Date_B] BIT, [EntryDate_B] TEXT, [Use_Time_B] BIT, [EntryTime_B] TEXT, [Other_B] TEXT)", con);
+                        cmd.ExecuteNonQuery();
+                        con.Close();
+                    }
+                }
             }
             catch (Exception Ex)
             {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Data.OleDb;
+using Stubs.OleDb;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
