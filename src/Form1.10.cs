@@ -863,7 +863,7 @@ namespace Project_ID_Card_Part1
                                     else
                                     {
                                         my_ImageList_For_PDF = new ImageList();
-                                        Image biitmap = null;
+                                        Bitmap biitmap = null;
                                         if (side2.INCH_HREE != 0 && side2.INCH_WIDTH != 0)
                                         {
                                             biitmap = new Bitmap(side2.INCH_HREE, side2.INCH_WIDTH);

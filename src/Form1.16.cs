@@ -30,6 +30,7 @@ namespace Project_ID_Card_Part1
                 StreamReader sr = new StreamReader(import_file_path);
 
                 String tempdat = "";
+                String line;
 
                 
                 // Each source line is copied through to the data list file unchanged, so a file

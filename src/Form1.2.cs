@@ -672,7 +672,7 @@ namespace Project_ID_Card_Part1
                 {
                     if (((OrientedTextLabel)c).LOCKED == false)
                     {
-                        string DAddress = ((OrientedTextLabel)c).DataSet;
+                        string DAddress = ((OrientedTextLabel)c).Datasetname;
 
                         if (create_or_not == "N")
                         {
@@ -942,7 +942,7 @@ namespace Project_ID_Card_Part1
                 if (((T_PicBox)c).LOCKED == false)
                 {
                     string old_path = ((T_PicBox)c).Image_Location;
-                    string DAddress = ((T_PicBox)c).DataSet;
+                    string DAddress = ((T_PicBox)c).Dataset_Address;
                     bool is_status_change = false;
 
                     if (create_or_not == "N")

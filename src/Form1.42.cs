@@ -22,6 +22,8 @@ namespace Project_ID_Card_Part1
         public int Import_Option;
         /// <summary>Set by the data list window when a list was added, changed or deleted.</summary>
         public bool add_update_del_in_dataset;
+        /// <summary>The image column of All_Data_Batch_Table.</summary>
+        public int All_Data_IMG_COL;
         /// <summary>The progress window of the running background job.</summary>
         public ELTETIX_Rich_Snippet_Generator.AlertForm alert;
         /// <summary>Export through OLE DB rather than Microsoft Excel, and the grid being exported.</summary>

@@ -1,11 +1,15 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
 {
     /// <summary>
-    /// Undo/redo and zoom state of the designer.
+    /// Undo/redo and zoom state of the designer, and the rest of Form1's small state: backing
+    /// fields of its properties and the flags its handlers raise and read.
     /// </summary>
     public partial class Form1 : Form
     {
@@ -98,5 +102,137 @@ namespace Project_ID_Card_Part1
         /// </summary>
         Size old_size;
         #endregion
+
+        #region Backing fields and flags
+        Mypanel _Normalize_panel_1;
+        Mypanel _Normalize_panel_2;
+        Mypanel _MySample_Side_1;
+        Mypanel _MySample_Side_2;
+        DataTable _Bind_Data_Table;
+        DataTable _Binding_DataTable;
+        bool _Loop_Cancel;
+
+        /// <summary>The sides of the card as it stood before a template change (Template_Change_Call_Step_1).</summary>
+        public Mypanel Temp_front;
+        public Mypanel Temp_back;
+
+        /// <summary>True while a template change keeps the text entered and replaces only the design.</summary>
+        public bool Only_Disgn_Change_Not_Text = false;
+
+        /// <summary>The picked image, opened once to check that it loads.</summary>
+        Image Test_image;
+
+        /// <summary>Raised by newimage_insertion when the user cancels putting the image on the card.</summary>
+        public bool check_image_cancelation = false;
+
+        /// <summary>The image path of every row of a batch, for the custom image column.</summary>
+        string[] sFiles;
+
+        /// <summary>Raised while only the unit of the card size changes, so the size is not applied again.</summary>
+        bool only_unit_change_not_dimension = false;
+
+        /// <summary>Card size in pixels at 96 dpi, converted into the unit chosen.</summary>
+        public double card_width_tobe_convert;
+        public double card_height_tobe_convert;
+
+        public bool apply_all_msg = false;
+
+        /// <summary>Raised while the list of records is filled, so its selection is not applied to the card.</summary>
+        public bool not_select_lis_item = false;
+
+        /// <summary>True while the card is refilled from the record selected in the list.</summary>
+        public bool gp_item_list_sel_cnged = false;
+
+        /// <summary>True while the card's data list applies its selected row.</summary>
+        public bool Data_List_Sel_Change = false;
+
+        public bool card_background_changed = false;
+        public bool card_border_changed = false;
+        public bool Copy_Card_Flag = false;
+
+        int Tempp_Width;
+        int Tempp_Height;
+        string Final_Style_for_canvas = string.Empty;
+        string Final_Style_for_side2 = string.Empty;
+        string Final_Advance_Effect_mode = string.Empty;
+        string Final_AEM2 = string.Empty;
+
+        /// <summary>Start of the span Calculate_Time_Taken reports.</summary>
+        System.DateTime startTime;
+
+        /// <summary>The picture item being made (image insertion, the profile photo).</summary>
+        T_PicBox Pbox;
+
+        /// <summary>Place of the profile photo among the side's picture items, 0 when it has none (check_pickbox).</summary>
+        public int T_picturebox = 0;
+
+        /// <summary>Raised while the properties panel loads, so the card data list is not refilled meanwhile.</summary>
+        public bool LOAD_Right_Property = false;
+        #endregion
+
+        private partial class Fill_Grid_Progress
+        {
+            /// <summary>
+            /// Empties the card data list for the rows about to be added and shows the message on
+            /// the progress form, when one is up.
+            /// </summary>
+            public void Show_Progress()
+            {
+                form.dataGridView_Card_Data.Rows.Clear();
+                if (form.alert != null)
+                {
+                    form.alert.label1.Text = msg;
+                }
+            }
+        }
+
+        private partial class Fill_Grid_Row_Step
+        {
+            /// <summary>
+            /// Adds the row of card i + 1 to the card data list and moves the progress on by one.
+            /// </summary>
+            public void Add_Next_Row()
+            {
+                Form1 form = progress.form;
+                form.dataGridView_Card_Data.Rows.Add(i + 1);
+                progress.t_counter++;
+                progress.counter_str = progress.t_counter + " / " + progress.tot_files;
+                if (form.alert != null && progress.t_counter <= form.alert.progressBar_alert.Maximum)
+                {
+                    form.alert.progressBar_alert.Value = progress.t_counter;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs work on the UI thread, whichever thread calls.
+        /// </summary>
+        public void ThreadSafe(MethodInvoker work)
+        {
+            if (InvokeRequired)
+                Invoke(work);
+            else
+                work();
+        }
+
+        /// <summary>
+        /// After a background image is picked: its layout can be chosen while the card has an
+        /// image to lay out.
+        /// </summary>
+        public void Card_Image_Selected_Or_Not()
+        {
+            card_cb_lmglayout.Enabled = card_rb_image.Checked && File.Exists(card_txt_imgpath.Text.Trim());
+        }
+
+        /// <summary>
+        /// Help > Help: the help box with the ways to begin a card and the link to the help topics.
+        /// </summary>
+        public void show_help_box()
+        {
+            using (HelpForm help = new HelpForm(this))
+            {
+                help.ShowDialog(this);
+            }
+        }
     }
 }

@@ -740,7 +740,7 @@ namespace Project_ID_Card_Part1
                 pb.HideHandles();
                 // The front and back branches are the same except for the source of the image
                 // layout (canvas or side2). A change to one branch has to be made in both.
-                if (MyCard_Active_Side == Active_Side.Front_Side)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     try
                     {
@@ -821,7 +821,7 @@ namespace Project_ID_Card_Part1
             {
                 // The panel is first bound to the active side's card, so the signature is added to
                 // the side the user is viewing.
-                if (MyCard_Active_Side == Active_Side.Front_Side)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     Right_Side_Properties.Show_RightSide_Properties(this, canvas);
                 }

@@ -903,7 +903,7 @@ namespace Project_ID_Card_Part1
                     bool bind_check = false;
                     int bind_col = -1;
 
-                    if (this.MyCard_Active_Side == Card_Active_Side.Front)
+                    if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                     {
                         if (this.excel_cbvalue_11 >= 0)
                         {
@@ -966,7 +966,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 this.fup_photo_control = false;
-                if (this.MyCard_Active_Side == Card_Active_Side.Front)
+                if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     foreach (System.Windows.Forms.Control control in this.MySample_Side_1.Controls)
                     {
@@ -1034,7 +1034,7 @@ namespace Project_ID_Card_Part1
         public void Update_Image(string image_path_is)
         {
 
-            if (this.MyCard_Active_Side == Card_Active_Side.Front)
+            if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
             {
                 Visitor_Mode_Front_Image(image_path_is, null);
             }
@@ -1071,7 +1071,7 @@ namespace Project_ID_Card_Part1
                     if (message_result == DialogResult.Yes)
                     {
                         string wh = "F";
-                        if (this.MyCard_Active_Side == Card_Active_Side.Front)
+                        if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                         {
                             wh = "F";
                         }
@@ -1110,7 +1110,7 @@ namespace Project_ID_Card_Part1
                             string control_id = ((Project_ID_Card_Part1.T_PicBox)this.GotFocusControl).MyControl_IDname;
 
                             string wh = "F";
-                            if (this.MyCard_Active_Side == Card_Active_Side.Front)
+                            if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                             {
                                 wh = "F";
                             }

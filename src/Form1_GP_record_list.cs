@@ -1583,11 +1583,12 @@ namespace Project_ID_Card_Part1
             {
 
                 System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(IntPtr.Zero);
-                // GetHdc is not paired with ReleaseHdc before Dispose here. Any change to this
-                // call should keep the Graphics object disposed on every path.
+                // GetHdc is paired with ReleaseHdc before Dispose: Mono refuses to dispose a
+                // Graphics whose device context is still out. Keep it disposed on every path.
                 IntPtr desktop = g.GetHdc();
                 int LogicalScreenWidth = GetDeviceCaps(desktop, (int)DeviceCap.HORZRES);
                 int LogicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.VERTRES);
+                g.ReleaseHdc(desktop);
                 g.Dispose();
                 screenSize = new Size(LogicalScreenWidth, LogicalScreenHeight);
                 return screenSize;
@@ -1617,6 +1618,7 @@ namespace Project_ID_Card_Part1
                 PhysicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.DESKTOPVERTRES);
 
                 float ScreenScalingFactor = (float)PhysicalScreenHeight / (float)LogicalScreenHeight;
+                g.ReleaseHdc(desktop);
                 g.Dispose();
                 return ScreenScalingFactor;
             }

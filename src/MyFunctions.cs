@@ -63,11 +63,32 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// The first line of a data series file in the DataSet folder; "" when there is none.
+        /// The file of a data list (series): one value a line, in the DataSet folder.
+        /// </summary>
+        public static string Dataset_Path(string dataset_name)
+        {
+            return Path.Combine(Application.StartupPath, "DataSet", dataset_name ?? "");
+        }
+
+        /// <summary>
+        /// Saves a column of a table as the data list named after the column.
+        /// </summary>
+        public static void Write_Dataset_File(DataTable table, DataColumn column)
+        {
+            string path = Dataset_Path(column.ColumnName);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            string[] lines = new string[table.Rows.Count];
+            for (int i = 0; i < lines.Length; i++)
+                lines[i] = Convert.ToString(table.Rows[i][column]);
+            File.WriteAllLines(path, lines);
+        }
+
+        /// <summary>
+        /// The first line of a data list; "" when there is none.
         /// </summary>
         public static string Get_First_Value_Of_Dataset(string dataset_name)
         {
-            string path = Path.Combine(Application.StartupPath, "DataSet", dataset_name ?? "");
+            string path = Dataset_Path(dataset_name);
             if (!File.Exists(path))
                 return "";
             using (StreamReader sr = new StreamReader(path))

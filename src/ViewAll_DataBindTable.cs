@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
@@ -58,12 +57,7 @@ namespace Project_ID_Card_Part1
             if (series_table != null && series_table.GetChanges() != null)
             {
                 foreach (DataColumn column in series_table.Columns)
-                {
-                    string[] lines = new string[series_table.Rows.Count];
-                    for (int i = 0; i < lines.Length; i++)
-                        lines[i] = Convert.ToString(series_table.Rows[i][column]);
-                    File.WriteAllLines(Path.Combine(Application.StartupPath, "DataSet", column.ColumnName), lines);
-                }
+                    MyFunctions.Write_Dataset_File(series_table, column);
                 Form1.mainobj.Binding_DataTable = series_table;
             }
             DialogResult = DialogResult.OK;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Windows.Forms;
 using Barcode_Software.Forms;
 
@@ -86,12 +85,7 @@ namespace Project_ID_Card_Part1
             string name = column.ColumnName;
             if (!MyFunctions.Check_ValidFileName(name))
                 return;
-            string path = Path.Combine(Application.StartupPath, "DataSet", name);
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            string[] lines = new string[sheet_table.Rows.Count];
-            for (int i = 0; i < lines.Length; i++)
-                lines[i] = Convert.ToString(sheet_table.Rows[i][column]);
-            File.WriteAllLines(path, lines);
+            MyFunctions.Write_Dataset_File(sheet_table, column);
             Form1.mainobj.Fill_Combo_List_Reading_Data_List_File(1, name, 0);
             if (CreateDataSet.objMain != null && !CreateDataSet.objMain.Chk_file_name_in_list(name))
                 CreateDataSet.objMain.insert_data_set_name_in_list(name);

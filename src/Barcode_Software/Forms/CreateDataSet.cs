@@ -24,7 +24,7 @@ namespace Barcode_Software.Forms
         private void CreateDataSet_Load(object sender, EventArgs e)
         {
             Form1.mainobj.add_update_del_in_dataset = false;
-            string folder = Path.Combine(Application.StartupPath, "DataSet");
+            string folder = MyFunctions.Dataset_Path("");
             if (Directory.Exists(folder))
             {
                 foreach (string file in Directory.GetFiles(folder))
@@ -105,7 +105,7 @@ namespace Barcode_Software.Forms
             string name = listBox_lists.SelectedItem.ToString();
             if (MessageBox.Show("Do you want to delete the list '" + name + "' permanently ?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            Form1.mainobj.Delete_File(Path.Combine(Application.StartupPath, "DataSet", name));
+            Form1.mainobj.Delete_File(MyFunctions.Dataset_Path(name));
             listBox_lists.Items.Remove(name);
             Form1.mainobj.delete_db_list_in_combo(name);
             Form1.mainobj.add_update_del_in_dataset = true;

@@ -31,7 +31,7 @@ namespace Barcode_Software.Forms
                 Form1.mainobj.Message_Box_Show("Please enter a valid list name.");
                 return;
             }
-            string path = Path.Combine(Application.StartupPath, "DataSet", name);
+            string path = MyFunctions.Dataset_Path(name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             Form1.mainobj.Create_List_Func_Paste_Manual_Data(textBox_values.Text, path, File.Exists(path), name, file_name_Insert);
             Import_File_Name = name;

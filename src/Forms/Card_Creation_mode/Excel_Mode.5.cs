@@ -858,6 +858,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 
 		private void Excel_Mode_Shown(object sender, EventArgs e)
 		{
+			Refresh_Flow_Panel_Controls();
 			backgroundWorker2.RunWorkerAsync();
 		}
 

@@ -30,6 +30,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                     // selected name. Backslashes and single quotes are escaped so that network
                     // names like \\server\printer stay valid inside the quoted literal.
                     string queryStr = string.Format("SELECT * from Win32_Printer WHERE Name LIKE '%{0}'", printerName.Replace("\\", "\\\\").Replace("'", "\\'"));
+                    // WMI is Windows only (Mono's ManagementObjectSearcher is not implemented).
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT)
                     using (ManagementObjectSearcher ms2 = new ManagementObjectSearcher(queryStr))
                     {
                         using (ManagementObjectCollection moc = ms2.Get())
