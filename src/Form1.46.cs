@@ -170,6 +170,74 @@ namespace Project_ID_Card_Part1
         public bool LOAD_Right_Property = false;
         #endregion
 
+        #region Live mode fields
+        /// <summary>The entry boxes the live modes make for a dynamic field (AddNewTextBox, AddNewTextboxaslabel, AddNewCheckbox_Right/Left, AddNewPictureBox).</summary>
+        TextBox txtbox;
+        TextBox Textaslbl;
+        CheckBox checkbox_right;
+        CheckBox checkbox_left;
+        PictureBox picturebox;
+
+        /// <summary>Titles of a visitor record's dynamic fields, by line (Check_and_create_label_and_field), beside Main_Field_Title_ID.</summary>
+        public string[] dyn_field_name = new string[12];
+
+        /// <summary>Index of the item chosen in the card's item menu.</summary>
+        int Menu_Contrl_Index;
+
+        /// <summary>Set by Get_Text_Control_in_Visitor_Mode: whether the ID has an entry box.</summary>
+        bool text_box_find = false;
+
+        /// <summary>Whether the side being set up has dynamic fields to show (Create_Control_For_Panel_Visitor_mode_NEW).</summary>
+        bool yes_dyn_cntrl = false;
+
+        /// <summary>
+        /// A live-mode field was ticked: when the side being filled has no item with the field's
+        /// ID yet, the item is made: a picture for a photo field (text is then the image path), a
+        /// caption for a label field, a text item for a value. True when one was made, so that
+        /// Change_Value selects it.
+        /// </summary>
+        public bool new_cntrol_add(string text, string id, Control entry_box, CheckBox tick)
+        {
+            if (!tick.Checked || Activepanel == null)
+                return false;
+            if (id.Contains("_Photo"))
+            {
+                if (Check_Image_Control_Is_Exist_On_Card(id, false, ""))
+                    return false;
+                if (id == "Fup_Photo")
+                    createnew_T_pic_control(text);
+                else
+                    createnew_T_pic_control2_dyn_pic(text, id);
+                return true;
+            }
+            if (Check_TEXT_Control_Is_Exist_On_Card(id))
+                return false;
+            if (id.Contains("_lbl_") || id.Contains("_label"))
+                create_and_draw_label_of_text_as_label(id);
+            else
+                create_and_draw_textbox_on_panel(id);
+            return true;
+        }
+
+        /// <summary>
+        /// The front of the card was chosen: the live-mode entry boxes of the front are the ones shown.
+        /// </summary>
+        public void show_single_mode_front_panel()
+        {
+            panel_vstr_frnt.Visible = true;
+            panel_vstr_back.Visible = false;
+        }
+
+        /// <summary>
+        /// The back of the card was chosen: its live-mode entry boxes are shown (show) instead of the front's.
+        /// </summary>
+        public void show_single_mode_back_panel(object sender, bool show)
+        {
+            panel_vstr_back.Visible = show;
+            panel_vstr_frnt.Visible = !show;
+        }
+        #endregion
+
         private partial class Fill_Grid_Progress
         {
             /// <summary>

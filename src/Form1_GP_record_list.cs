@@ -985,14 +985,6 @@ namespace Project_ID_Card_Part1
                                                             //......................................
                                                             try
                                                             {
-                                                                // Places the matched label at a fixed spot: about
-                                                                // 0.97 px converted to cm minus 1.01 cm across, and
-                                                                // the canvas height minus the title height plus 22.3
-                                                                // px, minus 9 cm, down. Values are rounded to 2
-                                                                // decimals and applied through the "_A" and "_B"
-                                                                // settings.
-                                                                Change_Value(Math.Round(Pixels_To_.Centimeter(0.97, Screen_Measure_Convertor_X * Screen_X_DPI) - 1.01, 2), lnk_name + "_A", false, true);
-                                                                Change_Value(Math.Round(Pixels_To_.Centimeter(canvas_screen_size.Height, Screen_Measure_Convertor_Y * Screen_Y_DPI) - Pixels_To_.Centimeter((lbl_main.TextHeight + 22.3), Screen_Measure_Convertor_Y * Screen_Y_DPI) - 9, 2), lnk_name + "_B", false, true);
 
                                                             }
                                                             catch (Exception ex)

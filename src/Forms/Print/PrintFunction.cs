@@ -60,7 +60,6 @@ namespace Project_ID_Card_Part1
                 GraphicsState item = g.Save();
                 g.TranslateTransform(c.Left, c.Top);
                 RectangleF r = new RectangleF(0, 0, c.Width, c.Height);
-                g.IntersectClip(r);
                 Draw_Item(g, c, r);
                 g.Restore(item);
             }
@@ -121,7 +120,7 @@ namespace Project_ID_Card_Part1
                 using (Brush b = new LinearGradientBrush(r, l.cuteColor1, l.cuteColor2, LinearGradientMode.Horizontal))
                     g.FillRectangle(b, r);
 
-            using (Brush text_brush = new LinearGradientBrush(r, l.ForeColor1, l.ForeColor2, LinearGradientMode.Horizontal))
+            using (Brush text_brush = l.ForeColor1 == l.ForeColor2 ? (Brush)new SolidBrush(l.ForeColor1) : new LinearGradientBrush(r, l.ForeColor1, l.ForeColor2, LinearGradientMode.Horizontal))
             using (StringFormat sf = new StringFormat())
             {
                 sf.Alignment = l.HORIZONTAL_ALLINGMENT;
@@ -134,7 +133,14 @@ namespace Project_ID_Card_Part1
                 GraphicsState st = g.Save();
                 g.TranslateTransform(r.Width / 2, r.Height / 2);
                 g.RotateTransform((float)l.RotationAngle);
-                g.DrawString(l.Text, l.TEXT_FONT ?? l.Font, text_brush, new RectangleF(-box.Width / 2, -box.Height / 2, box.Width, box.Height), sf);
+                // Drawn as outlines at the font's size in the side's pixels, so the text keeps its
+                // share of the card at any scale (and Mono's printing loses no laid-out text).
+                Font font = l.TEXT_FONT ?? l.Font;
+                using (GraphicsPath path = new GraphicsPath())
+                {
+                    path.AddString(l.Text ?? "", font.FontFamily, (int)font.Style, font.SizeInPoints * 96f / 72f, new RectangleF(-box.Width / 2, -box.Height / 2, box.Width, box.Height), sf);
+                    g.FillPath(text_brush, path);
+                }
                 g.Restore(st);
             }
             if (l.TEXT_BORDER && l.TEXT_BORDER_WIDTH > 0)

@@ -43,6 +43,7 @@ namespace Project_ID_Card_Part1.Forms.Print
         int No_of_Cells_per_Page = 1, Required_number_of_sides, start_card_range, end_card_range;
         bool Dataset_Batch_For_Print, ExcelBatchProcessing, Fit_Pictur_to_Frame, Run_Print_preview_Dilog;
         StreamWriter print_var_log;
+        bool preview_pending;
 
         public Print_View(Form1 form1, Form1 main_form)
         {
@@ -309,11 +310,23 @@ namespace Project_ID_Card_Part1.Forms.Print
 
         #region Print and preview
         /// <summary>
-        /// Shows the first page as it will print in pictureBox_prev: the print job runs over one
-        /// page through a preview controller.
+        /// Shows the first page as it will print in pictureBox_prev, once the change being handled
+        /// is done (one drawing for all the calls it makes).
         /// </summary>
         public void Update_Preview_View()
         {
+            if (preview_pending || !IsHandleCreated)
+                return;
+            preview_pending = true;
+            BeginInvoke(new MethodInvoker(Draw_Preview));
+        }
+
+        /// <summary>
+        /// The print job run over one page through a preview controller.
+        /// </summary>
+        void Draw_Preview()
+        {
+            preview_pending = false;
             if (form_load || paneltoprint == null || Current_setting == null || pv_cb_printer.SelectedIndex == -1)
                 return;
             try

@@ -260,6 +260,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_printer.AutoSize = true;
             this.label_printer.Location = new System.Drawing.Point(10, 24);
             this.label_printer.Name = "label_printer";
+            this.label_printer.Size = new System.Drawing.Size(47, 13);
             this.label_printer.TabIndex = 0;
             this.label_printer.Text = "Printer";
             // 
@@ -291,6 +292,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_paper.AutoSize = true;
             this.label_paper.Location = new System.Drawing.Point(10, 54);
             this.label_paper.Name = "label_paper";
+            this.label_paper.Size = new System.Drawing.Size(35, 13);
             this.label_paper.TabIndex = 3;
             this.label_paper.Text = "Paper";
             // 
@@ -318,6 +320,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_size.AutoSize = true;
             this.label_size.Location = new System.Drawing.Point(10, 84);
             this.label_size.Name = "label_size";
+            this.label_size.Size = new System.Drawing.Size(28, 13);
             this.label_size.TabIndex = 6;
             this.label_size.Text = "Size";
             // 
@@ -334,6 +337,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_width.AutoSize = true;
             this.label_width.Location = new System.Drawing.Point(10, 114);
             this.label_width.Name = "label_width";
+            this.label_width.Size = new System.Drawing.Size(35, 13);
             this.label_width.TabIndex = 8;
             this.label_width.Text = "Width";
             // 
@@ -352,6 +356,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_height.AutoSize = true;
             this.label_height.Location = new System.Drawing.Point(136, 114);
             this.label_height.Name = "label_height";
+            this.label_height.Size = new System.Drawing.Size(41, 13);
             this.label_height.TabIndex = 10;
             this.label_height.Text = "Height";
             // 
@@ -370,6 +375,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_orientation.AutoSize = true;
             this.label_orientation.Location = new System.Drawing.Point(10, 144);
             this.label_orientation.Name = "label_orientation";
+            this.label_orientation.Size = new System.Drawing.Size(72, 13);
             this.label_orientation.TabIndex = 12;
             this.label_orientation.Text = "Orientation";
             // 
@@ -392,6 +398,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_unit.AutoSize = true;
             this.label_unit.Location = new System.Drawing.Point(10, 174);
             this.label_unit.Name = "label_unit";
+            this.label_unit.Size = new System.Drawing.Size(28, 13);
             this.label_unit.TabIndex = 14;
             this.label_unit.Text = "Unit";
             // 
@@ -417,6 +424,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_copies.AutoSize = true;
             this.label_copies.Location = new System.Drawing.Point(10, 204);
             this.label_copies.Name = "label_copies";
+            this.label_copies.Size = new System.Drawing.Size(41, 13);
             this.label_copies.TabIndex = 16;
             this.label_copies.Text = "Copies";
             // 
@@ -453,6 +461,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_left.AutoSize = true;
             this.label_left.Location = new System.Drawing.Point(10, 24);
             this.label_left.Name = "label_left";
+            this.label_left.Size = new System.Drawing.Size(28, 13);
             this.label_left.TabIndex = 0;
             this.label_left.Text = "Left";
             // 
@@ -471,6 +480,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_right.AutoSize = true;
             this.label_right.Location = new System.Drawing.Point(136, 24);
             this.label_right.Name = "label_right";
+            this.label_right.Size = new System.Drawing.Size(35, 13);
             this.label_right.TabIndex = 2;
             this.label_right.Text = "Right";
             // 
@@ -489,6 +499,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_top.AutoSize = true;
             this.label_top.Location = new System.Drawing.Point(10, 54);
             this.label_top.Name = "label_top";
+            this.label_top.Size = new System.Drawing.Size(22, 13);
             this.label_top.TabIndex = 4;
             this.label_top.Text = "Top";
             // 
@@ -507,6 +518,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_bottom.AutoSize = true;
             this.label_bottom.Location = new System.Drawing.Point(136, 54);
             this.label_bottom.Name = "label_bottom";
+            this.label_bottom.Size = new System.Drawing.Size(41, 13);
             this.label_bottom.TabIndex = 6;
             this.label_bottom.Text = "Bottom";
             // 
@@ -537,6 +549,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_card_width.AutoSize = true;
             this.label_card_width.Location = new System.Drawing.Point(10, 24);
             this.label_card_width.Name = "label_card_width";
+            this.label_card_width.Size = new System.Drawing.Size(35, 13);
             this.label_card_width.TabIndex = 0;
             this.label_card_width.Text = "Width";
             // 
@@ -557,6 +570,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_card_height.AutoSize = true;
             this.label_card_height.Location = new System.Drawing.Point(136, 24);
             this.label_card_height.Name = "label_card_height";
+            this.label_card_height.Size = new System.Drawing.Size(41, 13);
             this.label_card_height.TabIndex = 2;
             this.label_card_height.Text = "Height";
             // 
@@ -591,6 +605,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_horizontal.AutoSize = true;
             this.label_horizontal.Location = new System.Drawing.Point(10, 24);
             this.label_horizontal.Name = "label_horizontal";
+            this.label_horizontal.Size = new System.Drawing.Size(66, 13);
             this.label_horizontal.TabIndex = 0;
             this.label_horizontal.Text = "Horizontal";
             // 
@@ -615,6 +630,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_vertical.AutoSize = true;
             this.label_vertical.Location = new System.Drawing.Point(136, 24);
             this.label_vertical.Name = "label_vertical";
+            this.label_vertical.Size = new System.Drawing.Size(53, 13);
             this.label_vertical.TabIndex = 2;
             this.label_vertical.Text = "Vertical";
             // 
@@ -639,6 +655,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_btw_side.AutoSize = true;
             this.label_btw_side.Location = new System.Drawing.Point(10, 54);
             this.label_btw_side.Name = "label_btw_side";
+            this.label_btw_side.Size = new System.Drawing.Size(140, 13);
             this.label_btw_side.TabIndex = 4;
             this.label_btw_side.Text = "Between front and back";
             // 
@@ -686,6 +703,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_Front.AutoSize = true;
             this.radioButton_Front.Location = new System.Drawing.Point(10, 20);
             this.radioButton_Front.Name = "radioButton_Front";
+            this.radioButton_Front.Size = new System.Drawing.Size(53, 17);
             this.radioButton_Front.TabIndex = 0;
             this.radioButton_Front.Text = "Front";
             this.radioButton_Front.UseVisualStyleBackColor = true;
@@ -696,6 +714,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_Back.AutoSize = true;
             this.radioButton_Back.Location = new System.Drawing.Point(90, 20);
             this.radioButton_Back.Name = "radioButton_Back";
+            this.radioButton_Back.Size = new System.Drawing.Size(46, 17);
             this.radioButton_Back.TabIndex = 1;
             this.radioButton_Back.Text = "Back";
             this.radioButton_Back.UseVisualStyleBackColor = true;
@@ -706,6 +725,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_Both.AutoSize = true;
             this.radioButton_Both.Location = new System.Drawing.Point(170, 20);
             this.radioButton_Both.Name = "radioButton_Both";
+            this.radioButton_Both.Size = new System.Drawing.Size(46, 17);
             this.radioButton_Both.TabIndex = 2;
             this.radioButton_Both.Text = "Both";
             this.radioButton_Both.UseVisualStyleBackColor = true;
@@ -716,6 +736,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_front_ori.AutoSize = true;
             this.label_front_ori.Location = new System.Drawing.Point(10, 50);
             this.label_front_ori.Name = "label_front_ori";
+            this.label_front_ori.Size = new System.Drawing.Size(35, 13);
             this.label_front_ori.TabIndex = 3;
             this.label_front_ori.Text = "Front";
             // 
@@ -738,6 +759,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_back_ori.AutoSize = true;
             this.label_back_ori.Location = new System.Drawing.Point(10, 78);
             this.label_back_ori.Name = "label_back_ori";
+            this.label_back_ori.Size = new System.Drawing.Size(28, 13);
             this.label_back_ori.TabIndex = 5;
             this.label_back_ori.Text = "Back";
             // 
@@ -760,6 +782,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_both_layout.AutoSize = true;
             this.label_both_layout.Location = new System.Drawing.Point(10, 106);
             this.label_both_layout.Name = "label_both_layout";
+            this.label_both_layout.Size = new System.Drawing.Size(66, 13);
             this.label_both_layout.TabIndex = 7;
             this.label_both_layout.Text = "Both sides";
             // 
@@ -805,6 +828,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.Duplex_printing.Enabled = false;
             this.Duplex_printing.Location = new System.Drawing.Point(10, 250);
             this.Duplex_printing.Name = "Duplex_printing";
+            this.Duplex_printing.Size = new System.Drawing.Size(59, 17);
             this.Duplex_printing.TabIndex = 10;
             this.Duplex_printing.Text = "Duplex";
             this.Duplex_printing.UseVisualStyleBackColor = true;
@@ -816,6 +840,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.dup_h_head.Enabled = false;
             this.dup_h_head.Location = new System.Drawing.Point(80, 250);
             this.dup_h_head.Name = "dup_h_head";
+            this.dup_h_head.Size = new System.Drawing.Size(96, 17);
             this.dup_h_head.TabIndex = 11;
             this.dup_h_head.Text = "Head to head";
             this.dup_h_head.UseVisualStyleBackColor = true;
@@ -827,6 +852,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.dup_h_bottom.Enabled = false;
             this.dup_h_bottom.Location = new System.Drawing.Point(170, 250);
             this.dup_h_bottom.Name = "dup_h_bottom";
+            this.dup_h_bottom.Size = new System.Drawing.Size(96, 17);
             this.dup_h_bottom.TabIndex = 12;
             this.dup_h_bottom.Text = "Head to foot";
             this.dup_h_bottom.UseVisualStyleBackColor = true;
@@ -974,6 +1000,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.Check_Auto.AutoSize = true;
             this.Check_Auto.Location = new System.Drawing.Point(426, 330);
             this.Check_Auto.Name = "Check_Auto";
+            this.Check_Auto.Size = new System.Drawing.Size(108, 17);
             this.Check_Auto.TabIndex = 7;
             this.Check_Auto.Text = "Auto alignment";
             this.Check_Auto.UseVisualStyleBackColor = true;
@@ -999,6 +1026,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_columns.AutoSize = true;
             this.label_columns.Location = new System.Drawing.Point(10, 24);
             this.label_columns.Name = "label_columns";
+            this.label_columns.Size = new System.Drawing.Size(47, 13);
             this.label_columns.TabIndex = 0;
             this.label_columns.Text = "Columns";
             // 
@@ -1019,6 +1047,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_cells.AutoSize = true;
             this.label_cells.Location = new System.Drawing.Point(10, 52);
             this.label_cells.Name = "label_cells";
+            this.label_cells.Size = new System.Drawing.Size(90, 13);
             this.label_cells.TabIndex = 2;
             this.label_cells.Text = "Cards per page";
             // 
@@ -1041,6 +1070,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.pv_chb_fitpic.AutoSize = true;
             this.pv_chb_fitpic.Location = new System.Drawing.Point(10, 78);
             this.pv_chb_fitpic.Name = "pv_chb_fitpic";
+            this.pv_chb_fitpic.Size = new System.Drawing.Size(121, 17);
             this.pv_chb_fitpic.TabIndex = 4;
             this.pv_chb_fitpic.Text = "Fit card to page";
             this.pv_chb_fitpic.UseVisualStyleBackColor = true;
@@ -1051,6 +1081,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.pv_chb_cropmark.AutoSize = true;
             this.pv_chb_cropmark.Location = new System.Drawing.Point(10, 102);
             this.pv_chb_cropmark.Name = "pv_chb_cropmark";
+            this.pv_chb_cropmark.Size = new System.Drawing.Size(84, 17);
             this.pv_chb_cropmark.TabIndex = 5;
             this.pv_chb_cropmark.Text = "Crop marks";
             this.pv_chb_cropmark.UseVisualStyleBackColor = true;
@@ -1070,6 +1101,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.checkBox_mirror_image.AutoSize = true;
             this.checkBox_mirror_image.Location = new System.Drawing.Point(0, 4);
             this.checkBox_mirror_image.Name = "checkBox_mirror_image";
+            this.checkBox_mirror_image.Size = new System.Drawing.Size(115, 17);
             this.checkBox_mirror_image.TabIndex = 0;
             this.checkBox_mirror_image.Text = "Mirror printing";
             this.checkBox_mirror_image.UseVisualStyleBackColor = true;
@@ -1091,6 +1123,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_mirr_img_FH.Checked = true;
             this.radioButton_mirr_img_FH.Location = new System.Drawing.Point(20, 4);
             this.radioButton_mirr_img_FH.Name = "radioButton_mirr_img_FH";
+            this.radioButton_mirr_img_FH.Size = new System.Drawing.Size(84, 17);
             this.radioButton_mirr_img_FH.TabIndex = 0;
             this.radioButton_mirr_img_FH.TabStop = true;
             this.radioButton_mirr_img_FH.Text = "Horizontal";
@@ -1102,6 +1135,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_mirr_img_FV.AutoSize = true;
             this.radioButton_mirr_img_FV.Location = new System.Drawing.Point(120, 4);
             this.radioButton_mirr_img_FV.Name = "radioButton_mirr_img_FV";
+            this.radioButton_mirr_img_FV.Size = new System.Drawing.Size(71, 17);
             this.radioButton_mirr_img_FV.TabIndex = 1;
             this.radioButton_mirr_img_FV.Text = "Vertical";
             this.radioButton_mirr_img_FV.UseVisualStyleBackColor = true;
@@ -1133,6 +1167,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_all_print.Checked = true;
             this.radioButton_all_print.Location = new System.Drawing.Point(10, 20);
             this.radioButton_all_print.Name = "radioButton_all_print";
+            this.radioButton_all_print.Size = new System.Drawing.Size(40, 17);
             this.radioButton_all_print.TabIndex = 0;
             this.radioButton_all_print.TabStop = true;
             this.radioButton_all_print.Text = "All";
@@ -1144,6 +1179,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.lbl_bbatchpro.AutoSize = true;
             this.lbl_bbatchpro.Location = new System.Drawing.Point(28, 46);
             this.lbl_bbatchpro.Name = "lbl_bbatchpro";
+            this.lbl_bbatchpro.Size = new System.Drawing.Size(35, 13);
             this.lbl_bbatchpro.TabIndex = 1;
             this.lbl_bbatchpro.Text = "Cards";
             // 
@@ -1166,6 +1202,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_records.AutoSize = true;
             this.label_records.Location = new System.Drawing.Point(156, 46);
             this.label_records.Name = "label_records";
+            this.label_records.Size = new System.Drawing.Size(16, 13);
             this.label_records.TabIndex = 3;
             this.label_records.Text = "of";
             // 
@@ -1182,6 +1219,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.radioButton_sel_print.AutoSize = true;
             this.radioButton_sel_print.Location = new System.Drawing.Point(10, 72);
             this.radioButton_sel_print.Name = "radioButton_sel_print";
+            this.radioButton_sel_print.Size = new System.Drawing.Size(65, 17);
             this.radioButton_sel_print.TabIndex = 5;
             this.radioButton_sel_print.Text = "Records";
             this.radioButton_sel_print.UseVisualStyleBackColor = true;
@@ -1192,6 +1230,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_print_frm.AutoSize = true;
             this.label_print_frm.Location = new System.Drawing.Point(28, 98);
             this.label_print_frm.Name = "label_print_frm";
+            this.label_print_frm.Size = new System.Drawing.Size(28, 13);
             this.label_print_frm.TabIndex = 6;
             this.label_print_frm.Text = "From";
             // 
@@ -1214,6 +1253,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.label_print_to.AutoSize = true;
             this.label_print_to.Location = new System.Drawing.Point(156, 98);
             this.label_print_to.Name = "label_print_to";
+            this.label_print_to.Size = new System.Drawing.Size(16, 13);
             this.label_print_to.TabIndex = 8;
             this.label_print_to.Text = "To";
             // 
@@ -1236,6 +1276,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.checkBox_Print_from_dataset.AutoSize = true;
             this.checkBox_Print_from_dataset.Location = new System.Drawing.Point(10, 126);
             this.checkBox_Print_from_dataset.Name = "checkBox_Print_from_dataset";
+            this.checkBox_Print_from_dataset.Size = new System.Drawing.Size(133, 17);
             this.checkBox_Print_from_dataset.TabIndex = 10;
             this.checkBox_Print_from_dataset.Text = "Print from dataset";
             this.checkBox_Print_from_dataset.UseVisualStyleBackColor = true;
@@ -1246,6 +1287,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             this.pv_chb_printfrom_excel.AutoSize = true;
             this.pv_chb_printfrom_excel.Location = new System.Drawing.Point(10, 150);
             this.pv_chb_printfrom_excel.Name = "pv_chb_printfrom_excel";
+            this.pv_chb_printfrom_excel.Size = new System.Drawing.Size(121, 17);
             this.pv_chb_printfrom_excel.TabIndex = 11;
             this.pv_chb_printfrom_excel.Text = "Print from Excel";
             this.pv_chb_printfrom_excel.UseVisualStyleBackColor = true;
