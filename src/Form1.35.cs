@@ -379,7 +379,8 @@ namespace Project_ID_Card_Part1
             if (card_cb_preset.SelectedIndex == -1)
                 return;
             MyCard_Preset = (PRESET)card_cb_preset.SelectedItem;
-            listBox1_SelectedIndexChanged(sender, e);
+            if (listBox1.Items.Count > 0)
+                listBox1_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>

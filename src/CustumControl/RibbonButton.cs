@@ -47,7 +47,7 @@ namespace Project_ID_Card_Part1
         public Color InfoColor
         {
             get { return this._InfoColor; }
-            set { this._InfoColor = value; this.info.BackColor = value; }
+            set { this._InfoColor = value; if (value.A == 255) this.info.BackColor = value; }
         }
 
         protected override void OnMouseEnter(EventArgs e)
