@@ -447,7 +447,7 @@ namespace Project_ID_Card_Part1
                                                 MiniBG miniBG1 = new MiniBG();
                                                 miniBG1.Size = new Size(45, 45);
                                                 miniBG1.BackgroundImageLayout = ImageLayout.Stretch;
-                                                miniBG1.BackgroundImage = Image.FromFile(epath2);
+                                                miniBG1.BackgroundImage = Image.FromFile(epath2.Replace('\\', '/'));
                                                 miniBG1.MyImagePath = epath2;
                                                 miniBG1.BorderStyle = BorderStyle.FixedSingle;
 

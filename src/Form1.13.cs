@@ -100,9 +100,10 @@ namespace Project_ID_Card_Part1
 
                 // Need To Enable All Tools
                 Tools_toolstrip.Enabled = true;
-                // The vertical toolbar follows the horizontal one, so both always share the same
-                // enabled state.
-                Tools_toolstrip_VERT.Enabled = Tools_toolstrip.Enabled;
+                // The vertical toolbar is enabled with the horizontal one. It is set directly: while
+                // a modal start dialog runs, Mono reports this form, and so every control on it, as
+                // disabled, and reading the horizontal one back would give false.
+                Tools_toolstrip_VERT.Enabled = true;
 
                 // Need To Enable All Zoom
                 ZoomToolStrip.Enabled = true;

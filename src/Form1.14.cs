@@ -465,7 +465,7 @@ namespace Project_ID_Card_Part1
 
                                     // The image is copied into a new Bitmap and the original is
                                     // disposed, so the file is not kept locked by GDI+.
-                                    Image IMG = Image.FromFile(Img_path);
+                                    Image IMG = Image.FromFile(Img_path.Replace('\\', '/'));
                                     this.pictureBox_img_copy.Image = new Bitmap(IMG);
                                     IMG.Dispose();
                                     IMG = null;
@@ -727,7 +727,7 @@ namespace Project_ID_Card_Part1
                             textBox_img_path.Text = Img_path;
                             UC_colorwheel_pic.UC_colorobj_pic.textBox_img_path.Text = Img_path;
 
-                            Image IMG = Image.FromFile(Img_path);
+                            Image IMG = Image.FromFile(Img_path.Replace('\\', '/'));
                             this.pictureBox_img_copy.Image = new Bitmap(IMG);
                             IMG.Dispose();
                             IMG = null;

@@ -898,7 +898,7 @@ namespace Project_ID_Card_Part1
                         Pbox.Image_Location = openFileDialog1.FileName;
                         // An unreadable image throws here, before the control is added, so a bad
                         // file leaves no empty box on the card.
-                        Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(openFileDialog1.FileName));
+                        Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(openFileDialog1.FileName.Replace('\\', '/')));
 
                         Pbox.MouseDoubleClick += new MouseEventHandler(Pbox_MouseDoubleClick);
                         Control_Adder(Pbox, true);

@@ -340,7 +340,7 @@ namespace Project_ID_Card_Part1
                                                                 // This only works if the GRAPHIC_IMAGE_TEST setter
                                                                 // keeps its own copy, because Image.FromFile keeps
                                                                 // the file locked until it is disposed.
-                                                                Image pic_img = Image.FromFile(Image_loca);
+                                                                Image pic_img = Image.FromFile(Image_loca.Replace('\\', '/'));
 
                                                                 Image_main.GRAPHIC_IMAGE_TEST = pic_img;
                                                                 pic_img.Dispose();
@@ -450,7 +450,7 @@ namespace Project_ID_Card_Part1
                                                                 // As on the front, the file handle is released right
                                                                 // after assignment, so the image file stays free for
                                                                 // renaming or replacing.
-                                                                Image pic_img = Image.FromFile(Image_loca);
+                                                                Image pic_img = Image.FromFile(Image_loca.Replace('\\', '/'));
 
                                                                 Image_main.GRAPHIC_IMAGE_TEST = pic_img;
                                                                 pic_img.Dispose();

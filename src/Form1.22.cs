@@ -1192,7 +1192,7 @@ namespace Project_ID_Card_Part1
                 }
                 Pbox.Image_Location = imagepath;
                 // Image.FromFile keeps the file open for as long as the returned Image lives.
-                Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imagepath));
+                Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imagepath.Replace('\\', '/')));
 
                 Pbox.MouseDoubleClick += new MouseEventHandler(Pbox_MouseDoubleClick);
                 Pbox.ExcelBinding = false;

@@ -757,7 +757,7 @@ namespace Project_ID_Card_Part1
                     // The image is loaded and disposed at once, only to prove that the file can be
                     // decoded. Disposing releases the file lock before the path is handed on. A
                     // bad file throws, and the catch disposes any partial image.
-                    Test_image = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath);
+                    Test_image = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath.Replace('\\', '/'));
                     if (Test_image != null)
                     {
                         Test_image.Dispose();

@@ -1279,6 +1279,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 MyCard_LabelSahpe = Lable_Shape.Rounded_Rectangle;
+                MyCard_crnr_radius = (int)numericUpDown_Card_Crnr_Radius.Value;
                 if (canvas != null)
                 {
                     canvas.LABLE_SHAPE = Lable_Shape.Rounded_Rectangle;

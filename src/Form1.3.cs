@@ -27,7 +27,7 @@ namespace Project_ID_Card_Part1
                     pb1.Size = new Size(100, 100);
                     pb1.BackColor = Color.Transparent;
                     pb1.Image_Location = imageLocation;
-                    pb1.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imageLocation));
+                    pb1.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imageLocation.Replace('\\', '/')));
                     pb1.MouseDoubleClick += new MouseEventHandler(Pbox_MouseDoubleClick);
                     Control_Adder(pb1, true, true);
 
@@ -256,7 +256,7 @@ namespace Project_ID_Card_Part1
                 // missing file throws and is caught by the outer handler.
                 if (Intial_MFP == MODE_FILLPATTERN.IMAGE)
                 {
-                    canvas.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(canvas.STYLE_ADDRESS));
+                    canvas.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(canvas.STYLE_ADDRESS.Replace('\\', '/')));
                 }
                 canvas.MyCard_Border = Intial_Border;
                 canvas.BORDER_COLOR = Intial_Border_Color;
@@ -270,7 +270,7 @@ namespace Project_ID_Card_Part1
                     side2.STYLE_ADDRESS = Intial_Style;
                     if (Intial_MFP == MODE_FILLPATTERN.IMAGE)
                     {
-                        side2.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(side2.STYLE_ADDRESS));
+                        side2.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(side2.STYLE_ADDRESS.Replace('\\', '/')));
                     }
 
                     side2.MyCard_Border = Intial_Border;

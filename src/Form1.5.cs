@@ -755,7 +755,7 @@ namespace Project_ID_Card_Part1
                             card_txt_imgpath.Text = objBackGround_Library.IMAGE_PATH.Trim();
                             // Image.FromFile keeps the file locked until the image is disposed;
                             // this img is passed on and not disposed here.
-                            Image img = System.Drawing.Image.FromFile(card_txt_imgpath.Text);
+                            Image img = System.Drawing.Image.FromFile(card_txt_imgpath.Text.Replace('\\', '/'));
                             card_cb_lmglayout.SelectedItem = mainobj.canvas.MyCard_Image_ImageLayout;
                             Right_Side_Properties.RHS_MyCard_Style = card_txt_imgpath.Text;
                             Right_Side_Properties.RHS_Mycard_Image = Image_Processor.SET_IMAGE_DIMENSION(img);
@@ -788,7 +788,7 @@ namespace Project_ID_Card_Part1
                             Reset_Backgroundsetting();
                             card_rb_image.Checked = true;
                             card_txt_imgpath.Text = objBackGround_Library.IMAGE_PATH.Trim();
-                            Image img = System.Drawing.Image.FromFile(card_txt_imgpath.Text);
+                            Image img = System.Drawing.Image.FromFile(card_txt_imgpath.Text.Replace('\\', '/'));
                             card_cb_lmglayout.SelectedItem = mainobj.side2.MyCard_Image_ImageLayout;
                             Right_Side_Properties.RHS_MyCard_Style = card_txt_imgpath.Text;
                             Right_Side_Properties.RHS_Mycard_Image = Image_Processor.SET_IMAGE_DIMENSION(img);

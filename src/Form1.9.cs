@@ -111,7 +111,7 @@ namespace Project_ID_Card_Part1
                     {
                         // Loading the image first means an unreadable file reaches the inner catch
                         // before any background setting has been reset.
-                        System.Drawing.Image write_file = System.Drawing.Image.FromFile(ofd.FileName);
+                        System.Drawing.Image write_file = System.Drawing.Image.FromFile(ofd.FileName.Replace('\\', '/'));
                         // The image-processing state is cleared before the new path is applied.
                         // Both sides run the same reset.
                         Reset_Backgroundsetting();
@@ -249,7 +249,7 @@ namespace Project_ID_Card_Part1
                         if (card_txt_imgpath.Text.Trim().Length > 0 && File.Exists(card_txt_imgpath.Text.Trim()))
                         {
                             UC_colorwheel.UC_colorobj.panel1.Enabled = true;
-                            Right_Side_Properties.RHS_Mycard_Image = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(card_txt_imgpath.Text));
+                            Right_Side_Properties.RHS_Mycard_Image = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(card_txt_imgpath.Text.Replace('\\', '/')));
                         }
                         Right_Side_Properties.UPDATE_VALUES(this.Activepanel);
                         Change_card_bg_flag();

@@ -60,7 +60,7 @@ namespace Project_ID_Card_Part1
                     MiniBG mini = new MiniBG();
                     mini.Size = new System.Drawing.Size(45, 45);
                     mini.BackgroundImageLayout = ImageLayout.Stretch;
-                    mini.BackgroundImage = System.Drawing.Image.FromFile(file);
+                    mini.BackgroundImage = System.Drawing.Image.FromFile(file.Replace('\\', '/'));
                     mini.MyImagePath = file;
                     mini.BorderStyle = BorderStyle.FixedSingle;
                     mini.Visible = true;
@@ -89,7 +89,7 @@ namespace Project_ID_Card_Part1
                     MiniBG mini = new MiniBG();
                     mini.Size = new System.Drawing.Size(45, 45);
                     mini.BackgroundImageLayout = ImageLayout.Stretch;
-                    mini.BackgroundImage = System.Drawing.Image.FromFile(file);
+                    mini.BackgroundImage = System.Drawing.Image.FromFile(file.Replace('\\', '/'));
                     mini.MyImagePath = file;
                     mini.BorderStyle = BorderStyle.FixedSingle;
                     mini.Visible = true;
@@ -119,7 +119,7 @@ namespace Project_ID_Card_Part1
                         MiniBG mini = new MiniBG();
                         mini.Size = new System.Drawing.Size(45, 45);
                         mini.BackgroundImageLayout = ImageLayout.Stretch;
-                        mini.BackgroundImage = System.Drawing.Image.FromFile(file);
+                        mini.BackgroundImage = System.Drawing.Image.FromFile(file.Replace('\\', '/'));
                         mini.MyImagePath = file;
                         mini.BorderStyle = BorderStyle.FixedSingle;
                         mini.Visible = true;

@@ -668,7 +668,7 @@ namespace Project_ID_Card_Part1
                                         // The path is stored before the load, so it stays set even
                                         // if decoding fails.
                                         check_ctrl.Image_Location = value;
-                                        System.Drawing.Image bmp = System.Drawing.Image.FromFile(value);
+                                        System.Drawing.Image bmp = System.Drawing.Image.FromFile(value.Replace('\\', '/'));
                                         
                                         // The box's own effects (colour, flips, rotation,
                                         // brightness, contrast, transparency and so on) are
@@ -716,7 +716,7 @@ namespace Project_ID_Card_Part1
                                     try
                                     {
                                         check_ctrl.Image_Location = value;
-                                        System.Drawing.Image bmp = System.Drawing.Image.FromFile(value);
+                                        System.Drawing.Image bmp = System.Drawing.Image.FromFile(value.Replace('\\', '/'));
                                         
                                         check_ctrl.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(bmp, ((Project_ID_Card_Part1.T_PicBox)control).GrayScale, ((Project_ID_Card_Part1.T_PicBox)control).SEPIA, ((Project_ID_Card_Part1.T_PicBox)control).FIV, ((Project_ID_Card_Part1.T_PicBox)control).FIH, ((Project_ID_Card_Part1.T_PicBox)control).IMAGE_HUE, (int)((Project_ID_Card_Part1.T_PicBox)control).Rotational_Angle, ((Project_ID_Card_Part1.T_PicBox)control).BRITNESS, ((Project_ID_Card_Part1.T_PicBox)control).CONTRAST, ((Project_ID_Card_Part1.T_PicBox)control).IMAGE_TRANSPRANCY, ((Project_ID_Card_Part1.T_PicBox)control).IMAGE_rgbR, ((Project_ID_Card_Part1.T_PicBox)control).IMAGE_rgbG, ((Project_ID_Card_Part1.T_PicBox)control).IMAGE_rgbB, bmp.Width, bmp.Height, ((Project_ID_Card_Part1.T_PicBox)control).Invert_Color, true);
                                         bmp.Dispose();
@@ -766,7 +766,7 @@ namespace Project_ID_Card_Part1
                             if (value.Length > 0 && value != "Null")
                             {
                                 check_ctrl.Image_Location = value;
-                                System.Drawing.Image bmp = System.Drawing.Image.FromFile(value);
+                                System.Drawing.Image bmp = System.Drawing.Image.FromFile(value.Replace('\\', '/'));
                                 check_ctrl.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(bmp);   
                             }
                             else
@@ -890,7 +890,7 @@ namespace Project_ID_Card_Part1
                 try
                 {
                     // If the image fails to load, the box is still added, just without a picture.
-                    this.Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath)); ;
+                    this.Pbox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath.Replace('\\', '/'))); ;
                 }
                 catch (System.Exception even) { mainobj.Message_Box_Log(even.Message); }
                 this.Pbox.MouseDoubleClick += new MouseEventHandler(Pbox_MouseDoubleClick);

@@ -1766,7 +1766,7 @@ namespace Project_ID_Card_Part1
                             ((T_PicBox)(object)ctrl).Image_Location = imagepath;
                             try
                             {
-                                ((T_PicBox)(object)ctrl).GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath));
+                                ((T_PicBox)(object)ctrl).GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath.Replace('\\', '/')));
                             }
                             catch (Exception ex) {
                                 mainobj.Message_Box_Log(ex.Message);

@@ -205,7 +205,7 @@ namespace Project_ID_Card_Part1
             {
                 if (image_path_is != "" && File.Exists(image_path_is))
                 {
-                    pictureBox_visitor_f_pic.Image = Image.FromFile(image_path_is);
+                    pictureBox_visitor_f_pic.Image = Image.FromFile(image_path_is.Replace('\\', '/'));
                 }
                 else if (img_used != null)
                 {
@@ -257,7 +257,7 @@ namespace Project_ID_Card_Part1
             {
                 if (image_path_is != "" && File.Exists(image_path_is))
                 {
-                    pictureBox_visitor_b_pic.Image = Image.FromFile(image_path_is);
+                    pictureBox_visitor_b_pic.Image = Image.FromFile(image_path_is.Replace('\\', '/'));
                 }
                 else if (img_used != null)
                 {

@@ -422,7 +422,7 @@ namespace Project_ID_Card_Part1
                 {
                     // Image.FromFile keeps the file locked while the image it returns is alive.
                     // The resized result is what the box keeps.
-                    t_pb.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(MyFillUserProfileClass.FupPhoto.Image_Location));
+                    t_pb.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(MyFillUserProfileClass.FupPhoto.Image_Location.Replace('\\', '/')));
                 }
                 t_pb.Image_Location = MyFillUserProfileClass.FupPhoto.Image_Location;
                 t_pb.DataSet = MyFillUserProfileClass.FupPhoto.DataSet;

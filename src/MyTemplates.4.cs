@@ -511,9 +511,9 @@ namespace Project_ID_Card_Part1
 											SET_profile_controls_values(value, Prop_Name);
 											PicBox.Image_Location = value;
 											if (Photo != null) {
-												PicBox.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(Image.FromFile(Photo.Image_Location), Photo.GrayScale, Photo.SEPIA, Photo.FIV, Photo.FIH, Photo.IMAGE_HUE, (int)Photo.Rotational_Angle, Photo.BRITNESS, Photo.CONTRAST, Photo.IMAGE_TRANSPRANCY, 0, 0, 0, Photo.Width, Photo.Height, Photo.Invert_Color, true);
+												PicBox.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(Image.FromFile(Photo.Image_Location.Replace('\\', '/')), Photo.GrayScale, Photo.SEPIA, Photo.FIV, Photo.FIH, Photo.IMAGE_HUE, (int)Photo.Rotational_Angle, Photo.BRITNESS, Photo.CONTRAST, Photo.IMAGE_TRANSPRANCY, 0, 0, 0, Photo.Width, Photo.Height, Photo.Invert_Color, true);
 											} else {
-												PicBox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value));
+												PicBox.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value.Replace('\\', '/')));
 											}
 										}
 										PicBox.DataSet = Dataset_bindingYN;

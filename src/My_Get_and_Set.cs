@@ -362,7 +362,7 @@ namespace Project_ID_Card_Part1
 
                                                         ((T_PicBox)(c1)).GRAPHIC_IMAGE_TEST = null;
                                                         #region most_used_method
-                                                        System.Drawing.Image _Org_Pic_Img = Image.FromFile(_Value);
+                                                        System.Drawing.Image _Org_Pic_Img = Image.FromFile(_Value.Replace('\\', '/'));
                                                         // The file is copied into a Bitmap and the file
                                                         // image is then disposed; Image.FromFile keeps the
                                                         // file locked until that disposal.
@@ -691,7 +691,7 @@ namespace Project_ID_Card_Part1
                                                         #region most_used_method
                                                         // On the back side Image_Location is not updated
                                                         // after a successful load, unlike the front side.
-                                                        System.Drawing.Image _Org_Pic_Img = Image.FromFile(_Value);
+                                                        System.Drawing.Image _Org_Pic_Img = Image.FromFile(_Value.Replace('\\', '/'));
                                                         System.Drawing.Bitmap _Org_Bmp = new Bitmap(_Org_Pic_Img, _Org_Pic_Img.Width, _Org_Pic_Img.Height);
                                                         ((T_PicBox)(c1)).GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(_Org_Bmp, ((T_PicBox)(c1)).GrayScale, ((T_PicBox)(c1)).SEPIA, ((T_PicBox)(c1)).FIV, ((T_PicBox)(c1)).FIH, ((T_PicBox)(c1)).IMAGE_HUE, (int)((T_PicBox)(c1)).Rotational_Angle, ((T_PicBox)(c1)).BRITNESS, ((T_PicBox)(c1)).CONTRAST, ((T_PicBox)(c1)).IMAGE_TRANSPRANCY, ((T_PicBox)(c1)).IMAGE_rgbR, ((T_PicBox)(c1)).IMAGE_rgbG, ((T_PicBox)(c1)).IMAGE_rgbB, _Org_Pic_Img.Width, _Org_Pic_Img.Height,((T_PicBox)(c1)).Invert_Color,true);
 

@@ -254,7 +254,7 @@ namespace Project_ID_Card_Part1
             {
                 MySample_Side_1.MODE_FILLPATTERN = MODE_FILLPATTERN.IMAGE;
                 MySample_Side_1.MyCard_Image_ImageLayout = Mycard_BG_Image_Style.Stretch;
-                MySample_Side_1.MyCard_Image = Image.FromFile(textBox_image_path.Text.Trim());
+                MySample_Side_1.MyCard_Image = Image.FromFile(textBox_image_path.Text.Trim().Replace('\\', '/'));
                 MySample_Side_1.STYLE_ADDRESS = textBox_image_path.Text.Trim();
             }
             MySample_Side_1.MyCard_Border = checkBox_border.Checked;

@@ -163,13 +163,13 @@ namespace Project_ID_Card_Part1
                                                 // brightness, contrast, transparency, invert) at
                                                 // Photo's width and height. That way a replaced
                                                 // photo keeps the look already set on the control.
-                                                Photo1.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(Image.FromFile(Photo.Image_Location),
+                                                Photo1.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(Image.FromFile(Photo.Image_Location.Replace('\\', '/')),
                                                     Photo.GrayScale, Photo.SEPIA, Photo.FIV, Photo.FIH, Photo.IMAGE_HUE, (int)Photo.Rotational_Angle, Photo.BRITNESS,
                                                     Photo.CONTRAST, Photo.IMAGE_TRANSPRANCY, 0.0f, 0.0f, 0.0f, Photo.Width, Photo.Height, Photo.Invert_Color, true);                                                    
                                             }
                                             else
                                             {
-                                                Photo1.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value));                                                   
+                                                Photo1.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value.Replace('\\', '/')));                                                   
                                             }
 
 

@@ -221,7 +221,7 @@ namespace Bzns_Card_Designer
                 // (the blank "lp.dld" or a missing one) the image the caller set stays.
                 if (File.Exists(RHS_Image_Address) && !RHS_Image_Address.Contains("lp.dld"))
                 {
-                    using (Image img = Image.FromFile(RHS_Image_Address))
+                    using (Image img = Image.FromFile(RHS_Image_Address.Replace('\\', '/')))
                         RHS_ImageControl_IMAGE = Image_Processor.GET_MyPictureBox_Image(img, p.GrayScale, p.SEPIA, p.FIV, p.FIH, p.IMAGE_HUE, (int)p.Rotational_Angle, p.BRITNESS, p.CONTRAST, p.IMAGE_TRANSPRANCY, p.IMAGE_rgbR, p.IMAGE_rgbG, p.IMAGE_rgbB, img.Width, img.Height, p.Invert_Color, true);
                 }
                 p.GRAPHIC_IMAGE_TEST = RHS_ImageControl_IMAGE;

@@ -406,7 +406,7 @@ namespace Project_ID_Card_Part1
                     // The image is loaded before ImageLocation and the text box are set, so a file
                     // that fails to load leaves the previous path and text unchanged and the error
                     // is only logged.
-                    pictureBox1.Image = Image.FromFile(image_path);
+                    pictureBox1.Image = Image.FromFile(image_path.Replace('\\', '/'));
                 }
                 else
                 {

@@ -577,7 +577,7 @@ namespace Project_ID_Card_Part1
                                             T_PicBx.Image_Location = value;
                                             if (Photo != null)
                                             {
-                                                bit_1 = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(Photo.Image_Location));
+                                                bit_1 = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(Photo.Image_Location.Replace('\\', '/')));
                                                 bit_1 = Image_Processor.AdjustrgbR(bit_1, Right_Side_Properties.RHS_ImageControl_rgbR);
                                                 bit_1 = Image_Processor.AdjustrgbG(bit_1, Right_Side_Properties.RHS_ImageControl_rgbG);
                                                 bit_1 = Image_Processor.AdjustrgbB(bit_1, Right_Side_Properties.RHS_ImageControl_rgbB);
@@ -592,7 +592,7 @@ namespace Project_ID_Card_Part1
                                             }
                                             else
                                             {
-                                                T_PicBx.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value));
+                                                T_PicBx.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value.Replace('\\', '/')));
                                             }
                                             T_PicBx.DataSet = Source_Mode_Series;
                                             T_PicBx.ExcelBinding = Source_Mode_Excel;
@@ -804,7 +804,7 @@ namespace Project_ID_Card_Part1
                 {
                     // The file is opened only to prove it is an image. It is disposed right away
                     // so the file is not held open while it is used below.
-                    Test_image = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath);
+                    Test_image = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath.Replace('\\', '/'));
                     
                     if (Test_image != null)
                     {

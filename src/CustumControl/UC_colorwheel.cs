@@ -139,7 +139,7 @@ namespace Bzns_Card_Designer
                 this.loading = false;
             }
             // The side applies its opacity itself when it draws, so -1 skips it here.
-            Image source = Image.FromFile(side.STYLE_ADDRESS);
+            Image source = Image.FromFile(side.STYLE_ADDRESS.Replace('\\', '/'));
             side.MyCard_Image = My_Get_and_Set.Image_Processor_f(source, side.SEPIA, side.GRAYSCALE, side.FIV, side.FIH, side.rotate_image, side.BRIGHTNESS, side.CONTRAST, side.HUE, -1, side.Invert_Color);
             source.Dispose();
             side.Invalidate();

@@ -216,7 +216,7 @@ namespace Project_ID_Card_Part1
         {
             if (File.Exists(pic.Image_Location))
             {
-                Image source = Image.FromFile(pic.Image_Location);
+                Image source = Image.FromFile(pic.Image_Location.Replace('\\', '/'));
                 pic.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(source, pic.GrayScale, pic.SEPIA, pic.FIV, pic.FIH, pic.IMAGE_HUE, (int)pic.Rotational_Angle, pic.BRITNESS, pic.CONTRAST, pic.IMAGE_TRANSPRANCY, pic.IMAGE_rgbR, pic.IMAGE_rgbG, pic.IMAGE_rgbB, pic.Width, pic.Height, pic.Invert_Color, true);
                 source.Dispose();
             }

@@ -53,7 +53,7 @@ namespace Project_ID_Card_Part1.Forms
                 if (pic_type == "MP" && t != null && File.Exists(t.Image_Location))
                 {
                     // Crop: the selected picture is shown frozen. Choosing a camera starts it.
-                    using (Image img = Image.FromFile(t.Image_Location))
+                    using (Image img = Image.FromFile(t.Image_Location.Replace('\\', '/')))
                     {
                         Show_Still(new Bitmap(img));
                     }
@@ -291,7 +291,7 @@ namespace Project_ID_Card_Part1.Forms
                 if (pic_type != "MPV" && t != null)
                 {
                     t.Image_Location = imagepath;
-                    t.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imagepath));
+                    t.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(imagepath.Replace('\\', '/')));
                     t.Invalidate();
                 }
                 DialogResult = DialogResult.OK;

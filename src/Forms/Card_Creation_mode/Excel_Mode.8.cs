@@ -241,7 +241,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                     if (File.Exists(value))
                     {
                         photo.Image_Location = value;
-                        photo.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value));
+                        photo.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value.Replace('\\', '/')));
                     }
                     photo.MyControl_visible = show;
                 }

@@ -28,7 +28,7 @@ namespace Project_ID_Card_Part1.Forms.Images
                     return;
                 if (pictureBox_image.Image != null)
                     pictureBox_image.Image.Dispose();
-                using (Image img = Image.FromFile(dlg.FileName))
+                using (Image img = Image.FromFile(dlg.FileName.Replace('\\', '/')))
                     pictureBox_image.Image = new Bitmap(img);
                 selection = Rectangle.Empty;
             }

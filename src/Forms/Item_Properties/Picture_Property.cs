@@ -39,7 +39,7 @@ namespace Project_ID_Card_Part1
             t_PicBox1.GRAPHIC_IMAGE_TEST = Resources.no;
             if (File.Exists(path) && !path.Contains("lp.dld"))
             {
-                using (Image img = Image.FromFile(path))
+                using (Image img = Image.FromFile(path.Replace('\\', '/')))
                     t_PicBox1.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(img, picture.GrayScale, picture.SEPIA, picture.FIV, picture.FIH, picture.IMAGE_HUE, (int)picture.Rotational_Angle, picture.BRITNESS, picture.CONTRAST, picture.IMAGE_TRANSPRANCY, picture.IMAGE_rgbR, picture.IMAGE_rgbG, picture.IMAGE_rgbB, img.Width, img.Height, picture.Invert_Color, true);
             }
             t_PicBox1.BackgroundImage = t_PicBox1.GRAPHIC_IMAGE_TEST;

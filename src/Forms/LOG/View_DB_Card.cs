@@ -95,7 +95,7 @@ namespace Project_ID_Card_Part1.Forms.LOG
                 Image card_photo = null;
                 if (File.Exists(photo))
                 {
-                    using (Image img = Image.FromFile(photo))
+                    using (Image img = Image.FromFile(photo.Replace('\\', '/')))
                     {
                         card_photo = new Bitmap(img);
                     }

@@ -39,7 +39,7 @@ namespace Project_ID_Card_Part1
                 thumb.BorderStyle = BorderStyle.FixedSingle;
                 thumb.Cursor = Cursors.Hand;
                 // A copy, so the file is not kept open.
-                using (Image img = Image.FromFile(file))
+                using (Image img = Image.FromFile(file.Replace('\\', '/')))
                     thumb.Image = new Bitmap(img, thumb.Size);
                 thumb.Click += delegate { picked(file); };
                 panel.Controls.Add(thumb);

@@ -50,12 +50,23 @@ namespace Project_ID_Card_Part1
             if (side.Region != null)
                 g.IntersectClip(side.Region);
             painter.Paint(side, new PaintEventArgs(g, card), true);
+            Draw_Items(g, side, true);
+            g.Restore(state);
+        }
 
+        /// <summary>
+        /// Draws the side's items at their places; on screen (for_print false) every item is drawn,
+        /// in print and export the hidden ones and those blocked from printing are left out.
+        /// </summary>
+        public static void Draw_Items(Graphics g, Mypanel side, bool for_print)
+        {
             // Controls[0] is the top item, so the items are drawn from the last one up.
             for (int i = side.Controls.Count - 1; i >= 0; i--)
             {
                 Control c = side.Controls[i];
-                if (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c))
+                if (for_print && (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c)))
+                    continue;
+                if (!c.Visible)
                     continue;
                 GraphicsState item = g.Save();
                 g.TranslateTransform(c.Left, c.Top);
@@ -63,7 +74,6 @@ namespace Project_ID_Card_Part1
                 Draw_Item(g, c, r);
                 g.Restore(item);
             }
-            g.Restore(state);
         }
 
         static void Draw_Item(Graphics g, Control c, RectangleF r)

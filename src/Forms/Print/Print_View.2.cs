@@ -49,8 +49,7 @@ namespace Project_ID_Card_Part1.Forms.Print
         }
 
         /// <summary>
-        /// Same per-unit caps as max_paper_width. Unlike that method, it does not recalculate the
-        /// paper size in pixels.
+        /// Same per-unit caps as max_paper_width, then recalculates the paper size in pixels.
         /// </summary>
         public void max_paper_height()
         {
@@ -103,6 +102,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                     return;
                 }
             }
+            Paper_size_in_pixel();
         }
 
 

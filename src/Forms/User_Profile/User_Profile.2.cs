@@ -494,7 +494,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                   // The file is opened as an Image first so that an unreadable picture throws here
                   // and the catch clears the preview. The Image is disposed right after, so this
                   // handler does not keep the file locked.
-                  Image imgae = Image.FromFile(fpath);
+                  Image imgae = Image.FromFile(fpath.Replace('\\', '/'));
                   set_image_on_control(fpath);
                   // The invalid-image label is only hidden on a successful load. The missing-file
                   // branch leaves it as it was.
@@ -539,7 +539,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
           {
             if (MyOpenImageFileDilog_Obj.OpenMyImageDilog())
             {
-              Image imgae = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath);
+              Image imgae = Image.FromFile(MyOpenImageFileDilog_Obj.ImagePath.Replace('\\', '/'));
               string file_path = MyOpenImageFileDilog_Obj.ImagePath;
               set_image_on_control(file_path);
               imgae.Dispose();

@@ -166,7 +166,7 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
                 // always match what the preview shows.
                 if (image_path != "")
                 {
-                    pictureBox1.Image = Image.FromFile(image_path);
+                    pictureBox1.Image = Image.FromFile(image_path.Replace('\\', '/'));
                 }
                 else
                 {

@@ -1,0 +1,88 @@
+using System;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
+using Project_ID_Card_Part1;
+using Project_ID_Card_Part1.Forms.Card_Creation_mode;
+using Xunit;
+
+namespace Bzns_Card_Designer.Tests
+{
+    [Collection("Form1")]
+    public class ExcelDataTests
+    {
+        private readonly Form1 f1;
+        public ExcelDataTests(Form1Fixture fx) { f1 = fx.Form; }
+
+        /// <summary>The smallest .xlsx: one sheet named sheet whose rows are inline strings.</summary>
+        private static void Write_Xlsx(string path, string sheet, string[][] rows)
+        {
+            var parts = new (string Name, string Xml)[]
+            {
+                ("[Content_Types].xml", "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>"),
+                ("_rels/.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>"),
+                ("xl/workbook.xml", "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"" + sheet + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>"),
+                ("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>"),
+                ("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>"
+                    + string.Concat(rows.Select((r, i) => "<row r=\"" + (i + 1) + "\">" + string.Concat(r.Select((v, j) => "<c r=\"" + (char)('A' + j) + (i + 1) + "\" t=\"inlineStr\"><is><t>" + v + "</t></is></c>")) + "</row>"))
+                    + "</sheetData></worksheet>"),
+            };
+            using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+                foreach (var part in parts)
+                    using (var w = new StreamWriter(zip.CreateEntry(part.Name).Open(), new UTF8Encoding(false)))
+                        w.Write(part.Xml);
+        }
+
+        [Fact]
+        public void Reading_an_xlsx_gives_its_sheet_rows()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "T2_sheet_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            Write_Xlsx(path, "Staff", new[] { new[] { "Id", "Name" }, new[] { "1", "Ann" }, new[] { "2", "Bob" } });
+            DataSet data = null;
+            string result = f1.Open_Excel_File_From_Dll(path, ref data);
+            File.Delete(path);
+
+            Assert.Equal("OK", result);
+            DataTable sheet = Assert.Single(data.Tables.Cast<DataTable>());
+            Assert.Equal("Staff", sheet.TableName);
+            Assert.Equal(new[] { "Id,Name", "1,Ann", "2,Bob" }, sheet.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+        }
+
+        [Fact]
+        public void Choosing_a_row_fills_the_cards_bound_items()
+        {
+            DesignFileTests.New_Card(f1);
+            var table = new DataTable();
+            table.Columns.Add("Id");
+            table.Columns.Add("Name");
+            table.Rows.Add("1", "Ann");
+            table.Rows.Add("2", "Bob");
+            ExcelBatching.MyExcel_Table = table;
+            var plain = new OrientedTextLabel { Text = "Staff card" };
+            plain.MyControl_IDname = "Title";
+            f1.Control_Adder(plain, false);
+            // A Code 128 barcode bound to column 0, made as the barcode dialog makes it.
+            f1.barcode(new System.Drawing.Bitmap(200, 50), "0", BarcodeLib.TYPE.Code128, 200, 50, System.Drawing.Color.Black, System.Drawing.Color.White, 0, false, "", true,
+                BarcodeLib.AlignmentPositions.CENTER, BarcodeLib.LabelPositions.BOTTOMCENTER, "RotateNoneFlipNone", default, default, "Linear", default, default, true, 0, 0);
+            var code = f1.canvas.Controls.OfType<BarCode_PicBox>().Single();
+            var sample = code.GRAPHIC_BARCODE_IMAGE;
+
+            // As the data list does when filled and when a row is selected in it.
+            f1.Check_Dataset_OR_Excel_is_Used();
+            Assert.True(f1.USE_ExcelBinding);
+            f1.Change_Value_On_Card_List_Selection(1);
+
+            var texts = f1.canvas.Controls.OfType<OrientedTextLabel>().ToDictionary(t => t.MyControl_IDname, t => t.Text);
+            Assert.Equal("Bob", texts["Name_field"]);
+            Assert.Equal("Staff card", texts["Title"]);
+            Assert.Equal("2", code.BARCODE_VALUE);
+            Assert.NotNull(code.GRAPHIC_BARCODE_IMAGE);
+            Assert.NotSame(sample, code.GRAPHIC_BARCODE_IMAGE);
+            f1.Change_Value_On_Card_List_Selection(0);
+            Assert.Equal("Ann", f1.canvas.Controls.OfType<OrientedTextLabel>().Single(t => t.MyControl_IDname == "Name_field").Text);
+            ExcelBatching.MyExcel_Table = null;
+        }
+    }
+}
