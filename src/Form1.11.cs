@@ -305,19 +305,19 @@ namespace Project_ID_Card_Part1
                             // only a path picks the encoder from the file extension, not from im.
                             if (ImageFormat.Jpeg == im)
                             {
-                                card_image.Save(front_file_Path);
+                                card_image.Save(front_file_Path.Replace('\\', '/'));
                                 if (Which_Side_Image_Print == "BOTH")
                                 {
                                     Back_file_Path = mainobj.Check_And_Show_Keep_Replace_File_Msg(Back_file_Path, true);
-                                    card_image2.Save(Back_file_Path);
+                                    card_image2.Save(Back_file_Path.Replace('\\', '/'));
                                 }
                             }
                             else
                             {
-                                card_image.Save(front_file_Path, im);
+                                card_image.Save(front_file_Path.Replace('\\', '/'), im);
                                 if (Which_Side_Image_Print == "BOTH")
                                 {
-                                    card_image2.Save(Back_file_Path, im);
+                                    card_image2.Save(Back_file_Path.Replace('\\', '/'), im);
                                 }
 
 

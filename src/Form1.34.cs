@@ -177,18 +177,18 @@ namespace Project_ID_Card_Part1
                         {
                             if (ImageFormat.Jpeg == My_Image_Format)
                             {
-                                Image.Save(filename);
+                                Image.Save(filename.Replace('\\', '/'));
                                 if (Which_Side == "BOTH")
                                 {
-                                    BMP_BACK.Save(filename2);
+                                    BMP_BACK.Save(filename2.Replace('\\', '/'));
                                 }
                             }
                             else
                             {
-                                Image.Save(filename, My_Image_Format);
+                                Image.Save(filename.Replace('\\', '/'), My_Image_Format);
                                 if (Which_Side == "BOTH")
                                 {
-                                    BMP_BACK.Save(filename2, My_Image_Format);
+                                    BMP_BACK.Save(filename2.Replace('\\', '/'), My_Image_Format);
                                 }
                             }
 

@@ -83,7 +83,7 @@ namespace Project_ID_Card_Part1
                     string file = Path.Combine(folder, "Card_" + (i + 1) + (s == "F" ? "_Front" : "_Back") + ".jpg");
                     using (Bitmap card = My_Get_and_Set.GET_IMAGE(f1, f1.Normalize_panel_1, f1.Normalize_panel_2, s, ImageFormat.Jpeg, f1.MyTextRenderingHint_BATCH, (int)f1.DPI_Export_Value, true))
                     {
-                        card.Save(file, ImageFormat.Jpeg);
+                        card.Save(file.Replace('\\', '/'), ImageFormat.Jpeg);
                     }
                     files.Add(file);
                 }

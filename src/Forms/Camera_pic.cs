@@ -285,7 +285,7 @@ namespace Project_ID_Card_Part1.Forms
                 string folder = Path.Combine(Application.StartupPath, pic_type);
                 Directory.CreateDirectory(folder);
                 imagepath = Path.Combine(folder, "Camera_" + DateTime.Now.ToString("yyyyMMdd_HHmmss_fff") + ".jpg");
-                photo.Save(imagepath, ImageFormat.Jpeg);
+                photo.Save(imagepath.Replace('\\', '/'), ImageFormat.Jpeg);
 
                 T_PicBox t = pick_box == null ? null : pick_box.Selected_Control as T_PicBox;
                 if (pic_type != "MPV" && t != null)

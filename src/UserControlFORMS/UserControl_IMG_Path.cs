@@ -611,7 +611,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                             // only fills that parameter.
                             Image.GetThumbnailImageAbort myCallback = new Image.GetThumbnailImageAbort(ThumbnailCallback);
 
-                            Image img = new Bitmap(file_path_with_ext);
+                            Image img = new Bitmap(file_path_with_ext.Replace('\\', '/'));
                             // The thumbnail is always 200 x 200 whatever the source proportions.
                             // The picture box zooms it to fit.
                             img = img.GetThumbnailImage(200, 200, myCallback, new IntPtr());

@@ -108,7 +108,7 @@ namespace Bzns_Card_Designer.Tests
         /// <summary>
         /// Runs the export the Export_Side dialog's OK leads to (Export_Single_IMAGE_Or_PDF_File),
         /// with the choices that dialog sets, and closes the "exported" message it ends with.
-        /// Returns the folder the program was told to write to.
+        /// Returns the folder the program was told to write to; the test deletes it when it has read the files.
         /// </summary>
         private string Export(bool pdf, string extension, string side, int dpi)
         {
@@ -130,7 +130,6 @@ namespace Bzns_Card_Designer.Tests
                 f1.Export_Single_IMAGE_Or_PDF_File(side, System.Drawing.Text.TextRenderingHint.AntiAliasGridFit, dpi);
             }
             Assert.True(told);
-            Directory.Delete(folder);
             return folder;
         }
 
@@ -157,6 +156,7 @@ namespace Bzns_Card_Designer.Tests
                 Assert.Equal(252, page.Width.Point, 1);
                 Assert.Equal(159, page.Height.Point, 1);
             }
+            Directory.Delete(folder);
         }
 
         [Fact]
@@ -174,6 +174,7 @@ namespace Bzns_Card_Designer.Tests
                         text = img.GetPixel(x, y).A > 0 && img.GetPixel(x, y).GetBrightness() < 0.3f;
                 Assert.True(text);
             }
+            Directory.Delete(folder);
         }
     }
 }

@@ -131,7 +131,7 @@ namespace Project_ID_Card_Part1.Forms.LOG
         {
             try
             {
-                pictureBox_slip.Image.Save(Form1.mainobj.temp_mail_file_name, ImageFormat.Jpeg);
+                pictureBox_slip.Image.Save(Form1.mainobj.temp_mail_file_name.Replace('\\', '/'), ImageFormat.Jpeg);
                 Direct_Mail mail = new Direct_Mail();
                 mail.ShowDialog(this);
                 mail.Dispose();
