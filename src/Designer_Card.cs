@@ -33,10 +33,9 @@ namespace Project_ID_Card_Part1
         {
             this.InitializeComponent();
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            // Opaque stops the background erase, so nothing is painted over the parent's pixels
-            // before OnPaint runs; together with the transparent ex-style this keeps the control
-            // see-through.
-            this.SetStyle(ControlStyles.Opaque, true);
+            // Not Opaque: the transparent back colour paints the card and its items under the
+            // control (Mono ignores the transparent ex-style and keeps an opaque control's old pixels).
+            this.SetStyle(ControlStyles.Opaque, false);
             this.SetStyle(ControlStyles.UserPaint, true);
             this.SetStyle(ControlStyles.AllPaintingInWmPaint, true);
             // Double buffering stays off because a buffered paint would start from a filled
@@ -270,9 +269,10 @@ namespace Project_ID_Card_Part1
         {
             this.InitializeComponent();
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-            // Opaque suppresses the background erase so the transparent ex-style is not undone by
-            // a solid fill.
-            this.SetStyle(ControlStyles.Opaque, true);
+            // Not Opaque: the transparent back colour paints the card and its items under the
+            // control (Mono ignores the transparent ex-style and keeps an opaque control's old pixels).
+            this.SetStyle(ControlStyles.Opaque, false);
+            this.BackColor = Color.Transparent;
         }
 
         public bool PrintControl_is_Block

@@ -1189,7 +1189,7 @@ namespace Project_ID_Card_Part1
             this.panel_image_processing.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.panel_image_processing.Location = new System.Drawing.Point(72, 551);
             this.panel_image_processing.Name = "panel_image_processing";
-            this.panel_image_processing.Size = new System.Drawing.Size(0, 65535);
+            this.panel_image_processing.Size = new System.Drawing.Size(329, 512);
             this.panel_image_processing.TabIndex = 69;
             this.panel_image_processing.Visible = false;
             // 

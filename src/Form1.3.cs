@@ -505,6 +505,7 @@ namespace Project_ID_Card_Part1
                             FormPath.AddArc(rect.X + rect.Width - rounding, rect.Y + rect.Height - rounding, rounding, rounding, 0f, 90f);
                             FormPath.AddArc(rect.X, rect.Y + rect.Height - rounding, rounding, rounding, 90f, 90f);
                             temp.Region = new Region(FormPath);
+                            numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, rounding);
                             card_rb_rectround.Checked=true;
                         }
 

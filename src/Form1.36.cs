@@ -227,14 +227,17 @@ namespace Project_ID_Card_Part1
                 card_cb_lmglayout.SelectedItem = m.MyCard_Image_ImageLayout;
                 card_rb_image.Checked = true;
             }
+            comboBox_card_border_wdt.SelectedItem = m.BORDER_DASHSTYLE;
             checkBox_card_border.Checked = m.MyCard_Border;
             button7.Enabled = textBox_card_border_clr.Enabled = numericUpDown19.Enabled = comboBox_card_border_wdt.Enabled = m.MyCard_Border;
             textBox_card_border_clr.BackColor = themeColorPickerToolStripSplitButton7.Color = m.BORDER_COLOR;
             numericUpDown19.Value = In_Range(numericUpDown19, m.BORDER_WIDTH);
             card_cb_bordersize.SelectedItem = m.BORDER_WIDTH.ToString();
-            comboBox_card_border_wdt.SelectedItem = m.BORDER_DASHSTYLE;
             (m.LABLE_SHAPE == Lable_Shape.Ellips ? card_rb_elipse : m.LABLE_SHAPE == Lable_Shape.Rounded_Rectangle ? card_rb_rectround : card_rb_rectangle).Checked = true;
-            numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, m.Card_Corner_radius_Fun);
+            // A change of the radius makes the card a rounded rectangle (its ValueChanged), so it is
+            // shown only for a rounded card.
+            if (m.LABLE_SHAPE == Lable_Shape.Rounded_Rectangle)
+                numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, m.Card_Corner_radius_Fun);
         }
 
         internal static decimal In_Range(NumericUpDown n, decimal value)

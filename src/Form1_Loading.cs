@@ -552,6 +552,9 @@ namespace Project_ID_Card_Part1
             lbl_properties_name.BackColor = panel_top.BackColor;
             panel_Zoom_Toolbar.BackColor = panel_top.BackColor;
             panel_drawing_tool_bar.BackColor = this.BackColor;
+            // The transparent tool strips take the form's colour outright: Mono's system renderer clears
+            // a strip with its own BackColor, and a transparent clear turns black.
+            Tools_toolstrip_VERT.BackColor = Tools_toolstrip.BackColor = toolStrip_st_toolbar.BackColor = toolStrip_status_bar.BackColor = this.BackColor;
 
             try
             {

@@ -64,7 +64,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         private LineCap startcap = LineCap.AnchorMask;
         private LineCap endcap = LineCap.AnchorMask;
-        private bool cntrl_opacity = true;
+        private bool cntrl_opacity = false;
 
         /// <summary>
         /// Constructor for the control.

@@ -798,11 +798,9 @@ public partial class MyTemplates : Form
                 // the card size unchanged.
                 this.Assign_Card_Size();
                 this.DialogResult = DialogResult.OK;
-                if (Start_page.st_page_box != null)
-                {
-                    Start_page.st_page_box.DialogResult = DialogResult.OK;
-                    Start_page.st_page_box.Close();
-                }
+                // The start page closes itself with OK once this dialog returns OK (Ok_Button_Function);
+                // closing it from here (Mono raises FormClosing at once) disposes it under its own
+                // ShowDialog, whose loop then never ends.
             }
         }
         catch (Exception ex)

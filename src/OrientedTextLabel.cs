@@ -83,7 +83,7 @@ namespace Project_ID_Card_Part1
 			this.Size=new System.Drawing.Size(40, 25);
 			// Goes through the property so the setter's Refresh runs; OnPaint then applies the
 			// Opaque style from this flag.
-			this.Opacity = true;
+			this.Opacity = false;
 			this.BackColor = Color.Transparent;
 		}
 

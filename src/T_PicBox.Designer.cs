@@ -482,7 +482,7 @@ namespace Project_ID_Card_Part1
         {
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
-            this.SetStyle(ControlStyles.Opaque, true); 
+            this.SetStyle(ControlStyles.Opaque, false); 
             
         }
 

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Project_ID_Card_Part1;
@@ -23,6 +24,29 @@ namespace Bzns_Card_Designer.Tests
                 sp.Show();
                 Assert.True(sp.Controls.Find("button_buy_now", true)[0].Visible);
                 sp.Close();
+            }
+        }
+
+        [Fact]
+        public void Started_with_a_design_file_the_main_window_opens_that_design()
+        {
+            DesignFileTests.New_Card(f1);
+            string path = Path.Combine(Path.GetTempPath(), "start_" + System.Guid.NewGuid().ToString("N") + ".bzm");
+            f1.Save_Excel_XML_Project_and_Log(path);
+            var started = new Form1(path);   // as Program.Launch_DEMO_Application does with args[0]
+            try
+            {
+                started.Show();   // its Load opens the file instead of the start page
+                Assert.True(started.Card_For_Design_Of_Not);
+                Assert.Equal("Staff", started.MyCard_Name);
+                Assert.Equal("Name", started.canvas.Controls.OfType<OrientedTextLabel>().Single().Text);
+                Assert.Single(started.side2.Controls.OfType<T_PicBox>());
+            }
+            finally
+            {
+                started.Dispose();
+                Form1.mainobj = f1;
+                File.Delete(path);
             }
         }
     }

@@ -54,6 +54,7 @@ namespace Barcode_Software.Forms
             this.panel_first.Controls.Add(this.button_close);
             this.panel_first.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_first.Name = "panel_first";
+            this.panel_first.Size = new System.Drawing.Size(460, 380);
             // 
             // label_lists
             // 
@@ -119,6 +120,7 @@ namespace Barcode_Software.Forms
             this.panel_last.Controls.Add(this.button_back);
             this.panel_last.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_last.Name = "panel_last";
+            this.panel_last.Size = new System.Drawing.Size(460, 380);
             this.panel_last.Visible = false;
             // 
             // label_how

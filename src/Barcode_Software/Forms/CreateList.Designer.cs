@@ -61,6 +61,7 @@ namespace Barcode_Software.Forms
             // 
             this.textBox_values.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.textBox_values.Location = new System.Drawing.Point(12, 64);
+            this.textBox_values.AcceptsReturn = true;
             this.textBox_values.Multiline = true;
             this.textBox_values.Name = "textBox_values";
             this.textBox_values.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
