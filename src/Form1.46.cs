@@ -262,7 +262,7 @@ namespace Project_ID_Card_Part1
             public void Add_Next_Row()
             {
                 Form1 form = progress.form;
-                form.dataGridView_Card_Data.Rows.Add(i + 1);
+                form.dataGridView_Card_Data.Rows.Add((object)(i + 1));
                 progress.t_counter++;
                 progress.counter_str = progress.t_counter + " / " + progress.tot_files;
                 if (form.alert != null && progress.t_counter <= form.alert.progressBar_alert.Maximum)

@@ -392,10 +392,6 @@ namespace Project_ID_Card_Part1
             PB.HideHandles();
             PB.Selected_Control = null;
 
-            if (f1.canvas != null)
-            {
-                f1.Project_StartUp_Conditions();
-            }
             f1.canvas = MySample_Side_1;
             f1.side2 = MySample_Side_2;
             f1.MySample_Side_1 = MySample_Side_1;
