@@ -201,5 +201,17 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal(Line_Orientation.Horizontal, line.Line_orientation);
             Assert.Same(f1.canvas, line.Parent);
         }
+
+        [Fact]
+        public void Rectangle_card_stays_a_rectangle_when_its_properties_panel_is_filled()
+        {
+            Click("rectangleToolStripMenuItem1_Click");
+            f1.canvas.Card_Corner_radius_Fun = f1.side2.Card_Corner_radius_Fun = 7;
+            // Going to the back and to the front again fills the card's panel from each side.
+            Click("toolStripButton_Back_Side_Click");
+            f1.toolStripButton_Front_Side_Click(f1, EventArgs.Empty);
+            Assert.Equal(Lable_Shape.Reactangle, f1.MyCard_LabelSahpe);
+            Assert.Equal(Lable_Shape.Reactangle, f1.canvas.LABLE_SHAPE);
+        }
     }
 }

@@ -361,6 +361,8 @@ namespace Project_ID_Card_Part1.Forms.Print
         /// </summary>
         private void printDocument1_BeginPrint(object sender, PrintEventArgs e)
         {
+            // No printer, no page settings: the print controller then says that no printer is installed.
+            if (Current_setting == null) return;
             bool old_main_flag = Main_flag;
             SET_Paper_Size_From_Size();
             Main_flag = old_main_flag;
