@@ -84,5 +84,22 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal("Ann", f1.canvas.Controls.OfType<OrientedTextLabel>().Single(t => t.MyControl_IDname == "Name_field").Text);
             ExcelBatching.MyExcel_Table = null;
         }
+
+        [Fact]
+        public void The_data_list_numbers_one_row_per_record()
+        {
+            DesignFileTests.New_Card(f1);
+            var table = new DataTable();
+            table.Columns.Add("Name");
+            table.Rows.Add("Ann");
+            table.Rows.Add("Bob");
+            table.Rows.Add("Cid");
+            ExcelBatching.MyExcel_Table = table;
+            f1.Control_Adder(new OrientedTextLabel { Text = "Ann", MyControl_visible = true, ExcelBinding = true, ExcelBinding_ColumnIndex = 0 }, false);
+            f1.MyCard_StartPage_Option = StartPage_Option.Wizard;
+            f1.Fill_Card_Data_List_In_Grid();
+            Assert.Equal(new object[] { 1, 2, 3 }, f1.dataGridView_Card_Data.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value));
+            ExcelBatching.MyExcel_Table = null;
+        }
     }
 }
