@@ -15,12 +15,13 @@ namespace CtrlCloneTst
     {
         /// <summary>
         /// Properties a copy does not take: where the source sits (Parent, Site, BindingContext,
-        /// ActiveControl), what only the window system sets (WindowTarget, Capture), and Visible,
-        /// which reads false for an item on a hidden side; a copy starts visible.
+        /// ActiveControl), what only the window system sets (WindowTarget, Capture), Visible,
+        /// which reads false for an item on a hidden side, and Enabled, which reads false for one
+        /// in a window a modal dialog has disabled (Mono); a copy starts visible and enabled.
         /// </summary>
         static readonly HashSet<string> Not_Copied = new HashSet<string>
         {
-            "Parent", "Site", "BindingContext", "ActiveControl", "WindowTarget", "Capture", "Visible",
+            "Parent", "Site", "BindingContext", "ActiveControl", "WindowTarget", "Capture", "Visible", "Enabled",
         };
 
         static Control Clipboard_Control;
