@@ -1,6 +1,3 @@
-// The code names this class without its namespace in every file of the program.
-global using Right_Side_Properties = Bzns_Card_Designer.Right_Side_Properties;
-
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

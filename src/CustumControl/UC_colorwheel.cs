@@ -1,5 +1,5 @@
-// The code names these panels both as Bzns_Card_Designer.X and, in files of Project_ID_Card_Part1,
-// as plain X; this makes the namespace known to every file.
+// The code names these panels and Right_Side_Properties both as Bzns_Card_Designer.X and, in files
+// of Project_ID_Card_Part1, as plain X; this makes the namespace known to every file.
 global using Bzns_Card_Designer;
 using System;
 using System.Drawing;
