@@ -49,5 +49,19 @@ namespace Bzns_Card_Designer.Tests
                 File.Delete(path);
             }
         }
+
+        [Theory]
+        [InlineData("Plain_H.bzm", true)]
+        [InlineData("Plain_V.bzm", false)]
+        public void Shipped_templates_open_as_cards_with_their_items(string file, bool horizontal)
+        {
+            // The path a template thumbnail's click takes (TB_Click), with a template shipped beside the exe.
+            string path = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Templates", "AllType", "Business", file);
+            f1.Only_Disgn_Change_Not_Text = false;
+            f1.Template_Change_Call_Step_2_Assign_Card(path, null, System.EventArgs.Empty);
+            Assert.Equal(horizontal, f1.canvas.Width > f1.canvas.Height);
+            Assert.Contains("Your Name", f1.canvas.Controls.OfType<OrientedTextLabel>().Select(t => t.Text));
+            Assert.Contains("Company Name", f1.side2.Controls.OfType<OrientedTextLabel>().Select(t => t.Text));
+        }
     }
 }
