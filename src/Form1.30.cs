@@ -9,7 +9,6 @@ using System.Data.SqlClient;
 using System.Threading;
 using ExHtmlEditor;
 using BarcodeLib;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Security.Cryptography;
 using PdfSharp.Pdf;
 using Project_ID_Card_Part1;

@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 using System.Management;
 using System.Data.OleDb;
 using Project_ID_Card_Part1.Properties;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace Project_ID_Card_Part1

@@ -12,7 +12,6 @@ namespace Project_ID_Card_Part1
     using System.Windows.Forms;
     using BarcodeLib;
     using CtrlCloneTst;
-    using Excel = Microsoft.Office.Interop.Excel;
     using FSize = System.Drawing.Size; 
     public partial class Form1 : Form
     {

@@ -17,11 +17,9 @@ using ThoughtWorks.QRCode.Codec;
 using DataMatrix;
 using PdfSharp.Pdf;
 using PdfSharp.Drawing;
-using Excel = Microsoft.Office.Interop.Excel;
 using Lyquidity.UtilityLibrary.Controls;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-using Microsoft.Office.Interop.Excel;
 
 namespace Project_ID_Card_Part1
 {

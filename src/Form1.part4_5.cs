@@ -11,7 +11,6 @@ using ZXing;
 using Point = System.Drawing.Point;
 using System.Data.OleDb;
 using System.Threading;
-using Excel = Microsoft.Office.Interop.Excel;
 using ZXing.Common;
 using ZXing.Datamatrix;
 using ZXing.Datamatrix.Internal;

@@ -7,7 +7,6 @@ using ThoughtWorks.QRCode.Codec;
 using System.IO;
 using Microsoft.Win32;
 using System.Xml.Serialization;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 using DirectShowLib;
 using System.Data.SqlClient;

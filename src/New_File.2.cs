@@ -25,7 +25,6 @@ using Project_ID_Card_Part1.Forms.User_Profile;
 using DataMatrix;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
 #endregion
 
