@@ -64,9 +64,9 @@ namespace Project_ID_Card_Part1
             for (int i = side.Controls.Count - 1; i >= 0; i--)
             {
                 Control c = side.Controls[i];
-                if (for_print && (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c)))
-                    continue;
-                if (!c.Visible)
+                // In print the program's own visibility flag decides: a side not on show reports
+                // every item as not Visible.
+                if (for_print ? (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c)) : !c.Visible)
                     continue;
                 GraphicsState item = g.Save();
                 g.TranslateTransform(c.Left, c.Top);
