@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -22,7 +21,7 @@ namespace Project_ID_Card_Part1
 
         private void button_buy_now_Click(object sender, EventArgs e)
         {
-            Process.Start(Program.Direct_Buy_Now_Link);
+            MyFunctions.Open_Link(Program.Direct_Buy_Now_Link);
         }
 
         private void InitializeComponent()
@@ -42,6 +41,7 @@ namespace Project_ID_Card_Part1
             this.button_buy_now.UseVisualStyleBackColor = true;
             this.button_buy_now.Click += new EventHandler(this.button_buy_now_Click);
             this.button_close.DialogResult = DialogResult.Cancel;
+            this.button_close.Click += delegate { this.Close(); };
             this.button_close.Location = new Point(302, 70);
             this.button_close.Name = "button_close";
             this.button_close.Size = new Size(90, 25);

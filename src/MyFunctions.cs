@@ -98,11 +98,19 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Opens a web address, a file or a folder with the program the system uses for it.
+        /// Opens a web address, a file or a folder with the program the system uses for it; where
+        /// none can open it, says so and goes on.
         /// </summary>
         public static void Open_Link(string link)
         {
-            Process.Start(link);
+            try
+            {
+                Process.Start(link);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The link could not be opened.\n" + link + "\n" + ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
     }
 }

@@ -54,6 +54,7 @@ namespace Online_Activation
             this.button_activate.UseVisualStyleBackColor = true;
             this.button_activate.Click += new EventHandler(this.button_activate_Click);
             this.button_close.DialogResult = DialogResult.Cancel;
+            this.button_close.Click += delegate { this.Close(); };
             this.button_close.Location = new Point(302, 45);
             this.button_close.Name = "button_close";
             this.button_close.Size = new Size(90, 25);
