@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 
@@ -89,14 +88,14 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Opens a help topic from the Help folder beside the program; topic names come URL-encoded
-        /// ("create%20project.htm").
+        /// ("create%20project.htm"), and "" opens the folder itself.
         /// </summary>
         public void show_help_file(string topic)
         {
-            string help_path = App_startup_Path + "\\Help\\" + Uri.UnescapeDataString(topic);
-            if (File.Exists(help_path))
+            string help_path = Path.Combine(App_startup_Path, "Help", Uri.UnescapeDataString(topic));
+            if (File.Exists(help_path) || Directory.Exists(help_path))
             {
-                Process.Start(help_path);
+                MyFunctions.Open_Link(help_path);
             }
             else
             {
