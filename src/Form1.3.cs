@@ -498,12 +498,14 @@ namespace Project_ID_Card_Part1
                             if (rounding == 0)
                             { rounding = 30; }
                             // The four arcs run clockwise from the top-left corner (180, 270, 0
-                            // and 90 degrees); GraphicsPath joins them with straight edges into a
-                            // closed rounded outline.
+                            // and 90 degrees); GraphicsPath joins them with straight edges and
+                            // CloseFigure closes the outline (under Mono a region of the open
+                            // outline clips the printed card away).
                             FormPath.AddArc(rect.X, rect.Y, rounding, rounding, 180f, 90f);
                             FormPath.AddArc(rect.X + rect.Width - rounding, rect.Y, rounding, rounding, 270f, 90f);
                             FormPath.AddArc(rect.X + rect.Width - rounding, rect.Y + rect.Height - rounding, rounding, rounding, 0f, 90f);
                             FormPath.AddArc(rect.X, rect.Y + rect.Height - rounding, rounding, rounding, 90f, 90f);
+                            FormPath.CloseFigure();
                             temp.Region = new Region(FormPath);
                             numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, rounding);
                             card_rb_rectround.Checked=true;
