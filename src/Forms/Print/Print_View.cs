@@ -143,9 +143,6 @@ namespace Project_ID_Card_Part1.Forms.Print
         {
           try
           {
-          FileStream file = new FileStream(Application.StartupPath + "\\Formats\\Default.drp", FileMode.OpenOrCreate);
-        BinaryWriter wr = new BinaryWriter(file);
-
         List<save_print_profile> sp = new List<save_print_profile>();
         save_print_profile.Page_Prop_Setting_Struct my_stru = Create_Prop_sturct_with_values();
 
@@ -162,6 +159,8 @@ namespace Project_ID_Card_Part1.Forms.Print
 
         sp.Add(new save_print_profile(Current_setting));
         sp.Add(new save_print_profile(my_stru));
+        FileStream file = new FileStream(Application.StartupPath + "\\Formats\\Default.drp", FileMode.OpenOrCreate);
+        BinaryWriter wr = new BinaryWriter(file);
         BinaryFormatter bf = new BinaryFormatter();
         bf.Serialize(file, sp);
         wr.Close();
