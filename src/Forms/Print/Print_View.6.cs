@@ -368,6 +368,15 @@ namespace Project_ID_Card_Part1.Forms.Print
             Main_flag = old_main_flag;
             printDocument1.PrinterSettings = Current_setting.PrinterSettings;
             printDocument1.DefaultPageSettings = Current_setting;
+            // Mono's preview draws each page on a picture of the paper standing upright, whatever
+            // Landscape says; a landscape page is previewed on the paper turned instead.
+            if (printDocument1.PrintController.IsPreview && Current_setting.Landscape)
+            {
+                PageSettings turned = (PageSettings)Current_setting.Clone();
+                turned.Landscape = false;
+                turned.PaperSize = new PaperSize(Current_setting.PaperSize.PaperName, Current_setting.PaperSize.Height, Current_setting.PaperSize.Width);
+                printDocument1.DefaultPageSettings = turned;
+            }
             printDocument1.PrinterSettings.Copies = (short)pv_nm_printcopies.Value;
             printDocument1.PrinterSettings.Duplex = Duplex_printing.Checked ? Duplex.Vertical : Duplex.Simplex;
             Fit_Pictur_to_Frame = pv_chb_fitpic.Checked;
