@@ -785,7 +785,7 @@ namespace Project_ID_Card_Part1
                         {
                             this.side2.GRID_COLOR = gprop.button3.BackColor;
                             this.side2.GRID_SIZE = (int)gprop.numericUpDown1.Value;
-                            this.canvas.GRID = true;
+                            this.side2.GRID = true;
                             View__chb_gridline.Checked = true;
                             this.side2.Invalidate();
                         }
