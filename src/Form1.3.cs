@@ -634,11 +634,9 @@ namespace Project_ID_Card_Part1
                                 side2.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(temp);
 
                                 Convert.ToInt32(oldZoomIndex.Trim(new char[] { '%' }).ToString());
-                                // Scales by the ratio of new to current zoom percent, not from a
-                                // base size: going from "100%" to "150%" turns a 200 px wide card
-                                // into 300 px. Because each step multiplies the size already on
-                                // screen, the (int) truncation adds up over repeated zooms.
-                                canvas.Size = new Size((int)((float)canvas.Width * (float.Parse(temp) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' })))), (int)((float)canvas.Height * (float.Parse(temp) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' })))));
+                                // Scales the card's own size by the new zoom percent: at "150%"
+                                // a 200 px wide card is 300 px, and back at "100%" 200 px again.
+                                canvas.Size = new Size((int)(Final_IDcard_Width * (float.Parse(temp) / 100)), (int)(Final_IDcard_Height * (float.Parse(temp) / 100)));
                                 if (side2 != null)
                                 {
                                     // The back side always takes the front's size, so the two
@@ -666,8 +664,6 @@ namespace Project_ID_Card_Part1
                                 panel_card_design.Invalidate();
                                 panel_card_design.PerformLayout();
                             }
-                            // Currrnt_Zoom_Value is updated only after the resize, because the
-                            // resize needs the previous value as the divisor of the ratio.
                             Currrnt_Zoom_Value = View_toolstrip_combobox.SelectedItem.ToString();
                             ZoomToolStrip.Focus();
 

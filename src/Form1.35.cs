@@ -350,7 +350,7 @@ namespace Project_ID_Card_Part1
             card_size_apply_runnig = true;
             try
             {
-                float zoom = canvas.Width / Final_IDcard_Width;
+                float zoom = canvas.Curnt_ZoomValue_For_Mypanel / 100f;
                 float old_w = canvas.Width;
                 float old_h = canvas.Height;
                 Final_IDcard_Width = (float)card_width_tobe_convert;

@@ -858,8 +858,8 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Builds unzoomed copies of both sides for printing and export. Each side is cloned and
-        /// its size, and each child's location and size, are rescaled by Value / current zoom. For
+        /// Builds unzoomed copies of both sides for printing and export. Each side is cloned at the
+        /// card's own size times Value percent, and each child at its bounds at Value percent. For
         /// example, a child at X = 150 with the zoom at 150% and Value 100 lands at X = 100. The
         /// copies have GRID off.
         /// </summary>
@@ -880,7 +880,7 @@ namespace Project_ID_Card_Part1
                     _Normalize_panel_1.GRID = false;
                     _Normalize_panel_1.Visible = true;
                     _Normalize_panel_1.Curnt_ZoomValue_For_Mypanel = (int)Value;
-                    _Normalize_panel_1.Size = new Size((int)(_Normalize_panel_1.Width * Value / old_zoom), (int)(_Normalize_panel_1.Height * Value / old_zoom));
+                    _Normalize_panel_1.Size = new Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                     int countControls = this.canvas.Controls.Count;
                     OrientedTextLabel symbol_label;
                     T_PicBox f;
@@ -891,8 +891,7 @@ namespace Project_ID_Card_Part1
                         if (c.GetType() != typeof(Label))
                         {                            
                             ct = ControlFactory.CloneCtrl(c);
-                            ct.Location = new Point((int)(c.Location.X * Value / old_zoom), (int)(c.Location.Y * Value / old_zoom));
-                            ct.Size = new Size((int)(c.Width * Value / old_zoom), (int)(c.Height * Value / old_zoom));
+                            ct.Bounds = this.canvas.Item_Bounds_At_Zoom(c, Value);
                             
                             if (c.GetType() == typeof(OrientedTextLabel))
                             {
@@ -952,7 +951,7 @@ namespace Project_ID_Card_Part1
                         _Normalize_panel_2.GRID = false;
                         _Normalize_panel_2.Visible = true;
                         _Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = (int)Value;
-                        _Normalize_panel_2.Size = new Size((int)(_Normalize_panel_2.Width * Value / old_zoom), (int)(_Normalize_panel_2.Height * Value / old_zoom));
+                        _Normalize_panel_2.Size = new Size((int)(Final_IDcard_Width * Value / 100), (int)(Final_IDcard_Height * Value / 100));
                         int countControls = this.side2.Controls.Count;
                         OrientedTextLabel symbol_label;
                         T_PicBox f;
@@ -961,8 +960,7 @@ namespace Project_ID_Card_Part1
                             if (c.GetType() != typeof(Label))
                             {
                                 ct = ControlFactory.CloneCtrl(c);
-                                ct.Location = new Point((int)(c.Location.X * Value / old_zoom), (int)(c.Location.Y * Value / old_zoom));
-                                ct.Size = new Size((int)(c.Width * Value / old_zoom), (int)(c.Height * Value / old_zoom));
+                                ct.Bounds = this.side2.Item_Bounds_At_Zoom(c, Value);
 
                                 if (c.GetType() == typeof(OrientedTextLabel))
                                 {

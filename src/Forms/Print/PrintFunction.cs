@@ -70,7 +70,11 @@ namespace Project_ID_Card_Part1
                     continue;
                 GraphicsState item = g.Save();
                 g.TranslateTransform(c.Left, c.Top);
-                RectangleF r = new RectangleF(0, 0, c.Width, c.Height);
+                // Fonts are kept at the card's own size while the items are laid out at the side's
+                // zoom, so texts and symbols are drawn at 100 % and scaled by the zoom.
+                float zoom = c is OrientedTextLabel || c is Logo_Control ? side.Curnt_ZoomValue_For_Mypanel / 100f : 1f;
+                g.ScaleTransform(zoom, zoom);
+                RectangleF r = new RectangleF(0, 0, c.Width / zoom, c.Height / zoom);
                 Draw_Item(g, c, r);
                 g.Restore(item);
             }

@@ -1,0 +1,78 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Project_ID_Card_Part1;
+using Xunit;
+
+namespace Bzns_Card_Designer.Tests
+{
+    /// <summary>The card on screen: its zoom, and what Card Properties and Grid Properties show and set.</summary>
+    [Collection("Form1")]
+    public class CardViewTests
+    {
+        private readonly Form1 f1;
+        public CardViewTests(Form1Fixture fx) { f1 = fx.Form; }
+
+        [Fact]
+        public void Zoom_scales_card_and_items_together_and_zooming_back_gives_them_their_own_size()
+        {
+            DesignFileTests.New_Card(f1);   // 336 x 212 at 100 %
+            Control txt = f1.canvas.Controls.OfType<OrientedTextLabel>().Single();
+            txt.Bounds = new Rectangle(30, 46, 120, 24);
+            try
+            {
+                foreach (string zoom in new[] { "60%", "10%", "175%", "90%", "150%" })
+                {
+                    f1.View_toolstrip_combobox.SelectedItem = zoom;   // the zoom list, as Zoom-In/Out step it
+                    float z = float.Parse(zoom.TrimEnd('%')) / 100;
+                    Assert.Equal(new Size((int)(336 * z), (int)(212 * z)), f1.canvas.Size);
+                    Assert.Equal(f1.canvas.Size, f1.side2.Size);
+                }
+                Assert.Equal(new Rectangle(45, 69, 180, 36), txt.Bounds);   // 150 %
+                // Print, export and Save take the card as at 100 %, whatever the zoom.
+                f1.Do_Normalize_My_Panels(100);
+                Assert.Equal(new Size(336, 212), f1.Normalize_panel_1.Size);
+                Assert.Equal(new Rectangle(30, 46, 120, 24), f1.Normalize_panel_1.Controls.OfType<OrientedTextLabel>().Single().Bounds);
+                f1.Do_Null_My_Normalize_Panels();
+            }
+            finally { f1.View_toolstrip_combobox.SelectedItem = "100%"; }
+            Assert.Equal(new Size(336, 212), f1.canvas.Size);
+            Assert.Equal(new Rectangle(30, 46, 120, 24), txt.Bounds);
+        }
+
+        [Fact]
+        public void Card_Properties_show_the_layout_and_sides_of_the_card()
+        {
+            DesignFileTests.New_Card(f1);   // horizontal
+            f1.Required_no_of_sides = 1;    // as a single-sided design sets it
+            f1.On_MyPanle_MouseClick_Functions(f1.canvas);   // a click on the card shows Card Properties
+            Assert.True(Dialogs.Find<RadioButton>(f1, "radioButton_HORZ").Checked);
+            Assert.Equal(0, Dialogs.Find<ComboBox>(f1, "card_cb_reqsides").SelectedIndex);
+
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "AllType", "Business", "Plain_V.bzm");
+            f1.Only_Disgn_Change_Not_Text = false;
+            f1.Template_Change_Call_Step_2_Assign_Card(path, null, EventArgs.Empty);
+            Assert.True(Dialogs.Find<RadioButton>(f1, "radioButton_VERT").Checked);
+            Assert.Equal(1, Dialogs.Find<ComboBox>(f1, "card_cb_reqsides").SelectedIndex);
+            Assert.Equal(new Size(192, 336), f1.canvas.Size);   // only shown: the card is not laid out again
+        }
+
+        [Fact]
+        public void Grid_Properties_on_the_back_set_the_backs_grid()
+        {
+            DesignFileTests.New_Card(f1);
+            Dialogs.Call(f1, "toolStripButton_Back_Side_Click");
+            Dialogs.Answer(DialogResult.OK, () => Dialogs.Call(f1, "gridPropertiesToolStripMenuItem_Click"), f =>
+            {
+                Dialogs.Find<NumericUpDown>(f, "numericUpDown1").Value = 20;
+                Dialogs.Find<Button>(f, "button_ok").PerformClick();
+            });
+            f1.toolStripButton_Front_Side_Click(f1, EventArgs.Empty);
+            Assert.True(f1.side2.GRID);
+            Assert.Equal(20, f1.side2.GRID_SIZE);
+            Assert.False(f1.canvas.GRID);
+        }
+    }
+}
