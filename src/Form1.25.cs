@@ -825,7 +825,8 @@ namespace Project_ID_Card_Part1
                 toolStrip_BATCH_SERIES.Visible = !value;
                 toolStrip_IMPORT_WZD.Visible = !value;
                 toolStrip_CREATE_SERIES.Visible = !value;
-
+                if (value)
+                    Show_Hide_Print_as_Slip_Btn();
 
 
 

@@ -763,11 +763,7 @@ public partial class MyTemplates : Form
                             Form1.mainobj.Blank_Fresh_card = false;
                         Form1.mainobj.Show_Card_Canvas_And_Prop_Area(true);
                         Form1.mainobj.Manage_Visitor_Mode_Slider();
-                        if (Start_page.st_page_box != null)
-                        {
-                            Start_page.st_page_box.DialogResult = DialogResult.OK;
-                            Start_page.st_page_box.Close();
-                        }
+                        // The start page closes itself with OK once this dialog returns OK (Ok_Button_Function).
                     }
                     else
                     {
