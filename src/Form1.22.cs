@@ -188,9 +188,6 @@ namespace Project_ID_Card_Part1
                 this.Invoke(LBDGVI_Clear_mi);
 
                 tot_files = dataGridView_All_Excel_Data.Rows.Count;
-                // The loop count and progress maximum come from export_count, not from the grid
-                // row count read just above.
-                tot_files = export_count;
                 if (alert != null)
                 {
                     alert.progressBar_alert.Maximum = tot_files;
@@ -200,13 +197,11 @@ namespace Project_ID_Card_Part1
                 counter_str = "";
                 for (int i = 0; i < tot_files; i++)
                 {
-                    DataGridViewRow row = null;
-
                     MethodInvoker DGR_Get_mi;
 
                     DGR_Get_mi = delegate
                     {
-                        Add_Row_In_GP_List_View(row);
+                        Add_Row_In_GP_List_View(dataGridView_All_Excel_Data.Rows[i]);
                     };
                     // Invoke blocks until the UI thread has added the row, so rows are added in
                     // order, one at a time.
