@@ -751,6 +751,19 @@ namespace Project_ID_Card_Part1
                 mainobj.column_selected_index();
                 Check_Dataset_OR_Excel_is_Used();
 
+                // The entry boxes' tick boxes show what the card shows, as opening a design in this
+                // mode sets them (File_Extractor_FORM): a value reaches the card only while ticked.
+                _LoadingRunning = true;
+                foreach (Mypanel side in new Mypanel[] { canvas, side2 })
+                {
+                    MyCard_Active_Side = side == canvas ? ACTIVE_SIDE.Side_1 : ACTIVE_SIDE.Side_2;
+                    foreach (Control item in side.Controls)
+                        if (item is OrientedTextLabel lbl)
+                            Get_Check_Box_Of_Visitor_Mode(lbl.MyControl_IDname).Checked = lbl.MyControl_visible;
+                }
+                MyCard_Active_Side = ACTIVE_SIDE.Side_1;
+                _LoadingRunning = false;
+
                 mainobj.Manage_Excel_Mode_Slider();
                 mainobj.Show_Hide_Fill_Profile_Panel_Live_Mode(true);
                 mainobj.Set_ruler_size_and_location(mainobj.canvas, new EventArgs());
@@ -762,11 +775,11 @@ namespace Project_ID_Card_Part1
                     Save_Card_First_Stage();
                     mainobj.CALL_Card_FiT_To_Window();
                     mainobj.loading_card = true;
-
-                    _LoadingRunning = true;
-                    mainobj.gridview_colomn_to_listview_EXL_MODE();
-                    _LoadingRunning = false;
                 }
+                // The record list is filled for an opened project as for a new one.
+                _LoadingRunning = true;
+                mainobj.gridview_colomn_to_listview_EXL_MODE();
+                _LoadingRunning = false;
 
 
                 mainobj.toolStripButton_Front_Side_Click(this, new EventArgs());

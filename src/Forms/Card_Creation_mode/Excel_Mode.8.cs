@@ -413,6 +413,8 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                 return;
             }
             f.SaveAS_Filename = node.Name;
+            // The column mapping is the opened card's own: the main form binds its items from it.
+            f.column_selected_index();
             f.XML_PATH = GET_Idd_xml_File_Path_Of_Sel_Tree_Item(".xml");
             f.excel_data_table = ExcelBatching.MyExcel_Table;
             Excel_File_name_Path = ExcelBatching.MyExcelFile_Path;
