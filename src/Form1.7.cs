@@ -580,14 +580,6 @@ namespace Project_ID_Card_Part1
                                 dyn_chk.Checked = false;
                                 vstr_dyn_chk_created = false;
                             }
-
-                            // The snapshot is taken before removal, so undo can bring the element
-                            // back.
-                            Insert_in_undo_redo(false);
-                        }
-                        else
-                        {
-                            Insert_in_undo_redo(false);
                         }
 
                         #endregion
@@ -627,6 +619,9 @@ namespace Project_ID_Card_Part1
                         // element.
                         Selected_Control = null;
                         c = null;
+                        // The snapshot is taken after removal, as after every other edit, so undo
+                        // brings the element back and redo removes it again.
+                        Insert_in_undo_redo(false);
                         #endregion
 
                         #region Side_1 selection after delete
