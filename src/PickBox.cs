@@ -236,6 +236,16 @@ namespace Project_ID_Card_Part1
 
         private void ctl_MouseUp(object sender, MouseEventArgs e)
         {
+            Drag_Done((Control)sender);
+        }
+
+        /// <summary>
+        /// Ends a drag; a move or resize that changed the item is recorded as an undo step.
+        /// </summary>
+        private void Drag_Done(Control ctl)
+        {
+            if (dragging && !RunFromTemplate && ctl != null && ctl.Bounds != start_bounds)
+                F1.Insert_in_undo_redo(false);
             dragging = false;
         }
 
@@ -272,7 +282,7 @@ namespace Project_ID_Card_Part1
 
         private void lbl_MouseUp(object sender, MouseEventArgs e)
         {
-            dragging = false;
+            Drag_Done(m_control);
             if (m_control != null)
                 m_control.Invalidate();
         }
