@@ -59,13 +59,13 @@ namespace Bzns_Card_Designer.Tests
         }
 
         /// <summary>A toolbar button or menu item of the main window, clicked.</summary>
-        void Click(string handler)
+        internal void Click(string handler)
         {
             typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(f1, new object[] { f1, EventArgs.Empty });
         }
 
         /// <summary>The mouse: the pointer moves to screen point p, then the event reaches ctl.</summary>
-        static void Mouse(Control ctl, string on_event, Point p)
+        internal static void Mouse(Control ctl, string on_event, Point p)
         {
             Cursor.Position = p;
             Point at = ctl.PointToClient(p);
