@@ -898,14 +898,16 @@ namespace Project_ID_Card_Part1
                 {
                     _New_img = Image_Processor.Sepia(_New_img);
                 }
-                if (FIV == true)
+                if (FIV == true || FIH == true)
                 {
-                    // Rotate180FlipX amounts to a vertical flip.
-                    _New_img.RotateFlip(System.Drawing.RotateFlipType.Rotate180FlipX);
-                }
-                if (FIH == true)
-                {
-                    _New_img.RotateFlip(System.Drawing.RotateFlipType.RotateNoneFlipX);
+                    // Drawn mirrored onto its three corners: top left, top right and bottom left
+                    // land where the flips send them (libgdiplus's RotateFlip leaves the flips of
+                    // a drawn-on bitmap undone).
+                    int w = _New_img.Width, h = _New_img.Height;
+                    Bitmap mirrored = new Bitmap(w, h, PixelFormat.Format32bppArgb);
+                    using (Graphics g = Graphics.FromImage(mirrored))
+                        g.DrawImage(_New_img, new[] { new Point(FIH ? w : 0, FIV ? h : 0), new Point(FIH ? 0 : w, FIV ? h : 0), new Point(FIH ? w : 0, FIV ? 0 : h) });
+                    _New_img = mirrored;
                 }
 
                 // Angles from 0 to 359 are rotated; negative angles or 360 and above skip the
