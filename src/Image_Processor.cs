@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
+using System.Runtime.InteropServices;
 
 namespace Project_ID_Card_Part1
 {
@@ -167,15 +168,34 @@ namespace Project_ID_Card_Part1
             return result;
         }
 
+        /// <summary>
+        /// img through the colour matrix m, each channel kept within 0..255. The matrix is worked
+        /// here rather than by ImageAttributes, whose libgdiplus version wraps a result below 0
+        /// round to near 255 (an orange with a slight hue turn came out magenta).
+        /// </summary>
         static Bitmap Apply(Image img, ColorMatrix m)
         {
             Bitmap result = new Bitmap(img.Width, img.Height, PixelFormat.Format32bppArgb);
             using (Graphics g = Graphics.FromImage(result))
-            using (ImageAttributes attr = new ImageAttributes())
             {
-                attr.SetColorMatrix(m);
-                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, attr);
+                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel);
             }
+            float[,] k = new float[5, 4];
+            for (int i = 0; i < 5; i++)
+                for (int o = 0; o < 4; o++)
+                    k[i, o] = m[i, o] * (i == 4 ? 255 : 1);
+            BitmapData data = result.LockBits(new Rectangle(0, 0, img.Width, img.Height), ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            byte[] px = new byte[data.Stride * data.Height];
+            Marshal.Copy(data.Scan0, px, 0, px.Length);
+            for (int p = 0; p < px.Length; p += 4)
+            {
+                // Bytes are B, G, R, A; the matrix takes R, G, B, A as a row.
+                float r = px[p + 2], gr = px[p + 1], b = px[p], a = px[p + 3];
+                for (int o = 0; o < 4; o++)
+                    px[p + (o == 3 ? 3 : 2 - o)] = (byte)Math.Max(0, Math.Min(255, Math.Round(r * k[0, o] + gr * k[1, o] + b * k[2, o] + a * k[3, o] + k[4, o])));
+            }
+            Marshal.Copy(px, 0, data.Scan0, px.Length);
+            result.UnlockBits(data);
             return result;
         }
     }
