@@ -236,7 +236,8 @@ namespace Project_ID_Card_Part1
                 string file_extension = System.IO.Path.GetExtension(file_Path);
 
 
-                ImageFormat im = ImageFormat.Jpeg;
+                // The format the chosen image type (1 JPEG, 2 GIF, 3 BMP, 4 PNG, 5 TIFF) names.
+                ImageFormat im = new[] { ImageFormat.Jpeg, ImageFormat.Gif, ImageFormat.Bmp, ImageFormat.Png, ImageFormat.Tiff }[batch_export_image_index_type - 1];
 
                 DialogResult dr = DialogResult.OK;
                 // Index type 2 is the format that the message warns may reduce color quality. Only
@@ -301,15 +302,14 @@ namespace Project_ID_Card_Part1
                         }
                         else
                         {
-                            // im is fixed to Jpeg above, so this branch always runs. Save with
-                            // only a path picks the encoder from the file extension, not from im.
+                            // Each file is written in the format im names.
                             if (ImageFormat.Jpeg == im)
                             {
-                                card_image.Save(front_file_Path.Replace('\\', '/'));
+                                card_image.Save(front_file_Path.Replace('\\', '/'), im);
                                 if (Which_Side_Image_Print == "BOTH")
                                 {
                                     Back_file_Path = mainobj.Check_And_Show_Keep_Replace_File_Msg(Back_file_Path, true);
-                                    card_image2.Save(Back_file_Path.Replace('\\', '/'));
+                                    card_image2.Save(Back_file_Path.Replace('\\', '/'), im);
                                 }
                             }
                             else

@@ -115,6 +115,7 @@ namespace Bzns_Card_Designer.Tests
             string folder = Path.Combine(Path.GetTempPath(), "T2_export_" + Guid.NewGuid().ToString("N"));
             f1.Filepathextenction = folder;
             f1.fileextenction = extension;
+            f1.batch_export_image_index_type = Math.Max(0, Array.IndexOf(new[] { "jpg", "gif", "bmp", "png", "tiff" }, extension)) + 1;
             f1.Export_IMAGE_Or_PDF = pdf ? 1 : 0;
             f1.file_name_exported = "<DEF>";
             f1.file_series_exported_index = -1;
