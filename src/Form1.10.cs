@@ -785,6 +785,10 @@ namespace Project_ID_Card_Part1
                 MyC.Which_Side = Send_Side_With_Mail;
                 MyC.imagePath = batch_export_path;
                 Export_Card_Counter = 0;
+                // Each card is drawn at the chosen resolution; the PDF's pages gather in one list.
+                side2.INCH_HREE = (int)(Normalize_panel_1.Width * DPI_Export_Value / 96);
+                side2.INCH_WIDTH = (int)(Normalize_panel_1.Height * DPI_Export_Value / 96);
+                my_ImageList_For_PDF = new ImageList();
 
                 Directory.CreateDirectory(MyC.imagePath);
                 Filepathextenction = batch_export_path = MyC.imagePath;
@@ -824,6 +828,11 @@ namespace Project_ID_Card_Part1
                             {
                                 if (MyC.Image == null)
                                 {
+                                    // The card shows its own record, filled in as the mail and print loops do.
+                                    foreach (string s in MyC.Which_Side == "BOTH" ? new[] { "F", "B" } : new[] { MyC.Which_Side })
+                                        My_Get_and_Set.SET_ValueChanger(Total_Side_Taken_by_User, Normalize_panel_1, Normalize_panel_2, SendIndex, Binding_DataTable, _Send_Mail_With_Excel, _Send_Mail_With_Dataset, s);
+                                    string side = MyC.Which_Side == "BOTH" ? "F" : MyC.Which_Side;
+                                    MyC.Record_Index = SendIndex;
                                     MyC.Save_In_File_OR_Collection(MyImageCollection.Save_In_What.Save_In_File);
                                     Image_Card_Export_Flag = false;
 
@@ -837,7 +846,7 @@ namespace Project_ID_Card_Part1
                                         else { MyC.Image = new Bitmap(side2.Width, side2.Height); }
 
 
-                                        Save_bitmap_spot_image(new Point(0, 0), new System.Drawing.Size(MyC.Image.Width, MyC.Image.Height), MyC.Image);
+                                        Save_bitmap_spot_image(new Point(0, 0), new System.Drawing.Size(MyC.Image.Width, MyC.Image.Height), MyC.Image, side);
                                         MyC.Save_Image_Format = MyC.My_Image_Format;
                                         MyC.Save_Image_In_Collection_Or_File();
 
@@ -853,7 +862,7 @@ namespace Project_ID_Card_Part1
                                                 { MyC.BMP_BACK = new Bitmap(side2.INCH_HREE, side2.INCH_WIDTH); }
                                                 else { MyC.BMP_BACK = new Bitmap(canvas.Width, canvas.Height); }
 
-                                                Save_bitmap_spot_image(new Point(0, 0), new System.Drawing.Size(MyC.Image.Width, MyC.Image.Height), MyC.BMP_BACK);
+                                                Save_bitmap_spot_image(new Point(0, 0), new System.Drawing.Size(MyC.Image.Width, MyC.Image.Height), MyC.BMP_BACK, "B");
                                                 MyC.Save_Image_Format = MyC.My_Image_Format;
                                                 MyC.Save_Image_In_Collection_Or_File();
 
@@ -862,7 +871,6 @@ namespace Project_ID_Card_Part1
                                     }
                                     else
                                     {
-                                        my_ImageList_For_PDF = new ImageList();
                                         Bitmap biitmap = null;
                                         if (side2.INCH_HREE != 0 && side2.INCH_WIDTH != 0)
                                         {
@@ -884,12 +892,7 @@ namespace Project_ID_Card_Part1
                                             My_Height = canvas.Height;
                                         }
 
-                                        // The drawing path depends on the last design mode.
-                                        // LEFT_EVENT copies from the screen, so the canvas must be
-                                        // shown and laid out, which the preparation method
-                                        // arranges before export.
-                                        if (_MyLast_Design_Mode != DESIGN_MODE.LEFT_EVENT) { canvas.RenderToDrawingSurface_HiRES(biitmap); }
-                                        else { canvas.CopyFromScreen(biitmap, My_Width, My_Height); }
+                                        Save_bitmap_spot_image(new Point(0, 0), new System.Drawing.Size(My_Width, My_Height), biitmap, side);
                                         canvas.PerformLayout();
 
                                         side2.PerformLayout();
@@ -900,7 +903,7 @@ namespace Project_ID_Card_Part1
                                         Application.DoEvents();
 
 
-                                        biitmap.Dispose();
+                                        my_ImageList_For_PDF.Add(biitmap);
 
 
                                         // Every 2000 cards a full collection is forced. This

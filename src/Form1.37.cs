@@ -73,16 +73,16 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Draws the side on show into bmp at spot, scaled to size (batch export as image).
+        /// Draws one side ("F" or "B") of the normalized card into bmp at spot, scaled to size, as
+        /// single export renders it (GET_IMAGE at the export DPI, which bmp takes on too).
         /// </summary>
-        public void Save_bitmap_spot_image(Point spot, Size size, Bitmap bmp)
+        public void Save_bitmap_spot_image(Point spot, Size size, Bitmap bmp, string side)
         {
-            Mypanel side = MyCard_Active_Side == ACTIVE_SIDE.Side_2 ? side2 : canvas;
-            using (Bitmap card = new Bitmap(side.Width, side.Height))
-            using (Graphics g = Graphics.FromImage(bmp))
+            using (Bitmap card = My_Get_and_Set.GET_IMAGE(this, Normalize_panel_1, Normalize_panel_2, side, System.Drawing.Imaging.ImageFormat.Png, MyTextRenderingHint_BATCH, (int)DPI_Export_Value, true))
             {
-                side.DrawToBitmap(card, new Rectangle(0, 0, side.Width, side.Height));
-                g.DrawImage(card, new Rectangle(spot, size));
+                bmp.SetResolution(card.HorizontalResolution, card.VerticalResolution);
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.DrawImage(card, new Rectangle(spot, size));
             }
             Image_Card_Export_Flag = true;
         }

@@ -5,16 +5,6 @@ using System.Windows.Forms;
 
 namespace Project_ID_Card_Part1
 {
-    /// <summary>
-    /// How the card was last drawn on the design surface; LEFT_EVENT means the canvas is copied
-    /// from the screen when exporting.
-    /// </summary>
-    public enum DESIGN_MODE
-    {
-        NORMAL,
-        LEFT_EVENT
-    }
-
     public partial class Form1 : Form
     {
         /// <summary>
@@ -46,7 +36,6 @@ namespace Project_ID_Card_Part1
         public Form msg_owner;
 
         private bool _Run_First_Time_Ones = true;
-        private DESIGN_MODE _MyLast_Design_Mode = DESIGN_MODE.NORMAL;
 
         /// <summary>
         /// Hides every panel on the right-hand property area except the notification panel.

@@ -13,9 +13,8 @@ namespace Project_ID_Card_Part1
     class MakePDF
     {
         /// <summary>
-        /// One page per image of card_images, each page the image's pixel size in presentation
-        /// units (1/96 inch, as SAVE_PDF_File does for a single card), which is the card's size
-        /// for the 96 dpi cards of a batch. title becomes the document title.
+        /// One page per image of card_images, each page the card's size: the image's pixel size
+        /// at its resolution (the export DPI). title becomes the document title.
         /// </summary>
         public void MakeCardPdfImages(Form1.ImageList card_images, string pdf_path, string title)
         {
@@ -26,8 +25,8 @@ namespace Project_ID_Card_Part1
                 foreach (Image card in card_images)
                 {
                     PdfPage page = document.AddPage();
-                    page.Width = XUnit.FromPresentation(card.Width);
-                    page.Height = XUnit.FromPresentation(card.Height);
+                    page.Width = XUnit.FromInch(card.Width / card.HorizontalResolution);
+                    page.Height = XUnit.FromInch(card.Height / card.VerticalResolution);
                     MemoryStream card_png = new MemoryStream();
                     card.Save(card_png, ImageFormat.Png);
                     using (XGraphics g = XGraphics.FromPdfPage(page))
