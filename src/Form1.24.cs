@@ -853,12 +853,12 @@ namespace Project_ID_Card_Part1
                         }
                         Template_arraylist_U_DEF.Insert(index_cnt, ctrl);
                     }
-                    // The button is only shown at once when the user template category is the one
-                    // selected; otherwise it waits in the list.
-                    if (my_combo_item == User_Defined_Template_Label)
-                        this.flowLayoutPanel_Themes.Controls.Add(ctrl);
                 }
                 Append_User_Def_Thumb_DB(file_path, old_file_path);
+                // The list is read again from the template files, so the shown thumbnails are
+                // the list's, one a file, when the user template category is the one selected.
+                if (my_combo_item == User_Defined_Template_Label)
+                    Sample_Populate(my_combo_item);
             }
             catch (Exception ex)
             { mainobj.Message_Box_Log(ex.Message); }

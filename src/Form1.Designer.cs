@@ -592,19 +592,19 @@ namespace Project_ID_Card_Part1
                            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                         bin.Binder = new CustumControl.Class.BindChanger();
                         List<Save_Template_DB> front_side_obj = (List<Save_Template_DB>)bin.Deserialize(Thumb_DB);
+                        // Every file is checked before any thumbnail is made, so a cache that names
+                        // a removed file adds none of its thumbnails ahead of the rebuild.
+                        if (front_side_obj.Exists(t => !System.IO.File.Exists(t.MyStruct.template_file_path)))
+                        {
+                            Message_Box_Log("templates not exist or path not correct delete db file");
+                            Thumb_DB.Close();
+                            Delete_File(fileName);
+                            ok = false;
+                            return ok;
+                        }
                         foreach (Save_Template_DB str in front_side_obj)
                         {
                             MethodInvoker del = null;
-
-                            if (!System.IO.File.Exists(str.MyStruct.template_file_path))
-                            {
-                                Message_Box_Log("templates not exist or path not correct delete db file");
-                                Thumb_DB.Close();
-                                Delete_File(fileName);
-                                ok = false;
-                                return ok;
-                            }
-
 
                             Save_Template_DB.Template_Struct tempobj = str.MyStruct;
 
