@@ -142,7 +142,10 @@ namespace Project_ID_Card_Part1
 
                 string sample_folder_path = Get_Template_Sample_Folder_Path(sample_bg);
 
-                string[] folders = Directory.GetFiles(sample_folder_path, "*.*", SearchOption.AllDirectories);
+                // The full path gives the files the same form as the template page's tree (one
+                // separator throughout), so a thumbnail and its tree node compare equal; the
+                // cached thumbnails take it in Read_temp_db.
+                string[] folders = Directory.GetFiles(Path.GetFullPath(sample_folder_path), "*.*", SearchOption.AllDirectories);
 
                 // An empty template folder leaves the panel as it is and does not touch form_load.
                 if (folders.Length == 0)

@@ -616,7 +616,7 @@ namespace Project_ID_Card_Part1
                             {
                                 TB.Size = new System.Drawing.Size(mainobj.template_Slip_size, mainobj.template_Slip_size);
                             }
-                            TB.FILE_PATH = tempobj.template_file_path;
+                            TB.FILE_PATH = System.IO.Path.GetFullPath(tempobj.template_file_path);
                             TB.VERTICAL = tempobj.VERTICAL;
                             TB.Front_Image = tempobj.front_image;
                             TB.Back_Image = tempobj.back_image;

@@ -488,7 +488,6 @@ namespace Project_ID_Card_Part1
                 // button gets index 0.
                 int matchfound = -1;
                 int eachButtonIndex = 0;
-                File_Path = File_Path.ToLower();
                 Control.ControlCollection CC = f_Layout_Pnl_TEMPLATE.Controls;
                 // In visitor-pass mode the first tab searches the visitor panel instead of the
                 // template panel.
@@ -499,13 +498,11 @@ namespace Project_ID_Card_Part1
                 foreach (Template_button eachButton in CC)
                 {
                     matchfound++;
-                    // Each button's stored FILE_PATH is rewritten in lower case, and it stays
-                    // lower case after this call.
-                    eachButton.FILE_PATH = eachButton.FILE_PATH.ToLower();
-                    if (eachButton.FILE_PATH == File_Path)
+                    // The button keeps its path as it is: the file system may tell case apart.
+                    if (string.Equals(eachButton.FILE_PATH, File_Path, StringComparison.OrdinalIgnoreCase))
                     {
                         eachButtonIndex = matchfound;
-                        Current_Preview_Template_path = File_Path;
+                        Current_Preview_Template_path = eachButton.FILE_PATH;
                         break;
                     }
                 }

@@ -49,7 +49,7 @@ namespace Project_ID_Card_Part1
                             {
                                 mySelectedNode = User_sel_node.PrevNode;
                             }
-                            treeView_ud_templates.Nodes.Remove(User_sel_node);
+                            User_sel_node.Remove();
                             textBox_Selected_Tab.Text = "";
                             Form1.mainobj.Remove_from_User_Def_Thumb_db_n_list(delete_file_path);
 
