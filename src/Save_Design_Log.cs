@@ -18,7 +18,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Side_1 and Side_2 are the normalized (100%) panels. A template export
         /// (F1.export_template) keeps no spreadsheet: bindings are cleared and no batch table or
-        /// path is written, as in Class1. The flag is lowered once the file is written.
+        /// path is written, as in Class1. The flag is lowered once the file is written or fails.
         /// </summary>
         public static void SAVE_Design_Log_Function(string file_name, Mypanel Side_1, Mypanel Side_2, Form1 F1)
         {
@@ -54,9 +54,15 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
-                Form1.mainobj.Message_Box_Log(ex.Message);
+                // The failure is shown and goes on to the caller, which then neither reports
+                // success nor takes the new name.
+                Form1.mainobj.Message_Box_Show(ex.Message);
+                throw;
             }
-            F1.export_template = false;
+            finally
+            {
+                F1.export_template = false;
+            }
         }
     }
 
