@@ -46,9 +46,13 @@ namespace Project_ID_Card_Part1
             g.SmoothingMode = SmoothingMode.AntiAlias;
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             Rectangle card = new Rectangle(0, 0, side.Width, side.Height);
-            g.IntersectClip(card);
+            // The side's outline lies within the card and replaces the clip: intersected with
+            // another clip, libgdiplus turns a shaped region into a bitmap, which it refuses past
+            // about two million pixels (a card exported at 300 dpi).
             if (side.Region != null)
-                g.IntersectClip(side.Region);
+                g.SetClip(side.Region, CombineMode.Replace);
+            else
+                g.IntersectClip(card);
             painter.Paint(side, new PaintEventArgs(g, card), true);
             Draw_Items(g, side, true);
             g.Restore(state);
