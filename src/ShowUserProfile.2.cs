@@ -519,13 +519,17 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// The camera dialog gets MyPb, so the captured picture goes to that picture box. The
-        /// dialog is modal.
+        /// The photo taken with the camera (saved under UF) becomes the profile's photo, as a
+        /// browsed one does. The dialog is modal.
         /// </summary>
         private void btn_camera_Click(object sender, EventArgs e)
         {
             Camera_pic CamE = new Camera_pic(MyPb, "UF");
-            CamE.ShowDialog();
+            if (CamE.ShowDialog() == DialogResult.OK)
+            {
+                set_image_on_control(CamE.imagepath);
+                Change_Value(CamE.imagepath, "Fup_Photo", (FillUserProfile_SourceMode)Photo_DS_comboBox.SelectedItem, System.Convert.ToString(Photo_Dataset_comboBox.SelectedItem), Photo_Dataset_comboBox.SelectedIndex, false);
+            }
         }
 
         /// <summary>

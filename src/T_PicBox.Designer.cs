@@ -483,6 +483,7 @@ namespace Project_ID_Card_Part1
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
             this.SetStyle(ControlStyles.Opaque, false); 
+            this.BackColor = Color.Transparent;
             
         }
 
