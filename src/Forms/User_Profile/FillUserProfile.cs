@@ -4,9 +4,11 @@ using System.Windows.Forms;
 namespace Project_ID_Card_Part1.Forms.User_Profile
 {
     /// <summary>
-    /// The user profile page as a dialog of its own (the template window's "Fill User Profile"
-    /// button). OK runs the page's own check and copy into MyFillUserProfileClass, which closes
-    /// the dialog with OK; the caller then fills the card from it.
+    /// The calling window's user profile page (a new one when it has none) as a dialog of its own
+    /// (the template window's "Fill User Profile" button), so the sources chosen here, an Excel
+    /// sheet with its columns, are those the window's page confirms later. OK runs the page's own
+    /// check and copy into MyFillUserProfileClass, which closes the dialog with OK; the caller
+    /// then fills the card from it. On closing the page goes back to its place.
     /// </summary>
     public class FillUserProfile : Form
     {
@@ -16,19 +18,30 @@ namespace Project_ID_Card_Part1.Forms.User_Profile
         private Button button_cancel;
         // The page the calling window shows; it is the profile page again once this dialog closes.
         private User_Profile caller_profile;
+        private Control caller_place;
+        private System.Drawing.Rectangle caller_bounds;
 
         /// <param name="PB">The caller's selection frame; the caller hides it around the dialog.</param>
         public FillUserProfile(PickBox PB)
         {
             caller_profile = User_Profile.fup;
+            if (caller_profile != null) { caller_place = caller_profile.Parent; caller_bounds = caller_profile.Bounds; }
             InitializeComponent();
             this.button_ok.Click += new EventHandler(this.user_profile.button1_Click);
-            this.FormClosed += delegate { User_Profile.fup = caller_profile; };
+            this.FormClosed += delegate
+            {
+                User_Profile.fup = caller_profile;
+                if (caller_place == null) { return; }
+                user_profile.Dock = DockStyle.None;
+                user_profile.AutoScroll = false;
+                user_profile.Bounds = caller_bounds;
+                caller_place.Controls.Add(user_profile);
+            };
         }
 
         private void InitializeComponent()
         {
-            this.user_profile = new User_Profile();
+            this.user_profile = caller_profile ?? new User_Profile();
             this.panel_bottom = new Panel();
             this.button_ok = new Button();
             this.button_cancel = new Button();
