@@ -211,9 +211,12 @@ namespace Project_ID_Card_Part1
                 mainobj.Message_Box_Log(msg.Message);
             }
         }
+        /// <summary>
+        /// A list just made or imported is offered at once in the text and image series boxes.
+        /// </summary>
         public void Fill_Combo_List_Reading_Data_List_File(int clear, string file_name = "", int update_del = 0)
         {
-
+            Refresh_db_list_in_txt_img_combo();
         }
         /// <summary>
         /// Returns only the bare file names in path that match filter, with the directory part

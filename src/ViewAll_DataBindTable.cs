@@ -36,6 +36,10 @@ namespace Project_ID_Card_Part1
             if (table == null || table.Columns.Count == 0)
             {
                 tabControl1.TabPages.Remove(page);
+                // Mono leaves the page now selected hidden when the one shown is removed, so the
+                // page left is chosen anew.
+                tabControl1.SelectedIndex = -1;
+                tabControl1.SelectedIndex = tabControl1.TabCount - 1;
                 return;
             }
             table.AcceptChanges();

@@ -32,12 +32,15 @@ namespace Bzns_Card_Designer
             this.Text_textBox.Name = "Text_textBox";
             this.Text_textBox.SetBounds(6, 6, 228, 60);
             this.Text_textBox.TextChanged += delegate { Ribbon_Twin(this.Text_textBox, twin => twin.Text = this.Text_textBox.Text); };
-            this.Text_cb_series = List(this.panel1, "Text_cb_series", "Series", 72);
-            this.Text_cb_Excel_Col = List(this.panel1, "Text_cb_Excel_Col", "Excel column", 100);
+            this.Text_cb_series = List(this.panel1, "Text_cb_series", "Series", 72, 1);
+            this.Text_cb_Excel_Col = List(this.panel1, "Text_cb_Excel_Col", "Excel column", 100, 2);
+            // The lists saved so far; later ones come through Form1.Refresh_db_list_in_txt_img_combo.
+            Right_Side_Properties.RHS_Update_Dataset_in_ComboBox(ref this.Text_cb_series, false, true);
             this.panel1.Controls.Add(this.Text_textBox);
         }
 
-        private static Barcode_Software.ComboBox List(Panel host, string name, string caption, int top)
+        /// <param name="source">The list's kind in the ribbon's hidden source list: 1 series, 2 Excel column.</param>
+        private static Barcode_Software.ComboBox List(Panel host, string name, string caption, int top, int source)
         {
             Label label = new Label();
             label.Text = caption;
@@ -51,7 +54,10 @@ namespace Bzns_Card_Designer
                 Ribbon_Twin(list, twin =>
                 {
                     ComboBox other = (ComboBox)twin;
-                    if (list.SelectedIndex < other.Items.Count) other.SelectedIndex = list.SelectedIndex;
+                    // The ribbon's lists bind only from the kind chosen in its source list.
+                    foreach (Control mode in Form1.mainobj.Controls.Find("Text_cb_datasource", true))
+                        if (list.SelectedIndex != -1 && ((ComboBox)mode).Items.Count > source) ((ComboBox)mode).SelectedIndex = source;
+                    other.SelectedIndex = list.SelectedItem == null ? -1 : other.Items.IndexOf(list.SelectedItem);
                 });
             };
             host.Controls.Add(label);
@@ -61,7 +67,8 @@ namespace Bzns_Card_Designer
 
         /// <summary>
         /// Hands a change to the main window's control that has the same Name (the ribbon's
-        /// copy), when that control does not show the same value yet.
+        /// copy), when that control does not show the same value yet. Lists are paired by their
+        /// chosen entry: one of them may be filled again before the other.
         /// </summary>
         internal static void Ribbon_Twin(Control mine, Action<Control> apply)
         {
@@ -69,7 +76,7 @@ namespace Bzns_Card_Designer
             foreach (Control twin in Form1.mainobj.Controls.Find(mine.Name, true))
             {
                 if (twin == mine || twin.GetType() != mine.GetType()) continue;
-                bool same = twin is ComboBox ? ((ComboBox)twin).SelectedIndex == ((ComboBox)mine).SelectedIndex : twin.Text == mine.Text;
+                bool same = twin is ComboBox ? Equals(((ComboBox)twin).SelectedItem, ((ComboBox)mine).SelectedItem) : twin.Text == mine.Text;
                 if (!same) apply(twin);
             }
         }
@@ -83,8 +90,8 @@ namespace Bzns_Card_Designer
             {
                 foreach (Control twin in Form1.mainobj.Controls.Find(list.Name, true))
                 {
-                    if (twin != list && twin is ComboBox && ((ComboBox)twin).SelectedIndex < list.Items.Count)
-                        list.SelectedIndex = ((ComboBox)twin).SelectedIndex;
+                    if (twin != list && twin is ComboBox)
+                        list.SelectedIndex = ((ComboBox)twin).SelectedItem == null ? -1 : list.Items.IndexOf(((ComboBox)twin).SelectedItem);
                 }
             }
         }
