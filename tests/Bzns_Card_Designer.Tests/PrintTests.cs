@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -64,6 +66,46 @@ namespace Bzns_Card_Designer.Tests
                 Assert.Equal((1, 5), Page(pv, "8.27", "11.69"));
 
                 Assert.Equal((1, 1), Page(pv, "3", "1.5"));          // card larger than the page
+            }
+        }
+
+        [Fact]
+        public void Landscape_profile_added_and_loaded_again_keeps_its_page_and_cards_per_page()
+        {
+            if (PrinterSettings.InstalledPrinters.Count == 0) return;   // profiles load for a printer only
+            string file = Application.StartupPath + "\\Formats\\PrintTests_L2.drp";
+            using (var pv = View(f1, 192, 336))   // a 2 x 3.5 in card standing
+            using (var t = new Timer { Interval = 50 })
+            {
+                pv.Refresh_listbox_f();
+                Box<RadioButton>(pv, "radioButton_Front").Checked = true;
+                Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 1;   // A4 landscape
+                Box<NumericUpDown>(pv, "pv_nv_vertical").Value = 0.2m;
+                Box<NumericUpDown>(pv, "pv_nm_noofcol").Value = 2;
+                var cells = Box<NumericUpDown>(pv, "pv_nm_maxcells");
+                Assert.Equal(4, cells.Maximum);                            // 2 x 2 rows down 8.27 in
+                cells.Value = 4;
+                t.Tick += (s, e) =>
+                {
+                    foreach (var d in Application.OpenForms.OfType<Print_profile_name>().Where(x => x.Visible).ToList())
+                    {
+                        d.Controls.Find("textBox_name", true)[0].Text = "PrintTests_L2";
+                        d.BeginInvoke((Action)((Button)d.Controls.Find("button_ok", true)[0]).PerformClick);
+                    }
+                };
+                t.Start();
+                try
+                {
+                    foreach (string handler in new[] { "pv_btn_add_Click", "pv_btn_Save_Click" })   // added, then saved again
+                        typeof(Print_View).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pv, new object[] { pv, EventArgs.Empty });
+                    var profiles = Box<ListBox>(pv, "listBox1");
+                    profiles.SelectedItem = "Default.drp";
+                    profiles.SelectedItem = "PrintTests_L2.drp";
+                    Assert.Equal("Landscape", Box<ComboBox>(pv, "pv_cb_orientation").SelectedItem);
+                    Assert.Equal(11.69, Convert.ToDouble(Box<TextBox>(pv, "pv_txt_width").Text), 2);
+                    Assert.Equal((4m, 4m), (cells.Maximum, cells.Value));
+                }
+                finally { File.Delete(file); }
             }
         }
 

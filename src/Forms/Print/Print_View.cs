@@ -772,7 +772,6 @@ namespace Project_ID_Card_Part1.Forms.Print
 
                     }
                     selected_index_on_textvalueupadte = pv_cb_sizein.SelectedIndex;
-                    Paper_size_in_pixel();
                     if (Current_setting.Landscape == true)
                     {
 
@@ -780,7 +779,6 @@ namespace Project_ID_Card_Part1.Forms.Print
                         flag_orientation = true;
                         orientation_height = pv_txt_height.Text;
                         orientation_width = pv_txt_width.Text;
-                        Current_setting.Landscape = false;
                         pv_txt_papersize.Text = pv_txt_width.Text + " x " + pv_txt_height.Text;
 
                         pv_txt_width.Text = orientation_height;
@@ -797,6 +795,7 @@ namespace Project_ID_Card_Part1.Forms.Print
 
                     }
                     flag_orientation = false;
+                    Paper_size_in_pixel();
                     if (pv_chb_fitpic.Checked == true)
                     {
                         pv_chb_fitpic_CheckedChanged(sender, e);
