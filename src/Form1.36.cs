@@ -239,10 +239,13 @@ namespace Project_ID_Card_Part1
             if (m.LABLE_SHAPE == Lable_Shape.Rounded_Rectangle)
                 numericUpDown_Card_Crnr_Radius.Value = In_Range(numericUpDown_Card_Crnr_Radius, m.Card_Corner_radius_Fun);
             card_cb_reqsides.SelectedIndex = Required_no_of_sides == 1 ? 0 : 1;
-            // The card's preset and layout; while loading_card is up, they are only shown.
+            // The card's preset, category, size and layout; while loading_card is up, they are only
+            // shown.
             bool loading = loading_card;
             loading_card = true;
             card_cb_preset.SelectedItem = MyCard_Preset;
+            card_cb_category.SelectedItem = MyCard_Category;
+            listBox1.SelectedItem = MyCard_Category_SubType;
             SET_LAYOUT_Radio_Btns(true);
             loading_card = loading;
         }

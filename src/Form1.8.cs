@@ -581,6 +581,7 @@ namespace Project_ID_Card_Part1
             PRESET D1 = ((PRESET)card_cb_preset.SelectedItem);
             CARD_CATEGORY C1 = (CARD_CATEGORY)card_cb_category.SelectedItem;
             SizeF S1 = CardSize.GET_MyCard_Size(D1, C1, listBox1.SelectedIndex, listBox1.SelectedItem.ToString());
+            MyCard_Category_SubType = listBox1.SelectedItem.ToString();
                 // Preset index 2 skips the width and height update and goes straight to apply.
                 if (card_cb_preset.SelectedIndex != 2)
                 {

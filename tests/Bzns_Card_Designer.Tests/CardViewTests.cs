@@ -43,13 +43,15 @@ namespace Bzns_Card_Designer.Tests
         }
 
         [Fact]
-        public void Card_Properties_show_the_layout_and_sides_of_the_card()
+        public void Card_Properties_show_the_layout_sides_and_size_of_the_card()
         {
             DesignFileTests.New_Card(f1);   // horizontal
             f1.Required_no_of_sides = 1;    // as a single-sided design sets it
+            f1.MyCard_Category_SubType = f1.Card_Size_name[1];   // CR80, as the New wizard sets it
             f1.On_MyPanle_MouseClick_Functions(f1.canvas);   // a click on the card shows Card Properties
             Assert.True(Dialogs.Find<RadioButton>(f1, "radioButton_HORZ").Checked);
             Assert.Equal(0, Dialogs.Find<ComboBox>(f1, "card_cb_reqsides").SelectedIndex);
+            Assert.Equal(f1.Card_Size_name[1], Dialogs.Find<ListBox>(f1, "listBox1").SelectedItem);
 
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "AllType", "Business", "Plain_V.bzm");
             f1.Only_Disgn_Change_Not_Text = false;

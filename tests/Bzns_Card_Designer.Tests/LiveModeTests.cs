@@ -13,18 +13,19 @@ namespace Bzns_Card_Designer.Tests
         [Fact]
         public void Visitor_buttons_of_a_paper_slip_are_the_slip_set()
         {
-            // As the start page shows them once a visitor template is taken.
-            var category = Dialogs.Find<ComboBox>(f1, "card_cb_category");
             CARD_CATEGORY old_category = f1.MyCard_Category;
             StartPage_Option old_option = f1.MyCard_StartPage_Option;
-            if (!category.Items.Contains(CARD_CATEGORY.Paper_Slip))
-                category.Items.Add(CARD_CATEGORY.Paper_Slip);
-            f1.loading_card = true; // the size list that follows the category leaves the card as it is
-            category.SelectedItem = CARD_CATEGORY.Paper_Slip;
+            DesignFileTests.New_Card(f1);
+            // As the start page's visitor path takes a Paper_Slip template: the card's category,
+            // the front side shown while loading, then the visitor buttons.
             f1.MyCard_StartPage_Option = StartPage_Option.SingleLiveMode;
+            f1.MyCard_Category = CARD_CATEGORY.Paper_Slip;
             f1.VISITOR_SLIP_SEL = false;
             try
             {
+                f1.loading_card = true;
+                f1.toolStripButton_Front_Side_Click(f1, System.EventArgs.Empty);
+                f1.loading_card = false;
                 f1.Show_Visitor_DB_buttons(true);
                 Assert.True(f1.VISITOR_SLIP_SEL); // print takes the slip layout
             }
@@ -33,7 +34,8 @@ namespace Bzns_Card_Designer.Tests
                 f1.MyCard_StartPage_Option = old_option;
                 f1.Show_Visitor_DB_buttons(false);
                 f1.VISITOR_SLIP_SEL = false;
-                category.SelectedIndex = -1;
+                f1.loading_card = true;
+                Dialogs.Find<ComboBox>(f1, "card_cb_category").SelectedIndex = -1;
                 f1.MyCard_Category = old_category;
                 f1.loading_card = false;
             }
