@@ -26,6 +26,8 @@ namespace Project_ID_Card_Part1
             this.SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             this.SetStyle(ControlStyles.ResizeRedraw, true);
             this.BackColor = Color.Transparent;
+            // The encoder's own caption font, not the side's: re-encoding takes the caption from Font.
+            this.Font = new Barcode().LabelFont;
         }
 
         public Image GRAPHIC_BARCODE_IMAGE { get { return Graphic_barcode_image; } set { Graphic_barcode_image = value; Invalidate(); } }

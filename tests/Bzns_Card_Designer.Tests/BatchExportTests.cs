@@ -14,7 +14,7 @@ namespace Bzns_Card_Designer.Tests
 {
     /// <summary>
     /// File > Export as Image / as PDF on a card whose name is bound to an Excel list of three
-    /// records (Ann, Bob, Cid), at 300 dpi.
+    /// records (Ann, Bob, Cid), with a barcode added from the Drawing Tools, at 300 dpi.
     /// </summary>
     [Collection("Form1")]
     public class BatchExportTests
@@ -29,6 +29,8 @@ namespace Bzns_Card_Designer.Tests
         private string Export(string menu_handler, string folder, Action<Form> choose)
         {
             DesignFileTests.New_Card(f1);
+            typeof(Form1).GetMethod("DTool_tsbtn_barcode_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f1, new object[] { f1, EventArgs.Empty });
+            f1.Selected_Control.Location = new Point(60, 5);   // above the name, wherever that lands
             var table = new DataTable();
             table.Columns.Add("Id");
             table.Columns.Add("Name");
@@ -81,6 +83,22 @@ namespace Bzns_Card_Designer.Tests
                     Assert.Equal(new Size(1050, 662), img.Size);
                 }
             Assert.Equal(3, cards.Select(Convert.ToBase64String).Distinct().Count());
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void The_barcode_of_a_card_for_each_row_is_drawn_as_in_one_card()
+        {
+            string folder = Folder();
+            Action<Form> png = d => ((ComboBox)d.Controls.Find("comboBox_format", true)[0]).SelectedIndex = 3;
+            Export("saveImageToolStripMenuItem_Click", folder, d => { png(d); ((CheckBox)d.Controls.Find("checkBox_export_excel", true)[0]).Checked = false; });
+            Export("saveImageToolStripMenuItem_Click", folder, png);
+            // The barcode's bars and caption at 300 dpi, to a level or so of the edges' smoothing.
+            Rectangle b = f1.canvas.Controls.OfType<BarCode_PicBox>().Single().Bounds;
+            var r = new Rectangle(b.X * 300 / 96, b.Y * 300 / 96, b.Width * 300 / 96, b.Height * 300 / 96);
+            using (var batch = new Bitmap(Path.Combine(folder, "Card_Front(1).png")))
+            using (var one = new Bitmap(Path.Combine(folder, "Card_Front.png")))
+                Assert.Equal(0, Enumerable.Range(r.Left, r.Width).Sum(x => Enumerable.Range(r.Top, r.Height).Count(y => Math.Abs(batch.GetPixel(x, y).R - one.GetPixel(x, y).R) > 8)));
             Directory.Delete(folder, true);
         }
 
