@@ -6,7 +6,7 @@ namespace Project_ID_Card_Part1
 {
     /// <summary>
     /// Sets the watermark of the side being designed: shown or not, its text, colour, opacity and
-    /// place. OK writes the values to the side; Cancel leaves it as it was.
+    /// place. OK writes the values to the side as an undo step; Cancel leaves it as it was.
     /// </summary>
     public partial class Watermark : Form
     {
@@ -49,6 +49,7 @@ namespace Project_ID_Card_Part1
             side.WATER_MARK_TRANSPRANCY = (int)numericUpDown_Transparency.Value;
             side.WATERMARK_ORIENTATION = (WATERMARK_ALLINGMENT)comboBox_Alignment.SelectedItem;
             f1.Repaint_card_canvas();
+            f1.Insert_in_undo_redo(false);
             DialogResult = DialogResult.OK;
         }
     }

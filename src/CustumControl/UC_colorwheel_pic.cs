@@ -200,7 +200,7 @@ namespace Project_ID_Card_Part1
             this.Update_Picture(pic);
         }
 
-        /// <summary>A control changed: the selected picture takes the value and is redrawn.</summary>
+        /// <summary>A control changed: the selected picture takes the value, is redrawn, and the change is an undo step.</summary>
         private void Setting_Changed(object sender, EventArgs e)
         {
             T_PicBox pic = Picture;
@@ -216,6 +216,7 @@ namespace Project_ID_Card_Part1
             pic.FIH = this.chb_flip_horizotal.Checked;
             pic.Rotational_Angle = (float)this.numericUpDown_rotate_angle.Value;
             this.Update_Picture(pic);
+            Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void Update_Picture(T_PicBox pic)

@@ -56,5 +56,23 @@ namespace Bzns_Card_Designer.Tests
             }
             finally { File.Delete(file); File.Delete(first); File.Delete(other); }
         }
+
+        [Fact]
+        public void Undo_and_redo_step_through_a_picture_rotation()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "T27_" + Guid.NewGuid().ToString("N") + ".png");
+            try
+            {
+                string name = New_Picture(path).MyControl_IDname;
+                Func<T_PicBox> now = () => f1.canvas.Controls.OfType<T_PicBox>().Single(p => p.MyControl_IDname == name);
+                card.Click("ribbonButton2_Click");   // Image Editing > Rotate Right 90
+                Assert.Equal(90f, now().Rotational_Angle);
+                card.Click("undoToolStripMenuItem_Click");
+                Assert.Equal(0f, now().Rotational_Angle);
+                card.Click("redoToolStripMenuItem_Click");
+                Assert.Equal(90f, now().Rotational_Angle);
+            }
+            finally { File.Delete(path); }
+        }
     }
 }
