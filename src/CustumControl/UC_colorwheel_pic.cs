@@ -63,8 +63,8 @@ namespace Project_ID_Card_Part1
                 library.Dispose();
             };
             this.button_camera.Click += delegate { Form1.mainobj.open_camera_box("C"); };
-            this.imageediting_cb_series = List(picture, "imageediting_cb_series", "Series", 66, 1);
-            this.image_cb_excel_col = List(picture, "image_cb_excel_col", "Excel column", 94, 2);
+            this.imageediting_cb_series = UC_colorwheel_text.List(picture, "imageediting_cb_series", "Series", 66, 136, "imageediting_cb_selectsource", 1);
+            this.image_cb_excel_col = UC_colorwheel_text.List(picture, "image_cb_excel_col", "Excel column", 94, 136, "imageediting_cb_selectsource", 2);
             // The lists saved so far; later ones come through Form1.Refresh_db_list_in_txt_img_combo.
             Right_Side_Properties.RHS_Update_Dataset_in_ComboBox(ref this.imageediting_cb_series, false, false);
             picture.Controls.Add(this.textBox_img_path);
@@ -101,33 +101,6 @@ namespace Project_ID_Card_Part1
             button.SetBounds(left, 32, 72, 26);
             host.Controls.Add(button);
             return button;
-        }
-
-        /// <param name="source">The list's kind in the ribbon's hidden source list: 1 series, 2 Excel column.</param>
-        private static Barcode_Software.ComboBox List(Control host, string name, string caption, int top, int source)
-        {
-            Label label = new Label();
-            label.Text = caption;
-            label.SetBounds(6, top + 4, 80, 16);
-            Barcode_Software.ComboBox list = new Barcode_Software.ComboBox();
-            list.Name = name;
-            list.DropDownStyle = ComboBoxStyle.DropDownList;
-            list.SetBounds(90, top, 136, 23);
-            // The ribbon's list of the same name binds the picture to the chosen source.
-            list.SelectedIndexChanged += delegate
-            {
-                UC_colorwheel_text.Ribbon_Twin(list, twin =>
-                {
-                    ComboBox other = (ComboBox)twin;
-                    // The ribbon's lists bind only from the kind chosen in its source list.
-                    foreach (Control mode in Form1.mainobj.Controls.Find("imageediting_cb_selectsource", true))
-                        if (list.SelectedIndex != -1 && ((ComboBox)mode).Items.Count > source) ((ComboBox)mode).SelectedIndex = source;
-                    other.SelectedIndex = list.SelectedItem == null ? -1 : other.Items.IndexOf(list.SelectedItem);
-                });
-            };
-            host.Controls.Add(label);
-            host.Controls.Add(list);
-            return list;
         }
 
         private TrackBar Slider(Panel host, int row, string caption, int min, int max)

@@ -32,15 +32,20 @@ namespace Bzns_Card_Designer
             this.Text_textBox.Name = "Text_textBox";
             this.Text_textBox.SetBounds(6, 6, 228, 60);
             this.Text_textBox.TextChanged += delegate { Ribbon_Twin(this.Text_textBox, twin => twin.Text = this.Text_textBox.Text); };
-            this.Text_cb_series = List(this.panel1, "Text_cb_series", "Series", 72, 1);
-            this.Text_cb_Excel_Col = List(this.panel1, "Text_cb_Excel_Col", "Excel column", 100, 2);
+            this.Text_cb_series = List(this.panel1, "Text_cb_series", "Series", 72, 144, "Text_cb_datasource", 1);
+            this.Text_cb_Excel_Col = List(this.panel1, "Text_cb_Excel_Col", "Excel column", 100, 144, "Text_cb_datasource", 2);
             // The lists saved so far; later ones come through Form1.Refresh_db_list_in_txt_img_combo.
             Right_Side_Properties.RHS_Update_Dataset_in_ComboBox(ref this.Text_cb_series, false, true);
             this.panel1.Controls.Add(this.Text_textBox);
         }
 
-        /// <param name="source">The list's kind in the ribbon's hidden source list: 1 series, 2 Excel column.</param>
-        private static Barcode_Software.ComboBox List(Panel host, string name, string caption, int top, int source)
+        /// <summary>
+        /// A captioned list whose choice the ribbon's list of the same name takes, which binds the
+        /// selected item to the chosen source.
+        /// </summary>
+        /// <param name="source_list">The ribbon's hidden source list (text or image).</param>
+        /// <param name="source">The list's kind in that source list: 1 series, 2 Excel column.</param>
+        internal static Barcode_Software.ComboBox List(Control host, string name, string caption, int top, int width, string source_list, int source)
         {
             Label label = new Label();
             label.Text = caption;
@@ -48,14 +53,14 @@ namespace Bzns_Card_Designer
             Barcode_Software.ComboBox list = new Barcode_Software.ComboBox();
             list.Name = name;
             list.DropDownStyle = ComboBoxStyle.DropDownList;
-            list.SetBounds(90, top, 144, 23);
+            list.SetBounds(90, top, width, 23);
             list.SelectedIndexChanged += delegate
             {
                 Ribbon_Twin(list, twin =>
                 {
                     ComboBox other = (ComboBox)twin;
                     // The ribbon's lists bind only from the kind chosen in its source list.
-                    foreach (Control mode in Form1.mainobj.Controls.Find("Text_cb_datasource", true))
+                    foreach (Control mode in Form1.mainobj.Controls.Find(source_list, true))
                         if (list.SelectedIndex != -1 && ((ComboBox)mode).Items.Count > source) ((ComboBox)mode).SelectedIndex = source;
                     other.SelectedIndex = list.SelectedItem == null ? -1 : other.Items.IndexOf(list.SelectedItem);
                 });
