@@ -79,6 +79,8 @@ namespace Bzns_Card_Designer
                 }
                 if (c is OrientedTextLabel)
                     UC_colorwheel_text.UC_colorobj_text.load_default_text_properties();
+                else if (c is T_PicBox)
+                    UC_colorwheel_pic.UC_colorobj_pic.Load_Series();
             }
             finally
             {

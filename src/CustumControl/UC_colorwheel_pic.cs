@@ -25,7 +25,7 @@ namespace Project_ID_Card_Part1
         public NumericUpDown numericUpDown_rotate_angle;
         private TrackBar trackBar_brightness, trackBar_contrast, trackBar_hue, trackBar_opacity;
         private CheckBox checkBox_gray, checkBox_sepia, checkBox_invert;
-        private bool loading;
+        private bool loading, dragged;
 
         public UC_colorwheel_pic(Form1 form)
         {
@@ -114,6 +114,7 @@ namespace Project_ID_Card_Part1
             bar.Maximum = max;
             bar.TickStyle = TickStyle.None;
             bar.ValueChanged += this.Setting_Changed;
+            bar.MouseUp += delegate { if (this.dragged) Form1.mainobj.Insert_in_undo_redo(false); this.dragged = false; };
             host.Controls.Add(label);
             host.Controls.Add(bar);
             return bar;
@@ -157,6 +158,13 @@ namespace Project_ID_Card_Part1
             this.loading = false;
         }
 
+        /// <summary>Shows the selected picture's own list in the Series box, as the ribbon's list shows it once the panel is filled.</summary>
+        internal void Load_Series()
+        {
+            T_PicBox pic = Picture;
+            if (pic != null) this.imageediting_cb_series.SelectedIndex = pic.DataSet ? this.imageediting_cb_series.Items.IndexOf(pic.Dataset_Address) : -1;
+        }
+
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
@@ -167,6 +175,13 @@ namespace Project_ID_Card_Part1
         {
             T_PicBox pic = Picture;
             if (pic == null || !File.Exists(path)) return;
+            try { Image.FromFile(path.Replace('\\', '/')).Dispose(); }
+            catch (Exception ex)
+            {
+                Form1.mainobj.Message_Box_Log(ex.Message);
+                Form1.mainobj.Message_Box_Show("Invalid image file.");
+                return;
+            }
             pic.Image_Location = path;
             this.textBox_img_path.Text = path;
             Right_Side_Properties.RHS_Image_Address = path;
@@ -189,7 +204,9 @@ namespace Project_ID_Card_Part1
             pic.FIH = this.chb_flip_horizotal.Checked;
             pic.Rotational_Angle = (float)this.numericUpDown_rotate_angle.Value;
             this.Update_Picture(pic);
-            Form1.mainobj.Insert_in_undo_redo(false);
+            // A slider's drag (the bar holds the mouse) is one step, taken when the mouse is released.
+            this.dragged = sender is TrackBar && ((TrackBar)sender).Capture;
+            if (!this.dragged) Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         private void Update_Picture(T_PicBox pic)

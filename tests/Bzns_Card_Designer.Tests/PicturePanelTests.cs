@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Project_ID_Card_Part1;
 using Xunit;
 
@@ -71,6 +73,50 @@ namespace Bzns_Card_Designer.Tests
                 Assert.Equal(0f, now().Rotational_Angle);
                 card.Click("redoToolStripMenuItem_Click");
                 Assert.Equal(90f, now().Rotational_Angle);
+            }
+            finally { File.Delete(path); }
+        }
+
+        [Fact]
+        public void The_Series_box_shows_each_selected_pictures_own_list()
+        {
+            string name = "T33_" + Guid.NewGuid().ToString("N"), other = name + "_rev";
+            string[] files = { MyFunctions.Dataset_Path(name), MyFunctions.Dataset_Path(other), Path.Combine(Path.GetTempPath(), name + ".png") };
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(files[0]));
+                T_PicBox a = New_Picture(files[2]);
+                f1.Create_List_Func_Paste_Manual_Data(files[2], files[0], false, name, 0);
+                f1.Create_List_Func_Paste_Manual_Data(files[2], files[1], false, other, 0);
+                var box = UC_colorwheel_pic.UC_colorobj_pic.imageediting_cb_series;
+                box.SelectedItem = name;
+                f1.Control_Adder(new T_PicBox { MyControl_IDname = other, Size = new Size(100, 100), Image_Location = files[2] }, true);
+                box.SelectedItem = other;
+                Point p = a.PointToScreen(new Point(3, 3));
+                CardItemTests.Mouse(a, "OnMouseDown", p);
+                CardItemTests.Mouse(a, "OnMouseUp", p);
+                Assert.Equal((a, name), (f1.Selected_Control, box.SelectedItem));
+            }
+            finally { foreach (string file in files) File.Delete(file); }
+        }
+
+        [Fact]
+        public void A_slider_drag_is_one_undo_step()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "T33_" + Guid.NewGuid().ToString("N") + ".png");
+            try
+            {
+                string name = New_Picture(path).MyControl_IDname;
+                Func<T_PicBox> now = () => f1.canvas.Controls.OfType<T_PicBox>().Single(p => p.MyControl_IDname == name);
+                var bar = (TrackBar)typeof(UC_colorwheel_pic).GetField("trackBar_brightness", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(UC_colorwheel_pic.UC_colorobj_pic);
+                bar.Capture = true;   // as the bar holds the mouse while its thumb is dragged
+                foreach (int value in new[] { 10, 20, 30 }) bar.Value = value;
+                bar.Capture = false;
+                CardItemTests.Mouse(bar, "OnMouseUp", bar.PointToScreen(Point.Empty));
+                card.Click("undoToolStripMenuItem_Click");
+                Assert.Equal(0f, now().BRITNESS);
+                card.Click("redoToolStripMenuItem_Click");
+                Assert.Equal(30f, now().BRITNESS);
             }
             finally { File.Delete(path); }
         }

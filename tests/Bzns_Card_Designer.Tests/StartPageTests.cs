@@ -33,6 +33,7 @@ namespace Bzns_Card_Designer.Tests
             DesignFileTests.New_Card(f1);
             string path = Path.Combine(Path.GetTempPath(), "start_" + System.Guid.NewGuid().ToString("N") + ".bzm");
             f1.Save_Excel_XML_Project_and_Log(path);
+            var pictures = UC_colorwheel_pic.UC_colorobj_pic;
             var started = new Form1(path);   // as Program.Launch_DEMO_Application does with args[0]
             try
             {
@@ -46,6 +47,7 @@ namespace Bzns_Card_Designer.Tests
             {
                 started.Dispose();
                 Form1.mainobj = f1;
+                UC_colorwheel_pic.UC_colorobj_pic = pictures;
                 File.Delete(path);
             }
         }
