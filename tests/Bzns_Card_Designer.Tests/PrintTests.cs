@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -14,8 +16,8 @@ using Xunit;
 
 namespace Bzns_Card_Designer.Tests
 {
-    // Printing a page (printDocument1_PrintPage) is not tested: under Mono every PageSettings and
-    // PrintDocument.Print() throws InvalidPrinterException while no printer is installed.
+    // Printing a page (printDocument1_PrintPage) is tested only where a printer is installed: under
+    // Mono every PageSettings and PrintDocument.Print() throws InvalidPrinterException while none is.
     [Collection("Form1")]
     public class PrintTests
     {
@@ -79,12 +81,14 @@ namespace Bzns_Card_Designer.Tests
             {
                 pv.Refresh_listbox_f();
                 Box<RadioButton>(pv, "radioButton_Front").Checked = true;
-                Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 1;   // A4 landscape
+                Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 0;   // A4 portrait
                 Box<NumericUpDown>(pv, "pv_nv_vertical").Value = 0.2m;
                 Box<NumericUpDown>(pv, "pv_nm_noofcol").Value = 2;
                 var cells = Box<NumericUpDown>(pv, "pv_nm_maxcells");
+                cells.Value = 4;                                           // of the 6 that fit
+                pv.Save_Last_Setting_In_Default();
+                Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 1;   // A4 landscape
                 Assert.Equal(4, cells.Maximum);                            // 2 x 2 rows down 8.27 in
-                cells.Value = 4;
                 t.Tick += (s, e) =>
                 {
                     foreach (var d in Application.OpenForms.OfType<Print_profile_name>().Where(x => x.Visible).ToList())
@@ -100,12 +104,60 @@ namespace Bzns_Card_Designer.Tests
                         typeof(Print_View).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pv, new object[] { pv, EventArgs.Empty });
                     var profiles = Box<ListBox>(pv, "listBox1");
                     profiles.SelectedItem = "Default.drp";
+                    Assert.Equal(4m, cells.Value);                         // as saved, not the most that fit
                     profiles.SelectedItem = "PrintTests_L2.drp";
                     Assert.Equal("Landscape", Box<ComboBox>(pv, "pv_cb_orientation").SelectedItem);
                     Assert.Equal(11.69, Convert.ToDouble(Box<TextBox>(pv, "pv_txt_width").Text), 2);
                     Assert.Equal((4m, 4m), (cells.Maximum, cells.Value));
                 }
                 finally { File.Delete(file); }
+            }
+        }
+
+        /// <summary>
+        /// Hands every page the same Graphics over one picture, as Mono's printing does, and keeps
+        /// each page as drawn.
+        /// </summary>
+        class One_Graphics_Controller : PrintController
+        {
+            readonly Bitmap paper = new Bitmap(850, 1170);
+            Graphics g;
+            public readonly List<byte[]> Pages = new List<byte[]>();
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                g = g ?? Graphics.FromImage(paper);
+                g.Clear(Color.White);
+                return g;
+            }
+            public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                using (var png = new MemoryStream())
+                {
+                    paper.Save(png, ImageFormat.Png);
+                    Pages.Add(png.ToArray());
+                }
+            }
+        }
+
+        [Fact]
+        public void Second_printed_page_is_drawn_as_the_first()
+        {
+            if (PrinterSettings.InstalledPrinters.Count == 0) return;   // profiles load for a printer only
+            DesignFileTests.New_Card(f1);
+            using (var pv = View(f1, f1.canvas.Width, f1.canvas.Height))
+            {
+                typeof(Print_View).GetField("paneltoprint", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(pv, f1.canvas);
+                pv.Refresh_listbox_f();
+                Box<RadioButton>(pv, "radioButton_Front").Checked = true;
+                Box<NumericUpDown>(pv, "pv_nm_maxcells").Value = 1;
+                Box<NumericUpDown>(pv, "pv_nm_totalcells").Value = 2;
+                pv.Check_no_of_Cell_per_page();   // as the Print button does
+                var document = (PrintDocument)typeof(Print_View).GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pv);
+                var printer = new One_Graphics_Controller();
+                document.PrintController = printer;
+                document.Print();
+                Assert.Equal(2, printer.Pages.Count);
+                Assert.True(printer.Pages[0].SequenceEqual(printer.Pages[1]));
             }
         }
 

@@ -710,7 +710,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                     y = 0;
                     // Outside fit mode, the right and bottom margin strips are painted white under
                     // the same scale as the cards. Any card part drawn past the margins is
-                    // covered.
+                    // covered. The scale is taken off again: Mono hands the same Graphics to the
+                    // next page when printing.
                     if (Fit_Pictur_to_Frame == false)
                     {
                         g.ResetTransform();
@@ -719,6 +720,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                         //Clear region
                         g.FillRectangle(Brushes.White, new RectangleF(x, page_height - bottom_margin, page_width, bottom_margin)); //bottom
                         g.FillRectangle(Brushes.White, new RectangleF(page_width - right_margin, y, right_margin, page_height)); //right
+                        g.ResetTransform();
                     }
                     if (Run_Print_preview_Dilog == true)
                     {

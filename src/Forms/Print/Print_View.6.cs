@@ -369,8 +369,9 @@ namespace Project_ID_Card_Part1.Forms.Print
             printDocument1.PrinterSettings = Current_setting.PrinterSettings;
             printDocument1.DefaultPageSettings = Current_setting;
             // Mono's preview draws each page on a picture of the paper standing upright, whatever
-            // Landscape says; a landscape page is previewed on the paper turned instead.
-            if (printDocument1.PrintController.IsPreview && Current_setting.Landscape)
+            // Landscape says, and in print the pages after the first come out turned; a landscape
+            // page is previewed and printed on the paper turned instead.
+            if (Current_setting.Landscape)
             {
                 PageSettings turned = (PageSettings)Current_setting.Clone();
                 turned.Landscape = false;

@@ -617,6 +617,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                           wr.Close();
                           file.Close();
                       }
+                      // The page size below sets the most cards per page; the loaded count is set again after it.
+                      decimal loaded_cells_per_page = pv_nm_maxcells.Value;
 
 
                       if (listBox1.SelectedItem.ToString() == "Default.drp")
@@ -644,6 +646,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                           pv_cb_printer.SelectedItem = Current_setting.PrinterSettings.PrinterName;
                           list_box_selected = true;
                           change_margin = false;
+                          pv_nm_maxcells.Value = loaded_cells_per_page;
 
                       }
                   }
