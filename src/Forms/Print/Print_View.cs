@@ -646,7 +646,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                           pv_cb_printer.SelectedItem = Current_setting.PrinterSettings.PrinterName;
                           list_box_selected = true;
                           change_margin = false;
-                          pv_nm_maxcells.Value = loaded_cells_per_page;
+                          pv_nm_maxcells.Value = Math.Min(loaded_cells_per_page, pv_nm_maxcells.Maximum);
 
                       }
                   }
