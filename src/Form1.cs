@@ -869,6 +869,9 @@ namespace Project_ID_Card_Part1
             ser_cbvalue_10 = "";
             ser_cbvalue_11 = "";
             ser_cbvalue_12 = "";
+            // The twelve Excel columns start at -1, no column, so a field made in a live mode is not bound.
+            excel_cbvalue_1 = excel_cbvalue_2 = excel_cbvalue_3 = excel_cbvalue_4 = excel_cbvalue_5 = excel_cbvalue_6 = -1;
+            excel_cbvalue_7 = excel_cbvalue_8 = excel_cbvalue_9 = excel_cbvalue_10 = excel_cbvalue_11 = excel_cbvalue_12 = -1;
 
             // The text and image panels stay hidden until a matching control is selected. Their
             // colour pickers were already added above, so they appear together with the panel.

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Project_ID_Card_Part1;
 using Xunit;
@@ -38,6 +39,35 @@ namespace Bzns_Card_Designer.Tests
                 Dialogs.Find<ComboBox>(f1, "card_cb_category").SelectedIndex = -1;
                 f1.MyCard_Category = old_category;
                 f1.loading_card = false;
+            }
+        }
+
+        [Fact]
+        public void Field_a_visitor_fills_keeps_its_text_when_the_card_is_printed()
+        {
+            StartPage_Option old_option = f1.MyCard_StartPage_Option;
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_StartPage_Option = StartPage_Option.SingleLiveMode;
+            TextBox name = Dialogs.Find<TextBox>(f1, "txt_name");
+            CheckBox tick = Dialogs.Find<CheckBox>(f1, "check_Name");
+            try
+            {
+                f1.loading_card = true;
+                f1.toolStripButton_Front_Side_Click(f1, System.EventArgs.Empty);
+                f1.loading_card = false;
+                name.Text = "Dana Slip";
+                tick.Checked = false; // another job may have left it ticked
+                tick.Checked = true;  // the card gets its name item
+                // As Print readies the sides and the print view fills each card before drawing it.
+                f1.Check_Dataset_OR_Excel_is_Used();
+                My_Get_and_Set.SET_ValueChanger(1, f1.Normalize_panel_1, f1.Normalize_panel_2, 0, f1.Binding_DataTable, f1.USE_ExcelBinding, f1.USE_Dataset, "F");
+                Assert.Equal("Dana Slip", f1.Normalize_panel_1.Controls.OfType<OrientedTextLabel>().Single(c => c.MyControl_IDname == "Fup_Name").Text);
+            }
+            finally
+            {
+                tick.Checked = false;
+                name.Text = "";
+                f1.MyCard_StartPage_Option = old_option;
             }
         }
     }

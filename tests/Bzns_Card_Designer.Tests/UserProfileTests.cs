@@ -60,6 +60,8 @@ namespace Bzns_Card_Designer.Tests
                 (CARDFIELDS.email, "Fup_EmailID"), (CARDFIELDS.website, "Fup_Website"), (CARDFIELDS.unique, "Fup_UniqueNo") };
             Mypanel canvas = f1.canvas, side2 = f1.side2;
             StartPage_Option option = f1.MyCard_StartPage_Option;
+            // column_selected_index sets the form's Excel column and series of each field: they are put back after.
+            var bindings = typeof(Form1).GetProperties().Where(p => p.Name.StartsWith("excel_cbvalue_") || p.Name.StartsWith("ser_cbvalue_")).ToDictionary(p => p, p => p.GetValue(f1));
             try
             {
                 f1.canvas = new Mypanel();
@@ -88,7 +90,7 @@ namespace Bzns_Card_Designer.Tests
                     }
                 }
             }
-            finally { f1.canvas = canvas; f1.side2 = side2; f1.MyCard_StartPage_Option = option; }
+            finally { f1.canvas = canvas; f1.side2 = side2; f1.MyCard_StartPage_Option = option; foreach (var b in bindings) b.Key.SetValue(f1, b.Value); }
         }
     }
 }
