@@ -190,6 +190,32 @@ namespace Project_ID_Card_Part1
                             BarCode_PicBox temp_barcode = (BarCode_PicBox)mycontrol;
                             temp_barcode.GRAPHIC_BARCODE_IMAGE = RotateImage.Utilities.ResizeImage
                                 (temp_barcode.GRAPHIC_BARCODE_IMAGE, mycontrol.Size.Width, mycontrol.Size.Height);
+                            // Resampled bars blur and no longer scan, so a linear code is encoded
+                            // again, as the batch export does, and drawn stretched to the new size;
+                            // a value that does not encode keeps the resampled picture.
+                            if (temp_barcode.RADIO_BUTTON != "rb2" && temp_barcode.BARCODENAME_2D != "QR_CODE" && temp_barcode.BARCODENAME_2D != "DATAMATRIX")
+                            {
+                                try
+                                {
+                                    BarcodeLib.Barcode b = new BarcodeLib.Barcode();
+                                    b.LabelFont = temp_barcode.Font;
+                                    b.LabelPosition = temp_barcode.LABLE_POSITION;
+                                    b.Alignment = temp_barcode.ALLINGMENT_POSITION;
+                                    b.IncludeLabel = temp_barcode.INCLUDE_BARCODE_LABLE;
+                                    b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), temp_barcode.FILP_TYPE, true);
+                                    string text = temp_barcode.BARCODE_VALUE.Replace("\u0009", "").Trim();
+                                    if (temp_barcode.BARCODE_TYPE == BarcodeLib.TYPE.Codabar)
+                                        text = Form1.mainobj.Codabar_new_value_is(text);
+                                    Image img = b.Encode(temp_barcode.BARCODE_TYPE, text, temp_barcode.BARCODE_FORCOLOR, temp_barcode.BARCODE_BACKCOLOR,
+                                        (int)temp_barcode.BARCODE_WIDTH, (int)temp_barcode.BARCODE_HEIGHT);
+                                    temp_barcode.GRAPHIC_BARCODE_IMAGE = temp_barcode.TRANSPARENT_BACKGROUND ?
+                                        Image_Processor.BARCODE_MAKE_TRASPARENT(img, temp_barcode.BARCODE_BACKCOLOR, b.LabelPosition) : img;
+                                }
+                                catch (Exception ex)
+                                {
+                                    Form1.mainobj.Message_Box_Log(ex.Message);
+                                }
+                            }
                         }
 
                         if (mycontrol.GetType() != typeof(BarCode_PicBox))

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Project_ID_Card_Part1;
 using Xunit;
+using ZXing;
 
 namespace Bzns_Card_Designer.Tests
 {
@@ -59,6 +60,20 @@ namespace Bzns_Card_Designer.Tests
             Assert.True(Dialogs.Find<RadioButton>(f1, "radioButton_VERT").Checked);
             Assert.Equal(1, Dialogs.Find<ComboBox>(f1, "card_cb_reqsides").SelectedIndex);
             Assert.Equal(new Size(192, 336), f1.canvas.Size);   // only shown: the card is not laid out again
+        }
+
+        [Fact]
+        public void Barcode_still_decodes_after_its_card_size_changes()
+        {
+            DesignFileTests.New_Card(f1);
+            Dialogs.Find<ComboBox>(f1, "pv_cb_sizein").SelectedIndex = 0;   // mm, as the window's load sets it
+            Dialogs.Call(f1, "DTool_tsbtn_barcode_Click");
+            var bc = (BarCode_PicBox)f1.Selected_Control;
+            f1.On_MyPanle_MouseClick_Functions(f1.canvas);   // Card Properties
+            Dialogs.Find<ListBox>(f1, "listBox1").SelectedIndex = 4;   // CR79 (84 x 52 mm) picked in the size list
+            Assert.Equal(new Size(317, 196), f1.canvas.Size);
+            Result r = new BarcodeReader { Options = { TryHarder = true, PureBarcode = true } }.Decode((Bitmap)bc.GRAPHIC_BARCODE_IMAGE);
+            Assert.Equal("038000356216", r?.Text);
         }
 
         [Fact]
