@@ -245,7 +245,7 @@ namespace Project_ID_Card_Part1
             loading_card = true;
             card_cb_preset.SelectedItem = MyCard_Preset;
             card_cb_category.SelectedItem = MyCard_Category;
-            listBox1.SelectedItem = MyCard_Category_SubType;
+            listBox1.SelectedItem = MyCard_Preset == PRESET.CUSTOM ? null : MyCard_Category_SubType;
             SET_LAYOUT_Radio_Btns(true);
             loading_card = loading;
         }

@@ -53,6 +53,10 @@ namespace Bzns_Card_Designer.Tests
             Assert.True(Dialogs.Find<RadioButton>(f1, "radioButton_HORZ").Checked);
             Assert.Equal(0, Dialogs.Find<ComboBox>(f1, "card_cb_reqsides").SelectedIndex);
             Assert.Equal(f1.Card_Size_name[1], Dialogs.Find<ListBox>(f1, "listBox1").SelectedItem);
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_Preset = PRESET.CUSTOM;   // a custom size, as the New wizard sets it
+            f1.On_MyPanle_MouseClick_Functions(f1.canvas);
+            Assert.Equal(-1, Dialogs.Find<ListBox>(f1, "listBox1").SelectedIndex);   // no size row
 
             string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "AllType", "Business", "Plain_V.bzm");
             f1.Only_Disgn_Change_Not_Text = false;
