@@ -85,7 +85,7 @@ namespace Bzns_Card_Designer.Tests
                 Box<NumericUpDown>(pv, "pv_nv_vertical").Value = 0.2m;
                 Box<NumericUpDown>(pv, "pv_nm_noofcol").Value = 2;
                 var cells = Box<NumericUpDown>(pv, "pv_nm_maxcells");
-                cells.Value = 4;                                           // of the 6 that fit
+                cells.Value = 5;                                           // of the 6 that fit
                 pv.Save_Last_Setting_In_Default();
                 Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 1;   // A4 landscape
                 Assert.Equal(4, cells.Maximum);                            // 2 x 2 rows down 8.27 in
@@ -104,7 +104,7 @@ namespace Bzns_Card_Designer.Tests
                         typeof(Print_View).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pv, new object[] { pv, EventArgs.Empty });
                     var profiles = Box<ListBox>(pv, "listBox1");
                     profiles.SelectedItem = "Default.drp";
-                    Assert.Equal(4m, cells.Value);                         // as saved, not the most that fit
+                    Assert.Equal(5m, cells.Value);                         // as saved, above L2's most, not the most that fit
                     profiles.SelectedItem = "PrintTests_L2.drp";
                     Assert.Equal("Landscape", Box<ComboBox>(pv, "pv_cb_orientation").SelectedItem);
                     Assert.Equal(11.69, Convert.ToDouble(Box<TextBox>(pv, "pv_txt_width").Text), 2);

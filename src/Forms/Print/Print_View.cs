@@ -512,6 +512,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                   if (pv_cb_printer.Items.Count > 0)
                   {
 
+                      save_print_profile.Page_Prop_Setting_Struct Struct_variable = Create_Prop_sturct_with_values();
                       FileStream file = new FileStream(Application.StartupPath + "\\Formats\\" + listBox1.SelectedItem, FileMode.Open);
                       BinaryReader wr = new BinaryReader(file);
                       try
@@ -519,7 +520,6 @@ namespace Project_ID_Card_Part1.Forms.Print
                           BinaryFormatter bf = new BinaryFormatter();
                           bf.Binder = new Project_ID_Card_Part1.CustumControl.Class.BindChanger();
                           List<save_print_profile> readed_Setting = (List<save_print_profile>)bf.Deserialize(file);
-                          save_print_profile.Page_Prop_Setting_Struct Struct_variable;
                           foreach (save_print_profile SP in readed_Setting)
                           {
                               Current_setting = SP.pagesettings;
@@ -617,8 +617,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                           wr.Close();
                           file.Close();
                       }
-                      // The page size below sets the most cards per page; the loaded count is set again after it.
-                      decimal loaded_cells_per_page = pv_nm_maxcells.Value;
+                      // The page size below sets the most columns and cards per page; the saved counts are set again after it, each no higher than its most.
 
 
                       if (listBox1.SelectedItem.ToString() == "Default.drp")
@@ -646,7 +645,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                           pv_cb_printer.SelectedItem = Current_setting.PrinterSettings.PrinterName;
                           list_box_selected = true;
                           change_margin = false;
-                          pv_nm_maxcells.Value = Math.Min(loaded_cells_per_page, pv_nm_maxcells.Maximum);
+                          pv_nm_noofcol.Value = Math.Min(Struct_variable.columnsN, pv_nm_noofcol.Maximum);
+                          pv_nm_maxcells.Value = Math.Min(Struct_variable.max_label_per_page, pv_nm_maxcells.Maximum);
 
                       }
                   }
