@@ -218,10 +218,11 @@ namespace Project_ID_Card_Part1
                     ROW_INDEX, mainobj.Binding_DataTable, USE_ExcelBinding, USE_Dataset, selected_case);
 
                 // The properties panel is refreshed only when a control is selected, so it shows
-                // the new record's values for that control.
+                // the new record's values for that control. The same row selected again (after
+                // undo or redo) records no step, so the redo stack is kept.
                 if ((c != null))
                 {
-                    Right_Side_Properties.UPDATE_VALUES(c, true);
+                    Right_Side_Properties.UPDATE_VALUES(c, !Same_Row_Reselect);
                 }
                 Repaint_card_canvas();
                 Create_Control_Menu_List();
@@ -447,7 +448,9 @@ namespace Project_ID_Card_Part1
                     dataGridView_Card_Data.ClearSelection();
                     if (ROW_INDEX < dataGridView_Card_Data.Rows.Count)
                     {
+                        Same_Row_Reselect = true;
                         dataGridView_Card_Data.Rows[ROW_INDEX].Selected = true;
+                        Same_Row_Reselect = false;
                     }
                 }
             }

@@ -146,6 +146,9 @@ namespace Project_ID_Card_Part1
         /// <summary>True while the card's data list applies its selected row.</summary>
         public bool Data_List_Sel_Change = false;
 
+        /// <summary>True while the selected record row is selected again (by undo, redo or a refill of the list); that refresh is no undo step.</summary>
+        public bool Same_Row_Reselect = false;
+
         public bool card_background_changed = false;
         public bool card_border_changed = false;
         public bool Copy_Card_Flag = false;

@@ -713,6 +713,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         public void Select_gp_exel_mode_last_sel_row()
         {
+            Same_Row_Reselect = true;
             try
             {
                 if (MyCard_StartPage_Option == StartPage_Option.ExcelMode || MyCard_StartPage_Option == StartPage_Option.GroupLiveMode)
@@ -741,6 +742,7 @@ namespace Project_ID_Card_Part1
             {
                 mainobj.Message_Box_Log(ex.Message);
             } 
+            Same_Row_Reselect = false;
         }
 
 

@@ -186,6 +186,7 @@ namespace Project_ID_Card_Part1
             this.textBox_img_path.Text = path;
             Right_Side_Properties.RHS_Image_Address = path;
             this.Update_Picture(pic);
+            Form1.mainobj.Insert_in_undo_redo(false);
         }
 
         /// <summary>A control changed: the selected picture takes the value, is redrawn, and the change is an undo step.</summary>

@@ -60,21 +60,41 @@ namespace Bzns_Card_Designer.Tests
         }
 
         [Fact]
-        public void Undo_and_redo_step_through_a_picture_rotation()
+        public void Undo_and_redo_step_through_a_picture_rotation_and_a_Browse()
         {
-            string path = Path.Combine(Path.GetTempPath(), "T27_" + Guid.NewGuid().ToString("N") + ".png");
+            string path = Path.Combine(Path.GetTempPath(), "T27_" + Guid.NewGuid().ToString("N") + ".png"), other = path + ".png";
             try
             {
                 string name = New_Picture(path).MyControl_IDname;
                 Func<T_PicBox> now = () => f1.canvas.Controls.OfType<T_PicBox>().Single(p => p.MyControl_IDname == name);
                 card.Click("ribbonButton2_Click");   // Image Editing > Rotate Right 90
                 Assert.Equal(90f, now().Rotational_Angle);
+                using (var bmp = new Bitmap(30, 40)) bmp.Save(other);
+                using (var t = new Timer { Interval = 50 })
+                {
+                    // The user types the file's name in the open dialog and clicks Open.
+                    t.Tick += (s, e) =>
+                    {
+                        Form open = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.AcceptButton != null && x.Text == "Open");
+                        if (open == null) return;
+                        t.Stop();
+                        open.Controls.OfType<ComboBox>().First(b => b.GetType() == typeof(ComboBox) && b.DropDownStyle == ComboBoxStyle.DropDown).Text = other;
+                        open.BeginInvoke((Action)((Button)open.AcceptButton).PerformClick);
+                    };
+                    t.Start();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(UC_colorwheel_pic.UC_colorobj_pic.button_browse, new object[] { EventArgs.Empty });
+                }
+                Assert.Equal(other, now().Image_Location);
+                card.Click("undoToolStripMenuItem_Click");
+                Assert.Equal((path, 90f), (now().Image_Location, now().Rotational_Angle));
                 card.Click("undoToolStripMenuItem_Click");
                 Assert.Equal(0f, now().Rotational_Angle);
                 card.Click("redoToolStripMenuItem_Click");
                 Assert.Equal(90f, now().Rotational_Angle);
+                card.Click("redoToolStripMenuItem_Click");
+                Assert.Equal(other, now().Image_Location);
             }
-            finally { File.Delete(path); }
+            finally { File.Delete(path); File.Delete(other); }
         }
 
         [Fact]

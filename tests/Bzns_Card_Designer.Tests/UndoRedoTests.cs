@@ -1,7 +1,11 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Bzns_Card_Designer;
 using Project_ID_Card_Part1;
 using Xunit;
 
@@ -14,13 +18,26 @@ namespace Bzns_Card_Designer.Tests
     [Collection("Form1")]
     public class UndoRedoTests
     {
+        private readonly Form1Fixture fx;
         private readonly Form1 f1;
-        private readonly CardItemTests card;
+        private CardItemTests card;
 
         public UndoRedoTests(Form1Fixture fx)
         {
+            this.fx = fx;
             card = new CardItemTests(fx);
             f1 = fx.Form;
+        }
+
+        /// <summary>Drag the item by (15, 10) with the mouse; gives where it was and where it is.</summary>
+        static (Point, Point) Drag(Control item)
+        {
+            Point added_at = item.Location;
+            Point p = item.PointToScreen(new Point(3, 3));
+            CardItemTests.Mouse(item, "OnMouseDown", p);
+            CardItemTests.Mouse(item, "OnMouseMove", p + new Size(15, 10));
+            CardItemTests.Mouse(item, "OnMouseUp", p + new Size(15, 10));
+            return (added_at, item.Location);
         }
 
         [Fact]
@@ -29,12 +46,7 @@ namespace Bzns_Card_Designer.Tests
             card.Click("DTool_tsbtn_rectangle_Click");
             Control item = f1.Selected_Control;
             string name = item.Name;
-            Point added_at = item.Location;
-            Point p = item.PointToScreen(new Point(3, 3));
-            CardItemTests.Mouse(item, "OnMouseDown", p);
-            CardItemTests.Mouse(item, "OnMouseMove", p + new Size(15, 10));
-            CardItemTests.Mouse(item, "OnMouseUp", p + new Size(15, 10));
-            Point moved_to = item.Location;
+            (Point added_at, Point moved_to) = Drag(item);
             Assert.NotEqual(added_at, moved_to);
             card.Click("deleteToolStripMenuItem_Click");
             Func<Control> now = () => f1.canvas.Controls.Find(name, false).SingleOrDefault();
@@ -48,6 +60,37 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal(moved_to, now().Location);
             card.Click("redoToolStripMenuItem_Click");
             Assert.Null(now());
+        }
+
+        [Fact]
+        public void Redo_still_works_after_an_undo_while_the_record_list_is_shown()
+        {
+            f1.Project_StartUp_Conditions();   // File > Close; a new blank card follows
+            card = new CardItemTests(fx);
+            string name = "T40_" + Guid.NewGuid().ToString("N");
+            string file = MyFunctions.Dataset_Path(name);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            var filling = (BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
+            Action settle = () => { while (filling.IsBusy) Application.DoEvents(); };
+            try
+            {
+                card.Click("DTool_tsbtn_text_Click");
+                f1.Create_List_Func_Paste_Manual_Data("Erie\nHuron\nOntario", file, false, name, 0);
+                UC_colorwheel_text.UC_colorobj_text.Text_cb_series.SelectedItem = name;
+                settle();
+                Assert.Equal(3, f1.dataGridView_Card_Data.Rows.Count);
+                f1.dataGridView_Card_Data.Rows[0].Selected = true;   // as the shown list selects its first record
+                (Point added_at, Point moved_to) = Drag(f1.Selected_Control);
+                Func<Control> now = () => f1.canvas.Controls.OfType<OrientedTextLabel>().Single();
+
+                card.Click("undoToolStripMenuItem_Click");
+                settle();
+                Assert.Equal(added_at, now().Location);
+                card.Click("redoToolStripMenuItem_Click");
+                settle();
+                Assert.Equal(moved_to, now().Location);
+            }
+            finally { File.Delete(file); }
         }
     }
 }
