@@ -309,8 +309,9 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Puts a live-mode field into the item with this ID on the side being filled: the text
-        /// (shown only while its tick box is on), or for the photo "remove" clears the picture. An
-        /// item new_cntrol_add has just created is selected, so its properties show.
+        /// (shown only while its tick box is on), or for a photo the picture at the path given
+        /// ("remove" or a missing file puts the blank picture). An item new_cntrol_add has just
+        /// created is selected, so its properties show.
         /// </summary>
         public void Change_Value(string value, string Prop_Name, bool show_text_value, bool created_new)
         {
@@ -329,10 +330,15 @@ namespace Project_ID_Card_Part1
                 }
                 else if (ctrl is T_PicBox pic && pic.MyControl_IDname == Prop_Name)
                 {
-                    if (value == "remove")
+                    if (value == "remove" || !System.IO.File.Exists(value))
                     {
                         pic.Image_Location = blank_def_img_path;
                         pic.GRAPHIC_IMAGE_TEST = Resources.no;
+                    }
+                    else
+                    {
+                        pic.Image_Location = value;
+                        pic.GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(value.Replace('\\', '/')));
                     }
                     pic.MyControl_visible = show_text_value;
                 }

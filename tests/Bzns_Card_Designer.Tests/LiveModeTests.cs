@@ -1,6 +1,11 @@
+using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Project_ID_Card_Part1;
+using Project_ID_Card_Part1.Forms.LOG;
+using Stubs.OleDb;
 using Xunit;
 
 namespace Bzns_Card_Designer.Tests
@@ -68,6 +73,62 @@ namespace Bzns_Card_Designer.Tests
                 tick.Checked = false;
                 name.Text = "";
                 f1.MyCard_StartPage_Option = old_option;
+            }
+        }
+
+        [Fact]
+        public void Show_on_Card_puts_each_record_photo_on_the_card()
+        {
+            StartPage_Option old_option = f1.MyCard_StartPage_Option;
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_StartPage_Option = StartPage_Option.SingleLiveMode;
+            f1.Check_And_Create_Visitor_DB_File();
+            string name = "Show " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                // Two visitors, each with a photo of its own colour; the second finds the first's
+                // photo item already on the card.
+                foreach (Color colour in new[] { Color.Red, Color.Blue })
+                {
+                    string photo = Path.Combine(Path.GetTempPath(), name + colour.Name + ".png");
+                    using (var bmp = new Bitmap(40, 40))
+                    {
+                        using (Graphics g = Graphics.FromImage(bmp)) g.Clear(colour);
+                        bmp.Save(photo);
+                    }
+                    using (var con = new OleDbConnection(f1.connectionString))
+                    {
+                        con.Open();
+                        var cmd = new OleDbCommand("INSERT INTO Visitor_Records ([Photo], [Date_Time_Stamp], [VName]) VALUES (?, ?, ?)", con);
+                        cmd.Parameters.AddWithValue("?", photo);
+                        cmd.Parameters.AddWithValue("?", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                        cmd.Parameters.AddWithValue("?", name + colour.Name);
+                        cmd.ExecuteNonQuery();
+                    }
+                    using (var log = new Log_Record())
+                    {
+                        log.Show();
+                        DataGridView grid = Dialogs.Find<DataGridView>(log, "dataGridView_records");
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["VName"].Value == name + colour.Name).Cells["VName"];
+                        Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Call(log, "button_on_card_Click")));
+                    }
+                    T_PicBox pic = f1.canvas.Controls.OfType<T_PicBox>().Single(c => c.MyControl_IDname == "Fup_Photo");
+                    Assert.Equal(photo, pic.Image_Location);
+                    Assert.Equal(colour.ToArgb(), ((Bitmap)pic.GRAPHIC_IMAGE_TEST).GetPixel(5, 5).ToArgb());
+                }
+            }
+            finally
+            {
+                f1.MyCard_StartPage_Option = old_option;
+                using (var con = new OleDbConnection(f1.connectionString))
+                {
+                    con.Open();
+                    var cmd = new OleDbCommand("DELETE FROM Visitor_Records WHERE [VName] LIKE ?", con);
+                    cmd.Parameters.AddWithValue("?", name + "%");
+                    cmd.ExecuteNonQuery();
+                }
+                foreach (string photo in Directory.GetFiles(Path.GetTempPath(), name + "*"))
+                    File.Delete(photo);
             }
         }
     }
