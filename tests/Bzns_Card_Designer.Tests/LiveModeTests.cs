@@ -1,7 +1,9 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Project_ID_Card_Part1;
 using Project_ID_Card_Part1.Forms.LOG;
@@ -83,6 +85,7 @@ namespace Bzns_Card_Designer.Tests
             DesignFileTests.New_Card(f1);
             f1.MyCard_StartPage_Option = StartPage_Option.SingleLiveMode;
             f1.Check_And_Create_Visitor_DB_File();
+            var loading = (BackgroundWorker)typeof(Form1).GetField("Visito_DB_To_Card_Details_Thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
             string name = "Show " + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
@@ -112,6 +115,7 @@ namespace Bzns_Card_Designer.Tests
                         grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["VName"].Value == name + colour.Name).Cells["VName"];
                         Assert.Empty(Dialogs.Answer(DialogResult.OK, () => Dialogs.Call(log, "button_on_card_Click")));
                     }
+                    while (loading.IsBusy) Application.DoEvents();   // the worker may still be busy when its window has closed
                     T_PicBox pic = f1.canvas.Controls.OfType<T_PicBox>().Single(c => c.MyControl_IDname == "Fup_Photo");
                     Assert.Equal(photo, pic.Image_Location);
                     Assert.Equal(colour.ToArgb(), ((Bitmap)pic.GRAPHIC_IMAGE_TEST).GetPixel(5, 5).ToArgb());
