@@ -218,8 +218,8 @@ namespace Project_ID_Card_Part1
                     ROW_INDEX, mainobj.Binding_DataTable, USE_ExcelBinding, USE_Dataset, selected_case);
 
                 // The properties panel is refreshed only when a control is selected, so it shows
-                // the new record's values for that control. The same row selected again (after
-                // undo or redo) records no step, so the redo stack is kept.
+                // the new record's values for that control. A row the program selects (again after
+                // undo or redo, or while filling the list) records no step, so the redo stack is kept.
                 if ((c != null))
                 {
                     Right_Side_Properties.UPDATE_VALUES(c, !Same_Row_Reselect);

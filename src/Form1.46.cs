@@ -146,7 +146,7 @@ namespace Project_ID_Card_Part1
         /// <summary>True while the card's data list applies its selected row.</summary>
         public bool Data_List_Sel_Change = false;
 
-        /// <summary>True while the selected record row is selected again (by undo, redo or a refill of the list); that refresh is no undo step.</summary>
+        /// <summary>True while the program itself selects a record row (the same row again after undo or redo, or the first row of a filled list); that refresh is no undo step.</summary>
         public bool Same_Row_Reselect = false;
 
         public bool card_background_changed = false;
@@ -265,7 +265,9 @@ namespace Project_ID_Card_Part1
             public void Add_Next_Row()
             {
                 Form1 form = progress.form;
+                form.Same_Row_Reselect = true;
                 form.dataGridView_Card_Data.Rows.Add((object)(i + 1));
+                form.Same_Row_Reselect = false;
                 progress.t_counter++;
                 progress.counter_str = progress.t_counter + " / " + progress.tot_files;
                 if (form.alert != null && progress.t_counter <= form.alert.progressBar_alert.Maximum)

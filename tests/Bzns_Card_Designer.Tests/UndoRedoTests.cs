@@ -74,12 +74,12 @@ namespace Bzns_Card_Designer.Tests
             Action settle = () => { while (filling.IsBusy) Application.DoEvents(); };
             try
             {
+                Assert.NotEqual(IntPtr.Zero, f1.dataGridView_Card_Data.Handle);   // as shown, the list selects the first row it gets
                 card.Click("DTool_tsbtn_text_Click");
                 f1.Create_List_Func_Paste_Manual_Data("Erie\nHuron\nOntario", file, false, name, 0);
                 UC_colorwheel_text.UC_colorobj_text.Text_cb_series.SelectedItem = name;
                 settle();
                 Assert.Equal(3, f1.dataGridView_Card_Data.Rows.Count);
-                f1.dataGridView_Card_Data.Rows[0].Selected = true;   // as the shown list selects its first record
                 (Point added_at, Point moved_to) = Drag(f1.Selected_Control);
                 Func<Control> now = () => f1.canvas.Controls.OfType<OrientedTextLabel>().Single();
 
@@ -89,6 +89,20 @@ namespace Bzns_Card_Designer.Tests
                 card.Click("redoToolStripMenuItem_Click");
                 settle();
                 Assert.Equal(moved_to, now().Location);
+
+                // Delete takes the records away; Undo lists them again, and Redo is kept.
+                Point p = now().PointToScreen(new Point(3, 3));   // a click selects it
+                CardItemTests.Mouse(now(), "OnMouseDown", p);
+                CardItemTests.Mouse(now(), "OnMouseUp", p);
+                card.Click("deleteToolStripMenuItem_Click");
+                settle();
+                card.Click("undoToolStripMenuItem_Click");
+                settle();
+                Assert.Equal(3, f1.dataGridView_Card_Data.Rows.Count);
+                Assert.Equal(moved_to, now().Location);
+                card.Click("redoToolStripMenuItem_Click");
+                settle();
+                Assert.Empty(f1.canvas.Controls.OfType<OrientedTextLabel>());
             }
             finally { File.Delete(file); }
         }
