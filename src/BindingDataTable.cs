@@ -43,9 +43,9 @@ namespace Project_ID_Card_Part1
                                     string Dataset_name = ((T_PicBox)ctl).Dataset_Address;
                                     if (BindingDataTable.Add_DataSet_in_Binding_Table(Dataset_name, Binding_Data_Table) == true)
                                     {
-                                        // Stores the index of the table's last column, e.g. 2 once
-                                        // three columns exist.
-                                        int i = Binding_Data_Table.Columns.Count;
+                                        // Stores the index of the dataset's own column, e.g. 2 when
+                                        // it is the third column.
+                                        int i = Binding_Data_Table.Columns.IndexOf(Dataset_name.Trim()) + 1;
                                         Form1.mainobj.used_IMG_Ser_array.Add(i - 1);
                                     }
                                 }
@@ -87,7 +87,7 @@ namespace Project_ID_Card_Part1
                                         string Dataset_name = ((T_PicBox)ctl).Dataset_Address;
                                         if (BindingDataTable.Add_DataSet_in_Binding_Table(Dataset_name, Binding_Data_Table) == true)
                                         {
-                                            int i = Binding_Data_Table.Columns.Count;
+                                            int i = Binding_Data_Table.Columns.IndexOf(Dataset_name.Trim()) + 1;
                                             Form1.mainobj.used_IMG_Ser_array.Add(i - 1);
                                         }
                                     }
