@@ -460,6 +460,14 @@ namespace Project_ID_Card_Part1
             BARCODE_ALLINGMENT = barcodeallingment;
             BARCODE_LABEL_POSITION = barcodelableposition;
 
+            DataMatrix_scheme = dm_scheme;
+            DataModule_Size = DM_modulesize;
+            DataSymbol_Size = dm_symbolsize;
+            Encode_mode = qr_encodemode;
+            Error_correction = qr_errorCor;
+            QR_code_version = qrcode_version;
+            Qr_scale = qr_Scale;
+
             Only_Show_Width = _Only_Show_Width;
             Only_Show_Height = _Only_Show_Height;
 
