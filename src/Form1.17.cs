@@ -591,8 +591,6 @@ namespace Project_ID_Card_Part1
                 chk_ctrl_is_lock_or_not();
             
             
-                // The front side is matched when MyCard_Active_Side is 0, not Side_1. Side_1 is 1,
-                // so with that value neither branch rebuilds the menu.
                 if (MyCard_Active_Side == 0)
                 {
                     canvas.ContextMenuStrip = contextMenuStrip1;
