@@ -302,9 +302,8 @@ namespace Project_ID_Card_Part1
                     if (ctrl.GetType() == typeof(OrientedTextLabel))
                     {
                         OrientedTextLabel orientctrl = (OrientedTextLabel)ctrl;
-                        // The test here is on "_field", as in the field list. An id that holds
-                        // only "_label" never passes it, so such an entry stays in this list.
-                        if (orientctrl.MyControl_IDname.Contains("_field"))
+                        // The test here is on "_label", the marker that caption ids carry.
+                        if (orientctrl.MyControl_IDname.Contains("_label"))
                         {
                             if (orientctrl.MyControl_IDname == ctrl_id)
                             {
@@ -360,7 +359,9 @@ namespace Project_ID_Card_Part1
             {
                 // Plain Label controls on the canvas are skipped. Only OrientedTextLabel and
                 // T_PicBox carry MyControl_IDname.
-                foreach (Control ctrl in canvas.Controls)
+                Control[] canvas_ctrls = new Control[canvas.Controls.Count];
+                canvas.Controls.CopyTo(canvas_ctrls, 0);
+                foreach (Control ctrl in canvas_ctrls)
                 {
                     if (ctrl.GetType() != typeof(Label))
                     {
@@ -370,9 +371,9 @@ namespace Project_ID_Card_Part1
 
                             if (orientctrl.MyControl_IDname == control_id || orientctrl.MyControl_IDname == label_id)
                             {
-                                // Canvas.Controls changes here while the foreach is still
-                                // enumerating it. There is no break, so a second match may be
-                                // reached as the loop goes on.
+                                // The foreach runs over a copy of Canvas.Controls, so removing
+                                // here skips no control. There is no break, so a second match may
+                                // be reached as the loop goes on.
                                 canvas.Controls.Remove(ctrl);
 
                             }
@@ -1079,13 +1080,9 @@ namespace Project_ID_Card_Part1
                 }
             if (col_indx == -1)
                 return;
-                // A new record never reaches the Excel source. It only gets an empty cell in the
-                // grid.
-                if (its_a_new_record)
-                {
-                    value_str = "";
-                }
-                else
+                // A new record never reaches the Excel source. Its value is written to the grid
+                // only.
+                if (!its_a_new_record)
                 {
                     ExcelBatching.Set_Excel_Column_Value(row_indx , col_indx , value_str);
                 }
