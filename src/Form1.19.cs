@@ -284,8 +284,8 @@ namespace Project_ID_Card_Part1
                 int row_index = listBox_gp_mode_data.SelectedRows[0].Index; //saving old entries
                 // Series-bound fields are written before the Excel-bound columns below.
                 Update_Modify_All_Data_And_Series_Data_In_Excel_Mode(row_index);
-                // side_str stays empty for the back side, so the dynamic text labels below are
-                // only written back when the front side is active.
+                // side_str names the active side, F or B, so the dynamic text labels below are
+                // written back for whichever side is active.
                 string side_str = "";
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
@@ -338,6 +338,7 @@ namespace Project_ID_Card_Part1
                 }
                 else
                 {
+                    side_str = "B";
                     if (list_of_selected_col_index[(int)CARDFIELDS.name] >= 0)
                     {
                         Set_Data_Grid_Excel_Data_Value(row_index, list_of_selected_col_index[(int)CARDFIELDS.name], backside_txt_name.Text, false);
@@ -612,10 +613,12 @@ namespace Project_ID_Card_Part1
                     {
                         string img_url = "";
                         int selected_cell_index = 0;
-                        // A grid row has to be selected here, or indexing SelectedRows fails and
-                        // the update is only logged.
-                        selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index; 
-                        if (excel_cbvalue_11 >= 0)
+                        // The image path is only read from the grid when a row is selected.
+                        if (listBox_gp_mode_data.SelectedRows.Count > 0)
+                        {
+                            selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
+                        }
+                        if (excel_cbvalue_11 >= 0 && listBox_gp_mode_data.SelectedRows.Count > 0)
                         {
                             img_url = Get_Grid_Excel_Data_Value(excel_cbvalue_11, selected_cell_index); 
                         }
@@ -638,8 +641,11 @@ namespace Project_ID_Card_Part1
                     {
                         string img_url = "";
                         int selected_cell_index = 0;
-                        selected_cell_index = selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
-                        if (excel_cbvalue_12 >= 0)
+                        if (listBox_gp_mode_data.SelectedRows.Count > 0)
+                        {
+                            selected_cell_index = selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
+                        }
+                        if (excel_cbvalue_12 >= 0 && listBox_gp_mode_data.SelectedRows.Count > 0)
                         {
                             img_url = Get_Grid_Excel_Data_Value(excel_cbvalue_12, selected_cell_index);
                             createnew_T_pic_control(img_url);
