@@ -138,7 +138,10 @@ namespace Project_ID_Card_Part1
                 { return; }
 
                 if (add_in_flow_out_ctrl)
-                { flowLayoutPanel_Themes.Controls.Clear(); }
+                {
+                    MethodInvoker mi_clr = () => { flowLayoutPanel_Themes.Controls.Clear(); };
+                    this.Invoke(mi_clr);
+                }
 
                 string sample_folder_path = Get_Template_Sample_Folder_Path(sample_bg);
 
@@ -276,9 +279,13 @@ namespace Project_ID_Card_Part1
                             if (form_load == 0 && alert != null)
                             {
                                 s = j + " / " + tot_files;
-                                alert.Message = message_to_show + " ( " + s + " ) ";
-                                alert.progressBar_alert.Value = j;
-                                alert.pictureBox1.Image = TB.Front_Image;
+                                MethodInvoker mi_prg = () =>
+                                {
+                                    alert.Message = message_to_show + " ( " + s + " ) ";
+                                    alert.progressBar_alert.Value = j;
+                                    alert.pictureBox1.Image = TB.Front_Image;
+                                };
+                                this.Invoke(mi_prg);
                             }
 
                             if (OpenLog.MyCard_Preset == PRESET.VERTICAL)
@@ -433,8 +440,12 @@ namespace Project_ID_Card_Part1
                     Calculate_Time_Taken("Sample_Populate");
                 }
 
-                flowLayoutPanel_Themes.PerformLayout();
-                flowLayoutPanel_Themes.Refresh();
+                MethodInvoker mi_lay = () =>
+                {
+                    flowLayoutPanel_Themes.PerformLayout();
+                    flowLayoutPanel_Themes.Refresh();
+                };
+                this.Invoke(mi_lay);
             }
             catch (Exception e)
             {
@@ -467,7 +478,11 @@ namespace Project_ID_Card_Part1
                     if (Category == textBox_Temp_Category.Text)
                     { return; }
 
-                    textBox_Temp_Category.Text = Category;
+                    MethodInvoker mi_cat = () =>
+                    {
+                        textBox_Temp_Category.Text = Category;
+                    };
+                    this.Invoke(mi_cat);
 
                     if (Templates_listbox_category.SelectedIndex == 0)
                     { Sample_Populate("", true); }
@@ -741,6 +756,10 @@ namespace Project_ID_Card_Part1
 
                                     if (txtProperty.Force_To_Refresh_Data == true)
                                     { Refresh_Group_Mode_List(); }
+                                    Right_Side_Properties.RHS_Loading_Properties = false;
+                                }
+                                else
+                                {
                                     Right_Side_Properties.RHS_Loading_Properties = false;
                                 }
                                 #endregion
