@@ -533,7 +533,7 @@ namespace Project_ID_Card_Part1
                 dt.TableName = "DataGridviewTpXml";
 
                 //create file and write content
-                dt.WriteXml(xmlpath, true);
+                dt.WriteXml(xmlpath, XmlWriteMode.WriteSchema);
 
 
                 XmlDocument xmldoc1 = new XmlDocument();
@@ -1384,6 +1384,12 @@ namespace Project_ID_Card_Part1
 
                     txt_r.MouseDoubleClick += lb_MouseDoubleClick;
                     txt_r.MouseClick += lb_MouseClick;
+                }
+
+                // A "_Photo" ID already has its picture box on the card, so it gets no label.
+                if (txt_r.MyControl_IDname.Contains("_Photo") == false)
+                {
+                    Activepanel.Controls.Add(txt_r);
                 }
 
                 // Only dynamic text fields are filled from record 0 and tracked in
