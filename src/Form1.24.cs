@@ -80,11 +80,11 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Returns the zoom as a fraction, for example "150%" gives 1.5; if no item is selected or
-        /// the text does not parse, the logged exception leaves the default of 100.
+        /// the text does not parse, the logged exception leaves the default of 1 (100%).
         /// </summary>
         public float Zoom_factor()
         {
-            float Ret_per_value = 100;
+            float Ret_per_value = 1;
             try
             {
                 Currrnt_Zoom_Value = View_toolstrip_combobox.SelectedItem.ToString();
