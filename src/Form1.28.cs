@@ -809,12 +809,12 @@ namespace Project_ID_Card_Part1
                             label_name = data_grid.Columns[c].HeaderText;
 
                             string q = "'" + label_name + "' Text";
-                            tag_name = tag_name + "'" + label_name + "'";
-                            if (c != column - 1)
+                            if (tag_name.Length > 0)
                             {
-                                q += ", ";
+                                q = ", " + q;
                                 tag_name += ", ";
                             }
+                            tag_name = tag_name + "'" + label_name + "'";
                             query += q;
                         }
                     }
@@ -858,9 +858,9 @@ namespace Project_ID_Card_Part1
                                 objCmd.Parameters.AddWithValue("@p" + c, col_name);
 
                                 string placeholder_name = "?";
-                                if (c != column - 1)
+                                if (objCmd.Parameters.Count > 1)
                                 {
-                                    placeholder_name += ",";
+                                    placeholder_name = "," + placeholder_name;
                                 }
                                 query += placeholder_name;
                             }
@@ -874,6 +874,7 @@ namespace Project_ID_Card_Part1
                         }
                         catch (Exception Ex)
                         {
+                            error_found_in_export = true;
                             Form1.mainobj.Message_Box_Log(Ex.Message);
                         }
                     }
@@ -917,7 +918,7 @@ namespace Project_ID_Card_Part1
                     Export_as_Standard_Excel_File(file_path, ref data_grid);
                 }
 
-                if (alert != null)
+                if (alert != null && !this.InvokeRequired)
                 {
                     alert.Hide();
                     alert.Close();
