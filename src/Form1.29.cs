@@ -260,7 +260,7 @@ namespace Project_ID_Card_Part1
 
                 }
             }
-            catch (Exception s1) { Form1.mainobj.Message_Box_Log(s1.Message); }
+            catch (Exception s1) { Form1.mainobj.Message_Box_Log(s1.Message); return false; }
             t_out = true;
             return t_out ;
 
@@ -281,11 +281,12 @@ namespace Project_ID_Card_Part1
                     {
                         Form1.mainobj.Message_Box_Log("Row - col not fetched");
                         t_out = false;
+                        return t_out;
                     }
                 }
-                else if (Excel_Data == null) { t_out = false; }
+                else if (Excel_Data == null) { t_out = false; return t_out; }
             }
-            catch (Exception s1) { Form1.mainobj.Message_Box_Log(s1.Message); }
+            catch (Exception s1) { Form1.mainobj.Message_Box_Log(s1.Message); return false; }
             t_out = true;
             return t_out;
 
