@@ -581,12 +581,12 @@ namespace Project_ID_Card_Part1
                 {
                     if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                     {
-                        rulerControl_h_Wdt.Location = new Point(canvas.Location.X, rulerControl_h_Wdt.Location.Y); 
+                        rulerControl_h_Wdt.Location = new Point(canvas.Location.X + panel_align_toolbar.Width, rulerControl_h_Wdt.Location.Y); 
                     }
                     
                     if (MyCard_Active_Side == ACTIVE_SIDE.Side_2)
                     {
-                        rulerControl_h_Wdt.Location = new Point(side2.Location.X, rulerControl_h_Wdt.Location.Y); 
+                        rulerControl_h_Wdt.Location = new Point(side2.Location.X + panel_align_toolbar.Width, rulerControl_h_Wdt.Location.Y); 
                     }  
                 }
                 if (e.ScrollOrientation == ScrollOrientation.VerticalScroll)
