@@ -227,6 +227,15 @@ namespace Project_ID_Card_Part1
 
                 break;
             }
+
+            if (Image != null)
+            {
+                Image.Dispose();
+            }
+            if (BMP_BACK != null)
+            {
+                BMP_BACK.Dispose();
+            }
         }
     }
 }
