@@ -68,13 +68,14 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Unlike the other property handlers, this one does not refresh c from Selected_Control,
-        /// so the transparency goes to whichever control the last handler stored in c.
+        /// Like the other property handlers, this one refreshes c from Selected_Control,
+        /// so the transparency goes to the currently selected control.
         /// </summary>
         private void numericUpDown22_ValueChanged(object sender, System.EventArgs e)
         {
             try
             {
+                c = Selected_Control;
                 if (c != null)
                 {
                     Right_Side_Properties.RHS_Transprancy = (int)numericUpDown22.Value;
