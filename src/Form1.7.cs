@@ -296,6 +296,8 @@ namespace Project_ID_Card_Part1
                             // disposed control cannot be copied.
                             CtrlCloneTst.ControlFactory.CopyCtrl2ClipBoard(cl);
                             cl.Dispose();
+                            Selected_Control = canvas;
+                            c = null;
                             // The zoom at cut time is recorded so paste can rescale. The combo box
                             // text such as "150%" is trimmed to 150.
                             Previous_Zoom_Value_For_Cut_Copy = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
@@ -316,6 +318,8 @@ namespace Project_ID_Card_Part1
                             cl.Select();
                             CtrlCloneTst.ControlFactory.CopyCtrl2ClipBoard(cl);
                             cl.Dispose();
+                            Selected_Control = side2;
+                            c = null;
                             Previous_Zoom_Value_For_Cut_Copy = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
                             side2.ContextMenuStrip = contextMenuStrip1;
                             Create_Control_Menu_List();
@@ -1029,6 +1033,8 @@ namespace Project_ID_Card_Part1
                             cl.Select();
                             CtrlCloneTst.ControlFactory.CopyCtrl2ClipBoard(cl);
                             cl.Dispose();
+                            Selected_Control = canvas;
+                            c = null;
                             Previous_Zoom_Value_For_Cut_Copy = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
                         }
                         canvas.Invalidate();
@@ -1044,6 +1050,8 @@ namespace Project_ID_Card_Part1
                             cl.Select();
                             CtrlCloneTst.ControlFactory.CopyCtrl2ClipBoard(cl);
                             cl.Dispose();
+                            Selected_Control = side2;
+                            c = null;
                             Previous_Zoom_Value_For_Cut_Copy = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
                         }
                         side2.Invalidate();
