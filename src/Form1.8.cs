@@ -74,7 +74,7 @@ namespace Project_ID_Card_Part1
 
                 Control utsd = CtrlCloneTst.ControlFactory.GetCtrlFromClipBoard();
 
-                if (Selected_Control.GetType() != typeof(OrientedTextLabel) || Selected_Control.GetType() != typeof(BarCode_PicBox)
+                if (Selected_Control == null || Selected_Control.GetType() != typeof(OrientedTextLabel) || Selected_Control.GetType() != typeof(BarCode_PicBox)
                     || Selected_Control.GetType() != typeof(Signature_Control) || Selected_Control.GetType() != typeof(Logo_Control))
                 { 
                     // Only picture boxes are pasted. Lock, name and Excel binding are reset so
@@ -214,14 +214,13 @@ namespace Project_ID_Card_Part1
         {
             int widthh = 0; //OriginalImageSize,ModifiedImageSize
 
-            // The baseline is the control's current size, not a stored original. Each event
-            // therefore scales the already scaled size, and the changes compound.
+            // The size that is stored comes from the two text boxes, not from ModifiedImageSize.
             try { OriginalImageSize.Width = Right_Side_Properties.RHS_ImageControl_width;
                   OriginalImageSize.Height = Right_Side_Properties.RHS_ImageControl_height;
             widthh = Convert.ToInt32(numericUpDown_img_size.Text);
             ModifiedImageSize = new Size(OriginalImageSize.Width * widthh / 100, OriginalImageSize.Height * widthh / 100);
-            Right_Side_Properties.RHS_ImageControl_height = Convert.ToInt32(ModifiedImageSize.Height);
-            Right_Side_Properties.RHS_ImageControl_width = Convert.ToInt32(ModifiedImageSize.Width);
+            Right_Side_Properties.RHS_ImageControl_height = Convert.ToInt32(Imageediting_sizeY_txt.Text);
+            Right_Side_Properties.RHS_ImageControl_width = Convert.ToInt32(Imageediting_sizeX_txt.Text);
             Right_Side_Properties.UPDATE_VALUES(c, true);
             }
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); Message_Box_Show("Invalid Percentage"); }
@@ -329,12 +328,14 @@ namespace Project_ID_Card_Part1
             barpicbox.ENCODEMODE         = QR_Encode;                            
             barpicbox.ERRORCORECTION     = QR_Error_correction;
             barpicbox.BARCODE_TYPE_SELCTEDINDEX = 0;
+            barpicbox.BARCODENAME_2D = barcode2d_name;
             }
             else if (barcode2d_name == "DATA_MATRIX")
             {
                 barpicbox.BARCODE_SHCEME = dmtx_scheme;
                 barpicbox.BARCODE_SYMBOL_SIZE = dmtx_symbolsize;
                 barpicbox.BARCODE_TYPE_SELCTEDINDEX = 1;
+                barpicbox.BARCODENAME_2D = "DATAMATRIX";
             }
             else
             {
