@@ -664,15 +664,16 @@ namespace Project_ID_Card_Part1
                     if (newHeight < this.panel_card_design.Height)
                     {
                         fit_to_win_flag = true;
-                        while (newHeight + spce < this.panel_card_design.Height)
+                        while (newHeight + spce < this.panel_card_design.Height && index > 0)
                         {
                             // A lower index means a larger zoom, assuming the combo lists zoom
                             // values from largest to smallest. Stepping down grows the card and
                             // stepping up shrinks it.
                             --index;
-                            // The index can run past either end of the list. The break leaves it
-                            // out of range, and the resulting SelectedIndex exception is swallowed
-                            // by the catch below, so the zoom stays as it was.
+                            // The index > 0 test stops growth at the first entry. In the loops
+                            // that step upward, the break can leave the index past the end, and
+                            // the resulting SelectedIndex exception is swallowed by the catch
+                            // below, so the zoom stays as it was.
                             if (index < 0 || index >= View_toolstrip_combobox.Items.Count)
                                 break;
                             Size new_size = Calculate_New_Size_Acc_Zoom(index);
