@@ -1170,6 +1170,8 @@ namespace Project_ID_Card_Part1
 
                         // Controls are gathered first and removed afterwards, because removing
                         // items from canvas.Controls while enumerating it would throw.
+                        this.Invoke((MethodInvoker)delegate
+                        {
                         Clear_Control_List = new List<Control>();
 
                         Clear_Control_List.Clear();
@@ -1267,6 +1269,7 @@ namespace Project_ID_Card_Part1
                         }
 
                         Clear_Control_List.Clear();
+                        });
 
                         //============
                         if (alert != null)
