@@ -964,7 +964,7 @@ namespace Project_ID_Card_Part1
         private void backside_txtlabel_phone_TextChanged(object sender, EventArgs e)
         {
             if (_LoadingRunning == false && panel_fill_up_vstr_mode.Visible == true)
-                Change_Value(backside_txtlabel_phone.Text, "Fup_lbl_PhoneNo", backside_chblabel_phone.Checked, false);
+                Change_Value(backside_txtlabel_phone.Text, "Fup_lbl_PhoneNO", backside_chblabel_phone.Checked, false);
         }
 
         private void backside_txtlabel_fax_TextChanged(object sender, EventArgs e)
