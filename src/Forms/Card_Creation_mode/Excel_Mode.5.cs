@@ -570,6 +570,11 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 					Form1.mainobj.Message_Box_Show("File name already exists.");
 					e.CancelEdit = true;
 				}
+				else if (ex.Message != "Object reference not set to an instance of an object.")
+				{
+					Form1.mainobj.Message_Box_Show("Message: " + ex.Message);
+					e.CancelEdit = true;
+				}
 			}
 		}
 
