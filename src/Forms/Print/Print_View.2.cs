@@ -346,6 +346,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             }
             catch (Exception ex)
             {
+                Main_flag = false;
                 Form1.mainobj.Message_Box_Log(ex.Message);
             }
         }
