@@ -361,7 +361,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                                         }
                                         X_sca = X_Scaling;
                                         Y_sca = Y_Scaling;
-                                        temp_ori = "B";
+                                        temp_ori = (DUPLEX_PAGE_NUM % 2 != 0) ? "F" : "B";
                                         PointF print_Origi = new PointF(x, y);
                                         x = New_X_For_Fit_Wid_Margin();
                                         y = New_Y_For_Fit_Wid_Margin();
@@ -551,7 +551,7 @@ namespace Project_ID_Card_Part1.Forms.Print
                             #region -----New Placing colums and row of cells-----
                             // Grid placement for both sides. x and y move to the next cell, or to
                             // the start of a new row when the current one is full.
-                            if (pv_cb_printside.SelectedIndex == 2)
+                            if (pv_cb_printside.SelectedIndex == 2 || pv_cb_printside.SelectedIndex == -1)
                             {
                                 if (pv_cb_printside_align.SelectedIndex == 0 || pv_cb_printside_align.SelectedIndex == 1)
                                 {
