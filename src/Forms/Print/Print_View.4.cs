@@ -118,6 +118,7 @@ namespace Project_ID_Card_Part1.Forms.Print
             // If they are equal, the paper is already correct and nothing is assigned.
             if (pgWI == W && pgHE == H)
             {
+                Main_flag = false;
                 return;
             }
 
