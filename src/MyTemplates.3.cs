@@ -341,6 +341,12 @@ namespace Project_ID_Card_Part1
                         else
                         {
                             mysize = CardSize.GET_MyCard_Size(MySampleSide_Preset, MySampleSide_CardCategory, listBox_card_size.SelectedIndex, listBox_card_size.SelectedItem.ToString());
+                            // Listed sizes are in millimetres, so they are put into the unit the
+                            // dialog shows before the scaling below.
+                            if (pv_cb_sizein.SelectedIndex == 1)//CM
+                                mysize = new SizeF(mysize.Width / 10f, mysize.Height / 10f);
+                            else if (pv_cb_sizein.SelectedIndex == 2)//Inches
+                                mysize = new SizeF(mysize.Width / 25.4f, mysize.Height / 25.4f);
                             // Picking a listed size leaves custom size mode.
                             checkBox_custom_size.Checked = false;
                         }
