@@ -28,7 +28,8 @@ namespace Project_ID_Card_Part1
             {
                 if (tabControl_templates.SelectedIndex == 1)
                 {
-                    if (treeView_ud_templates.SelectedNode.Name != "")
+                    bool file_selected = treeView_ud_templates.SelectedNode.Name != "";
+                    if (file_selected)
                     {
                         DialogResult result = MessageBox.Show("Do you want to delete this file permanently ?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (result.ToString() == "Yes")
@@ -74,9 +75,9 @@ namespace Project_ID_Card_Part1
                         }
                     }
                     {
-                        // This block runs on every delete click. After a file delete, SelectedNode
-                        // may be the neighbour or null. The "All" root is never deleted.
-                        if (treeView_ud_templates.SelectedNode != null && treeView_ud_templates.SelectedNode.Name == "" && treeView_ud_templates.SelectedNode.Text != "All")
+                        // This block runs on every delete click. The folder part acts only when a
+                        // folder was selected at the click. The "All" root is never deleted.
+                        if (!file_selected && treeView_ud_templates.SelectedNode != null && treeView_ud_templates.SelectedNode.Name == "" && treeView_ud_templates.SelectedNode.Text != "All")
                         {
                             DialogResult result = MessageBox.Show("This Folder may be contain files if you delete this folder , also deleted contain files.\n\nDo you want to delete this folder permanently ?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (result.ToString() == "Yes")
