@@ -143,6 +143,7 @@ namespace Project_ID_Card_Part1
                                 Photo = (T_PicBox)cntrl;
                                 if (Photo1.MyControl_IDname == Prop_Name)
                                 {
+                                    control_exist = true;
 
                                     // An empty value or the literal text "Null" means no image.
                                     // That branch clears the location and the rendered image
