@@ -145,7 +145,6 @@ namespace Project_ID_Card_Part1
 
             if (st_page_box != null)
             {
-                st_page_box.Dispose();
                 st_page_box = null;
             }
         }
