@@ -449,7 +449,10 @@ namespace Project_ID_Card_Part1
                 cropWidth = e.X - cropX;
                 cropHeight = e.Y - cropY;
                 
-                this.CreateGraphics().DrawRectangle(this.cropPen, cropX, cropY, cropWidth, cropHeight);
+                using (Graphics g = this.CreateGraphics())
+                {
+                    g.DrawRectangle(this.cropPen, cropX, cropY, cropWidth, cropHeight);
+                }
             }
 
         }
