@@ -752,12 +752,20 @@ namespace Project_ID_Card_Part1.UserControlFORMS
         //Move selected item to upper index
         private void button_move_up_Click(object sender, EventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                return;
+            }
             Move_list_item_to_other_index((int)listView1.SelectedItems[0].Index - 1);
         }
 
         //Move selected item to down index
         private void button_move_down_Click(object sender, EventArgs e)
         {
+            if (listView1.SelectedItems.Count == 0)
+            {
+                return;
+            }
             Move_list_item_to_other_index((int)listView1.SelectedItems[0].Index + 1);
         }
 
