@@ -101,5 +101,36 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal(new object[] { 1, 2, 3 }, f1.dataGridView_Card_Data.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value));
             ExcelBatching.MyExcel_Table = null;
         }
+
+        [Fact]
+        public void A_record_added_from_the_list_holds_the_typed_values()
+        {
+            StartPage_Option old_option = f1.MyCard_StartPage_Option;
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_StartPage_Option = StartPage_Option.GroupLiveMode;
+            var table = new DataTable();
+            table.Columns.Add("Id");
+            table.Columns.Add("Name");
+            table.Rows.Add("0", "Ann");
+            f1.dataGridView_All_Excel_Data.DataSource = table;
+            f1.list_of_selected_col_index.Clear();
+            f1.list_of_selected_col_index.AddRange(Enumerable.Repeat(-1, 12));
+            f1.list_of_selected_col_index[0] = 1;   // the name box fills the Name column
+            f1.gridview_colomn_to_listview();
+            Dialogs.Find<System.Windows.Forms.TextBox>(f1, "txt_name").Text = "Bob";
+            try
+            {
+                Dialogs.Call(f1, "btn_add_xmlrecord_Click");
+                Assert.Equal(new[] { "0,Ann", "1,Bob" }, table.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+            }
+            finally
+            {
+                Dialogs.Find<System.Windows.Forms.TextBox>(f1, "txt_name").Text = "";
+                f1.listBox_gp_mode_data.Rows.Clear();
+                f1.dataGridView_All_Excel_Data.DataSource = null;
+                f1.list_of_selected_col_index.Clear();
+                f1.MyCard_StartPage_Option = old_option;
+            }
+        }
     }
 }
