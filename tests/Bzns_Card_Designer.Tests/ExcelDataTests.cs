@@ -132,5 +132,41 @@ namespace Bzns_Card_Designer.Tests
                 f1.MyCard_StartPage_Option = old_option;
             }
         }
+
+        [Fact]
+        public void Updating_the_columns_with_no_record_selected_keeps_the_side_shown_and_saves()
+        {
+            StartPage_Option old_option = f1.MyCard_StartPage_Option;
+            string old_xml = f1.XML_PATH;
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_StartPage_Option = StartPage_Option.ExcelMode;
+            var table = new DataTable();
+            table.Columns.Add("Name");
+            table.Rows.Add("Ann");
+            ExcelBatching.MyExcel_Table = table;
+            f1.listBox_gp_mode_data.Rows.Clear();   // no record to select
+            string xml = Path.Combine(Path.GetTempPath(), "T_update_" + Guid.NewGuid().ToString("N") + ".xml");
+            f1.XML_PATH = xml;
+            f1.MyCard_Active_Side = ACTIVE_SIDE.Side_2;   // the back is shown
+            f1.Activepanel = f1.MySample_Side_2;
+            try
+            {
+                Dialogs.Answer(System.Windows.Forms.DialogResult.OK, () => Dialogs.Call(f1, "btn_update_excel_column_Click"),
+                    w => Dialogs.Find<System.Windows.Forms.Button>(w, "button_ok").PerformClick());
+                Assert.Equal(ACTIVE_SIDE.Side_2, f1.MyCard_Active_Side);
+                Assert.Same(f1.MySample_Side_2, f1.Activepanel);
+                Assert.True(File.Exists(Path.ChangeExtension(xml, ".bzm")));
+            }
+            finally
+            {
+                File.Delete(Path.ChangeExtension(xml, ".bzm"));
+                f1.XML_PATH = old_xml;
+                f1.MyCard_Active_Side = ACTIVE_SIDE.Side_1;
+                f1.Activepanel = f1.MySample_Side_1;
+                f1.dataGridView_All_Excel_Data.DataSource = null;
+                ExcelBatching.MyExcel_Table = null;
+                f1.MyCard_StartPage_Option = old_option;
+            }
+        }
     }
 }
