@@ -8,6 +8,7 @@ using Bzns_Card_Designer;
 using Project_ID_Card_Part1;
 using Project_ID_Card_Part1.Forms.Card_Creation_mode;
 using Project_ID_Card_Part1.Forms.User_Profile;
+using Project_ID_Card_Part1.UserControlFORMS;
 using Xunit;
 
 namespace Bzns_Card_Designer.Tests
@@ -88,6 +89,33 @@ namespace Bzns_Card_Designer.Tests
             f1.MyCard_StartPage_Option = option;
             ExcelBatching.MyExcel_Table = null;
             ExcelBatching.MyExcelFile_Path = string.Empty;
+        }
+
+        [Fact]
+        public void Image_column_list_keeps_its_order_when_a_move_button_is_pressed_with_nothing_selected()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "img_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                foreach (string file in new[] { "a.png", "b.png", "c.png" })
+                    using (var bmp = new System.Drawing.Bitmap(8, 8)) bmp.Save(Path.Combine(dir, file));
+                using (var window = new Create_Img_Path())
+                {
+                    window.Show();
+                    // The folder as its Browse button takes it.
+                    Find<TextBox>(window, "textBox_image_folder").Text = dir;
+                    UserControl_IMG_Path.UC_IMG_PATH.Fill_File_From_Selected_Path();
+                    var list = Find<ListView>(window, "listView1");
+                    list.Items[1].Selected = true;    // up and down are enabled
+                    list.Items[1].Selected = false;   // as a click on the list's empty space leaves it
+                    Find<Button>(window, "button_move_up").PerformClick();
+                    Find<Button>(window, "button_move_down").PerformClick();
+                    Assert.Equal(new[] { "a.png", "b.png", "c.png" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+                    window.Close();
+                }
+            }
+            finally { Directory.Delete(dir, true); }
         }
     }
 }
