@@ -44,6 +44,22 @@ namespace Bzns_Card_Designer.Tests
         }
 
         [Fact]
+        public void Fit_to_size_gives_a_small_portrait_card_the_largest_zoom()
+        {
+            DesignFileTests.New_Card(f1);
+            f1.Final_IDcard_Width = 30;   // a portrait card that fits the panel even at 400 %
+            f1.Final_IDcard_Height = 50;
+            f1.canvas.Size = f1.side2.Size = new Size(30, 50);
+            try
+            {
+                f1.FIT_TO_WINDOW();
+                Assert.Equal("400%", f1.View_toolstrip_combobox.SelectedItem);
+                Assert.Equal(new Size(120, 200), f1.canvas.Size);
+            }
+            finally { f1.View_toolstrip_combobox.SelectedItem = "100%"; }
+        }
+
+        [Fact]
         public void Card_Properties_show_the_layout_sides_and_size_of_the_card()
         {
             DesignFileTests.New_Card(f1);   // horizontal
