@@ -606,6 +606,12 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                         else
                         {
                             cSize = CardSize.GET_MyCard_Size(MySampleSide_Preset, MySampleSide_CardCategory, listBox_card_size.SelectedIndex, listBox_card_size.SelectedItem.ToString());
+                            // Listed sizes are in millimetres, so they are put into the current
+                            // unit before the scaling below.
+                            if (pv_cb_sizein.SelectedIndex == 1)
+                                cSize = new SizeF(cSize.Width / 10f, cSize.Height / 10f);
+                            else if (pv_cb_sizein.SelectedIndex == 2)
+                                cSize = new SizeF(cSize.Width / 25.4f, cSize.Height / 25.4f);
                             // Choosing a listed size while in custom mode leaves custom mode.
                             checkBox_custom_size.Checked = false;
                         }
