@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -64,6 +65,24 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal((int)((double)width_mm * 3.7795276641845703), f1.canvas.Width);
             Assert.Equal((int)((double)height_mm * 3.7795276641845703), f1.canvas.Height);
             Assert.True(f1.canvas.Width < f1.canvas.Height);
+        }
+
+        [Fact]
+        public void Template_window_keeps_a_listed_size_picked_in_custom_size_mode_in_centimetres()
+        {
+            StartPage_Option option = f1.MyCard_StartPage_Option;
+            f1.MyCard_StartPage_Option = StartPage_Option.Template;
+            using (var window = new MyTemplates(f1))
+            {
+                window.Show();
+                Dialogs.Find<ComboBox>(window, "pv_cb_sizein").SelectedIndex = 1;   // cm
+                Dialogs.Find<CheckBox>(window, "checkBox_custom_size").Checked = true;
+                Dialogs.Find<ListBox>(window, "listBox_card_size").SelectedIndex = 1;   // CR80 (86 x 54 mm), as a template of that size picks it
+                Assert.Equal(8.6m, Math.Round(Dialogs.Find<NumericUpDown>(window, "numericUpDown_width").Value, 2));
+                Assert.Equal(5.4m, Math.Round(Dialogs.Find<NumericUpDown>(window, "numericUpDown_height").Value, 2));
+                window.Close();
+            }
+            f1.MyCard_StartPage_Option = option;
         }
     }
 }
