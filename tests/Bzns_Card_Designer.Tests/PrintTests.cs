@@ -72,6 +72,17 @@ namespace Bzns_Card_Designer.Tests
         }
 
         [Fact]
+        public void Cards_per_page_follow_the_page_after_landscape_is_picked_with_no_printer_settings()
+        {
+            using (var pv = View(f1, 336, 192))   // no profile loaded, so no page settings
+            {
+                Box<RadioButton>(pv, "radioButton_Front").Checked = true;
+                Box<ComboBox>(pv, "pv_cb_orientation").SelectedIndex = 1;
+                Assert.Equal((2, 10), Page(pv, "8.27", "11.69"));
+            }
+        }
+
+        [Fact]
         public void Landscape_profile_added_and_loaded_again_keeps_its_page_and_cards_per_page()
         {
             if (PrinterSettings.InstalledPrinters.Count == 0) return;   // profiles load for a printer only
