@@ -66,7 +66,7 @@ namespace Project_ID_Card_Part1
 
     /// <summary>
     /// Index of each card field in list_of_selected_SER_index and list_of_selected_col_index,
-    /// in the order Form1.21.cs fills them (Fup_Name ... Fup_UniqueNo; index 10 is the photo).
+    /// in the order Form1.DynamicFieldsAndColumnBinding.cs fills them (Fup_Name ... Fup_UniqueNo; index 10 is the photo).
     /// </summary>
     public enum CARDFIELDS
     {

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace Project_ID_Card_Part1
 {
     /// <summary>
-    /// Export as Image / Export as PDF (Form1.11.cs): where and how the card is written. The
+    /// Export as Image / Export as PDF (Form1.ExportImagePdfSaveClose.cs): where and how the card is written. The
     /// folder, file extension, name pattern, prefix and suffix, the batch choice (a card for each
     /// Excel row or data set record, Send_Mail_With_Excel / Send_Mail_With_Dataset) and its range
     /// (Start_Range, Total_Count) go back in Form1's fields; the side, resolution, text rendering

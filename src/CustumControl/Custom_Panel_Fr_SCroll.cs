@@ -17,7 +17,7 @@ namespace Project_ID_Card_Part1
 
     /// <summary>
     /// A thumbnail list that takes the focus when it or a thumbnail is clicked, so the owning
-    /// form's arrow keys can move the selection (MyTemplates.6.cs checks ActiveControl), and
+    /// form's arrow keys can move the selection (MyTemplates.KeysAndUserTemplateTree.cs checks ActiveControl), and
     /// keeps its scroll position when it does.
     /// </summary>
     public class CustomFlowLayoutPanel : FlowLayoutPanel

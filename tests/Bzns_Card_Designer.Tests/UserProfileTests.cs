@@ -54,7 +54,7 @@ namespace Bzns_Card_Designer.Tests
         public void Card_fields_and_start_choices_keep_their_slots()
         {
             // Excel mode reads each profile item's series into list_of_selected_SER_index, which
-            // Form1.19.cs reads back by CARDFIELDS.
+            // Form1.GroupModeSeriesAndExcelUpdate.cs reads back by CARDFIELDS.
             var ids = new (CARDFIELDS, string)[] { (CARDFIELDS.name, "Fup_Name"), (CARDFIELDS.position, "Fup_Title"), (CARDFIELDS.company, "Fup_Company"),
                 (CARDFIELDS.slogen, "Fup_CompanySlogan"), (CARDFIELDS.adderss, "Fup_Address"), (CARDFIELDS.phone, "Fup_PhoneNO"), (CARDFIELDS.fax, "Fup_FaxNo"),
                 (CARDFIELDS.email, "Fup_EmailID"), (CARDFIELDS.website, "Fup_Website"), (CARDFIELDS.unique, "Fup_UniqueNo") };
