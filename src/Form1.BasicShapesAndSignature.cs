@@ -772,9 +772,9 @@ namespace Project_ID_Card_Part1
                         objBackGround_Library.Dispose();
                         objBackGround_Library = null;
                     }
-                    catch (Exception bgl_Copy)
+                    catch (Exception ex)
                     {
-                        mainobj.Message_Box_Log(bgl_Copy.Message);
+                        mainobj.Message_Box_Log(ex.Message);
                     }
                 }
                 else
@@ -801,9 +801,9 @@ namespace Project_ID_Card_Part1
                         objBackGround_Library.Dispose();
                         objBackGround_Library = null;
                     }
-                    catch (Exception bgl_Copy)
+                    catch (Exception ex)
                     {
-                        mainobj.Message_Box_Log(bgl_Copy.Message);
+                        mainobj.Message_Box_Log(ex.Message);
                     }
                 }
                 // Whatever the outcome, the properties panel is left on the card background tab.

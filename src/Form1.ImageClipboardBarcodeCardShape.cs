@@ -72,7 +72,7 @@ namespace Project_ID_Card_Part1
             {
                 pb.HideHandles();
 
-                Control utsd = CtrlCloneTst.ControlFactory.GetCtrlFromClipBoard();
+                Control pasted_ctrl = CtrlCloneTst.ControlFactory.GetCtrlFromClipBoard();
 
                 if (Selected_Control == null || Selected_Control.GetType() != typeof(OrientedTextLabel) || Selected_Control.GetType() != typeof(BarCode_PicBox)
                     || Selected_Control.GetType() != typeof(Signature_Control) || Selected_Control.GetType() != typeof(Logo_Control))
@@ -80,17 +80,17 @@ namespace Project_ID_Card_Part1
                     // Only picture boxes are pasted. Lock, name and Excel binding are reset so
                     // that the copy starts unlocked, unnamed and unbound, and does not share the
                     // source's data column.
-                    if (utsd != null && utsd.GetType() == typeof(T_PicBox))
+                    if (pasted_ctrl != null && pasted_ctrl.GetType() == typeof(T_PicBox))
                     {
 
-                        ((T_PicBox)utsd).LOCKED = false;
-                        ((T_PicBox)utsd).MyControl_IDname = string.Empty;//blank name
-                        ((T_PicBox)utsd).ExcelBinding = false;
-                        ((T_PicBox)utsd).ExcelBinding_ColumnIndex = 0;
+                        ((T_PicBox)pasted_ctrl).LOCKED = false;
+                        ((T_PicBox)pasted_ctrl).MyControl_IDname = string.Empty;//blank name
+                        ((T_PicBox)pasted_ctrl).ExcelBinding = false;
+                        ((T_PicBox)pasted_ctrl).ExcelBinding_ColumnIndex = 0;
          
                         // The clipboard returns a new control, so the double-click handler has to
                         // be wired again before the control is added.
-                        utsd.MouseDoubleClick += new MouseEventHandler(this.Pbox_MouseDoubleClick);
+                        pasted_ctrl.MouseDoubleClick += new MouseEventHandler(this.Pbox_MouseDoubleClick);
 
                         // The new TabIndex is one more than the largest TabIndex on the active
                         // side. Because the search starts at 2, a pasted control always gets a
@@ -116,40 +116,40 @@ namespace Project_ID_Card_Part1
                                 }
                             }
                         }
-                        utsd.TabIndex = i + 1;
+                        pasted_ctrl.TabIndex = i + 1;
 
-                        float utszzz = 100;
-                        utszzz = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
+                        float current_zoom = 100;
+                        current_zoom = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
                         // The pasted size is rescaled by the ratio of the current zoom to the zoom
                         // saved at copy time. For example, a picture 80 pixels wide copied at 50%
                         // and pasted at 100% becomes 80 * 100 / 50 = 160 pixels wide, so it keeps
                         // the same size on the card.
-                        utsd.Size = new Size((int)(utsd.Width * utszzz / (this.Previous_Zoom_Value_For_Cut_Copy)),
-                                             (int)(utsd.Height * utszzz / (this.Previous_Zoom_Value_For_Cut_Copy)));//convert the control size according to the current zoom index
+                        pasted_ctrl.Size = new Size((int)(pasted_ctrl.Width * current_zoom / (this.Previous_Zoom_Value_For_Cut_Copy)),
+                                             (int)(pasted_ctrl.Height * current_zoom / (this.Previous_Zoom_Value_For_Cut_Copy)));//convert the control size according to the current zoom index
 
                         if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                         {
-                            Point valid_pnt = return_control_new_point(canvas, utsd);
-                            utsd.Location = valid_pnt;
-                            canvas.Controls.Add(utsd);
+                            Point valid_pnt = return_control_new_point(canvas, pasted_ctrl);
+                            pasted_ctrl.Location = valid_pnt;
+                            canvas.Controls.Add(pasted_ctrl);
                         }
                         if (this.MyCard_Active_Side == ACTIVE_SIDE.Side_2)
                         {
-                            Point valid_pnt = return_control_new_point(side2, utsd);
-                            utsd.Location = valid_pnt;
-                            side2.Controls.Add(utsd);
+                            Point valid_pnt = return_control_new_point(side2, pasted_ctrl);
+                            pasted_ctrl.Location = valid_pnt;
+                            side2.Controls.Add(pasted_ctrl);
                         }
 
-                        utsd.BringToFront();
-                        pb.WireControl(utsd);
-                        utsd.Focus();
+                        pasted_ctrl.BringToFront();
+                        pb.WireControl(pasted_ctrl);
+                        pasted_ctrl.Focus();
                         mainobj.Repaint_card_canvas();
                         // This first undo snapshot records the pasted control where it was placed.
                         // The second snapshot below records it after the 10 pixel nudge, so the
                         // two entries differ.
                         Insert_in_undo_redo(false);//for undo and redo
 
-                        utsd.SetBounds(utsd.Bounds.X + 10, utsd.Bounds.Y + 10, utsd.Bounds.Width, utsd.Bounds.Height);
+                        pasted_ctrl.SetBounds(pasted_ctrl.Bounds.X + 10, pasted_ctrl.Bounds.Y + 10, pasted_ctrl.Bounds.Width, pasted_ctrl.Bounds.Height);
                         //this part of code bcoz of when value of x or y is 0(zero) and we adding it to arraylist 
                         //it does't capture this suituation so,
                         //we are changing its bounds.

@@ -215,17 +215,17 @@ namespace Project_ID_Card_Part1
                         // indexcntr starts at 0 and can only be lowered. TabIndex is never
                         // negative, so it stays 0 and the element being sent back gets TabIndex 0.
                         int indexcntr = 0;
-                        foreach (System.Windows.Forms.Control lvCvd in canvas.Controls)
+                        foreach (System.Windows.Forms.Control side_ctrl in canvas.Controls)
                         {
                             // Every non-Label control moves up one TabIndex to free slot 0. For
                             // example, 0, 1, 2 become 1, 2, 3 before the selected element takes 0.
-                            if (lvCvd.GetType() != typeof(Label))
+                            if (side_ctrl.GetType() != typeof(Label))
                             {
-                                lvCvd.TabIndex = lvCvd.TabIndex + 1;
+                                side_ctrl.TabIndex = side_ctrl.TabIndex + 1;
                             }
-                            if (indexcntr > lvCvd.TabIndex)
+                            if (indexcntr > side_ctrl.TabIndex)
                             {
-                                indexcntr = lvCvd.TabIndex;
+                                indexcntr = side_ctrl.TabIndex;
                             }
                         }
                         // Side 1 prefers Selected_Control. Only when that is null does it look for
@@ -256,15 +256,15 @@ namespace Project_ID_Card_Part1
                     if (MyCard_Active_Side == ACTIVE_SIDE.Side_2)
                     {
                         int indexcntr = 0;
-                        foreach (System.Windows.Forms.Control lvCvd in side2.Controls)
+                        foreach (System.Windows.Forms.Control side_ctrl in side2.Controls)
                         {
-                            if (lvCvd.GetType() != typeof(Label))
+                            if (side_ctrl.GetType() != typeof(Label))
                             {
-                                lvCvd.TabIndex = lvCvd.TabIndex + 1;
+                                side_ctrl.TabIndex = side_ctrl.TabIndex + 1;
                             }
-                            if (indexcntr > lvCvd.TabIndex)
+                            if (indexcntr > side_ctrl.TabIndex)
                             {
-                                indexcntr = lvCvd.TabIndex;
+                                indexcntr = side_ctrl.TabIndex;
                             }
                         }
                         // Side 2 uses the focused control only. There is no break, so every

@@ -597,15 +597,15 @@ namespace Project_ID_Card_Part1
                     Control AddControl = MySide.Controls[i];
                     // Only text labels and picture boxes have an ID. Other control types keep an
                     // empty ID, which stops the search below and forces the control to be moved.
-                    string ID_NIM_VN = "";
+                    string ctrl_id = "";
 
                     if (AddControl.GetType() == typeof(OrientedTextLabel))
                     {
-                        ID_NIM_VN = ((OrientedTextLabel)AddControl).MyControl_IDname;
+                        ctrl_id = ((OrientedTextLabel)AddControl).MyControl_IDname;
                     }
                     else if (AddControl.GetType() == typeof(T_PicBox))
                     {
-                        ID_NIM_VN = ((T_PicBox)AddControl).MyControl_IDname;
+                        ctrl_id = ((T_PicBox)AddControl).MyControl_IDname;
                     }
 
                     bool already_copied = false;
@@ -623,7 +623,7 @@ namespace Project_ID_Card_Part1
                         // Plain Label controls are skipped and never counted as matches.
                         if (ManageControl.GetType() != typeof(Label))
                         {
-                            if (ID_NIM_VN == "")
+                            if (ctrl_id == "")
                             {
                                 break;
                             }
@@ -632,7 +632,7 @@ namespace Project_ID_Card_Part1
                             {
                                 OrientedTextLabel HOLD_ID = ((OrientedTextLabel)ManageControl);
 
-                                if (HOLD_ID.MyControl_IDname == ID_NIM_VN)
+                                if (HOLD_ID.MyControl_IDname == ctrl_id)
                                 {
                                     already_copied = true;
 
@@ -654,7 +654,7 @@ namespace Project_ID_Card_Part1
                             {
                                 T_PicBox HOLD_ID = ((T_PicBox)ManageControl);
 
-                                if (HOLD_ID.MyControl_IDname == ID_NIM_VN)
+                                if (HOLD_ID.MyControl_IDname == ctrl_id)
                                 {
                                     already_copied = true;
                                     HOLD_ID.MyControl_visible = true;
