@@ -155,7 +155,7 @@ namespace Project_ID_Card_Part1
                         Selected_Control = c;
                     }
                     cp.Dispose();
-                    cp = (Control_properties)null;
+                    cp = null;
                     // This runs whether the dialog returned OK or not, so the side panel always
                     // reflects c after the dialog closes.
                     Right_Side_Properties.Show_RightSide_Properties(this, c);

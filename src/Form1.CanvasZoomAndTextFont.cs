@@ -256,7 +256,7 @@ namespace Project_ID_Card_Part1
                 // missing file throws and is caught by the outer handler.
                 if (Intial_MFP == MODE_FILLPATTERN.IMAGE)
                 {
-                    canvas.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(canvas.STYLE_ADDRESS.Replace('\\', '/')));
+                    canvas.BackgroundImage = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(canvas.STYLE_ADDRESS.Replace('\\', '/')));
                 }
                 canvas.MyCard_Border = Intial_Border;
                 canvas.BORDER_COLOR = Intial_Border_Color;
@@ -270,7 +270,7 @@ namespace Project_ID_Card_Part1
                     side2.STYLE_ADDRESS = Intial_Style;
                     if (Intial_MFP == MODE_FILLPATTERN.IMAGE)
                     {
-                        side2.BackgroundImage = (Image)Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(side2.STYLE_ADDRESS.Replace('\\', '/')));
+                        side2.BackgroundImage = Image_Processor.SET_IMAGE_DIMENSION(Image.FromFile(side2.STYLE_ADDRESS.Replace('\\', '/')));
                     }
 
                     side2.MyCard_Border = Intial_Border;
@@ -810,13 +810,13 @@ namespace Project_ID_Card_Part1
                                         // text_bold_italic_undline_pro runs afterwards.
                                         if (Right_Side_Properties.RHS_Update_Font.Bold == true)
                                         {
-                                            ((OrientedTextLabel)mainobj.c).TEXT_FONT = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), (float)(Convert.ToInt32(txt_cb_fs_item)), FontStyle.Bold);
-                                            Right_Side_Properties.RHS_Update_Font = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), (float)(Convert.ToInt32(txt_cb_fs_item)), FontStyle.Bold);
+                                            ((OrientedTextLabel)mainobj.c).TEXT_FONT = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), Convert.ToInt32(txt_cb_fs_item), FontStyle.Bold);
+                                            Right_Side_Properties.RHS_Update_Font = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), Convert.ToInt32(txt_cb_fs_item), FontStyle.Bold);
                                         }
                                         else
                                         {
-                                            ((OrientedTextLabel)mainobj.c).TEXT_FONT = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), (float)(Convert.ToInt32(txt_cb_fs_item)), FontStyle.Regular);
-                                            Right_Side_Properties.RHS_Update_Font = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), (float)(Convert.ToInt32(txt_cb_fs_item)), FontStyle.Regular);
+                                            ((OrientedTextLabel)mainobj.c).TEXT_FONT = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), Convert.ToInt32(txt_cb_fs_item), FontStyle.Regular);
+                                            Right_Side_Properties.RHS_Update_Font = new System.Drawing.Font(Text_cb_font.SelectedItem.ToString(), Convert.ToInt32(txt_cb_fs_item), FontStyle.Regular);
                                         } 
                                         if ((Text_chb_autowrap.Checked == true))             
                                         {

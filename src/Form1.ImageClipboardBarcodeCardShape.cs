@@ -166,27 +166,27 @@ namespace Project_ID_Card_Part1
         private void rotateFlip90ToolStripMenuItem_Click(object sender, EventArgs e) 
         { 
             try { if (Selected_Control == null) return;
-            c = (Control)Selected_Control;
+            c = Selected_Control;
             if (c.GetType() == typeof(T_PicBox))
             {
                 // Turning right wraps past a full turn. For example, 300 + 90 = 390 is over 360,
                 // so the angle becomes 30. 270 + 90 = 360 stays 360, because the test uses <=. The
                 // spinner is updated so that the UI shows the stored angle.
-                if (Right_Side_Properties.RHS_Rotate_Angle + 90 <= 360) { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 90; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = (decimal)Right_Side_Properties.RHS_Rotate_Angle; }
-                else { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 90 - 360; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = (decimal)Right_Side_Properties.RHS_Rotate_Angle; }
+                if (Right_Side_Properties.RHS_Rotate_Angle + 90 <= 360) { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 90; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = Right_Side_Properties.RHS_Rotate_Angle; }
+                else { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 90 - 360; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = Right_Side_Properties.RHS_Rotate_Angle; }
             }}
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
         }
         private void rotateleft90ToolStripMenuItem_Click(object sender, EventArgs e) 
         {
             try { if (Selected_Control == null) return;
-            c = (Control)Selected_Control;
+            c = Selected_Control;
             if (c.GetType() == typeof(T_PicBox))
             {
                 // Turning left wraps below zero. Adding 270 equals subtracting 90 modulo 360, so
                 // 30 becomes 300. The angle stays within 0 to 360.
-                if (Right_Side_Properties.RHS_Rotate_Angle - 90 >= 0) { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle - 90; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = (decimal)Right_Side_Properties.RHS_Rotate_Angle; }
-                else { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 270; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = (decimal)Right_Side_Properties.RHS_Rotate_Angle; }
+                if (Right_Side_Properties.RHS_Rotate_Angle - 90 >= 0) { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle - 90; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = Right_Side_Properties.RHS_Rotate_Angle; }
+                else { Right_Side_Properties.RHS_Rotate_Angle = Right_Side_Properties.RHS_Rotate_Angle + 270; UC_colorwheel_pic.UC_colorobj_pic.numericUpDown_rotate_angle.Value = Right_Side_Properties.RHS_Rotate_Angle; }
             }}
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }
         }
@@ -376,7 +376,7 @@ namespace Project_ID_Card_Part1
         {
             try {
             if(Selected_Control == null)return;
-            this.c = (Control)Selected_Control;
+            this.c = Selected_Control;
             
             // Locked barcodes do not open an editor. The lock message is shown instead.
             if (((BarCode_PicBox)c).LOCKED == false)
@@ -633,9 +633,9 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                this.Final_IDcard_Width = (float)Math.Round((double)this.Final_IDcard_Width, 8);
+                this.Final_IDcard_Width = (float)Math.Round(this.Final_IDcard_Width, 8);
 
-                this.Final_IDcard_Height = (float)Math.Round((double)this.Final_IDcard_Height, 8);
+                this.Final_IDcard_Height = (float)Math.Round(this.Final_IDcard_Height, 8);
 
             }
             catch (Exception ex) { mainobj.Message_Box_Log(ex.Message); }

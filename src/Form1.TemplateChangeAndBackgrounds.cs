@@ -164,7 +164,7 @@ namespace Project_ID_Card_Part1
                             canvas.MyCard_Image_ImageLayout = Mycard_BG_Image_Style.Stretch;
                         }
                         canvas.MyCard_Image = BG_img;
-                        ((Mypanel)(canvas)).STYLE_ADDRESS = @click_bg_img_path;
+                        canvas.STYLE_ADDRESS = @click_bg_img_path;
                         canvas.Invalidate();
 
                         Right_Side_Properties.Show_RightSide_Properties(this, canvas);

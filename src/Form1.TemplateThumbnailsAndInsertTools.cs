@@ -74,11 +74,11 @@ namespace Project_ID_Card_Part1
             {
                 // The zoom entry is text such as "150%". The percent sign is trimmed before
                 // parsing, so any other text in the entry throws and the control is not added.
-                float c2 = (float)System.Convert.ToInt32(((string)System.Convert.ToString(View_toolstrip_combobox.SelectedItem)).Trim('%'));
+                float c2 = System.Convert.ToInt32(System.Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim('%'));
                 // Scaling has to happen before placement, because the placement check uses the
                 // control's final width and height. For example, 80x25 at 150% becomes 120x37,
                 // since 37.5 is truncated.
-                c.Size = new System.Drawing.Size((int)((double)c.Width * (double)((float)c2 / 100f)), (int)((double)c.Height * (double)((float)c2 / 100f)));
+                c.Size = new System.Drawing.Size((int)(c.Width * (double)((float)c2 / 100f)), (int)(c.Height * (double)((float)c2 / 100f)));
 
                 // Only the panel for the active side receives the control. The two ifs are
                 // exclusive, so the control is added once at most.

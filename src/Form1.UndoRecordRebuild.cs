@@ -422,7 +422,7 @@ namespace Project_ID_Card_Part1
                             {
                                 pctr.DataSet = false;
                                 pctr.Image_Location = blank_def_img_path;
-                                pctr.GRAPHIC_IMAGE_TEST = (Bitmap)Properties.Resources.no;
+                                pctr.GRAPHIC_IMAGE_TEST = Properties.Resources.no;
 
                             }
                         }
@@ -433,7 +433,7 @@ namespace Project_ID_Card_Part1
                             {
                                 pctr.ExcelBinding = false;
                                 pctr.Image_Location = blank_def_img_path;
-                                pctr.GRAPHIC_IMAGE_TEST = (Bitmap)Properties.Resources.no;
+                                pctr.GRAPHIC_IMAGE_TEST = Properties.Resources.no;
                             }
                         }
 
