@@ -1070,8 +1070,7 @@ namespace Project_ID_Card_Part1
                 }
                 else if (file_name_exported == "<SV>")
                 {
-                    string _value = value;
-                    MySaveFileName = _value;
+                    MySaveFileName = value;
                     MySaveFileName = mainobj.Get_Image_Name_With_Prefix_Suffix(MySaveFileName);
                     if (yes_its_back) { MySaveFileName += "_Back"; }
                     else { MySaveFileName += "_Front"; }
@@ -1079,9 +1078,7 @@ namespace Project_ID_Card_Part1
                 }
                 else if (file_name_exported == "<SNV>")
                 {
-                    string _series = series; string _value = value;
-                    string _combinename = _series + "_" + _value;
-                    MySaveFileName = _combinename;
+                    MySaveFileName = series + "_" + value;
                     MySaveFileName = mainobj.Get_Image_Name_With_Prefix_Suffix(MySaveFileName);
                     if (yes_its_back) { MySaveFileName += "_Back"; }
                     else { MySaveFileName += "_Front"; }
@@ -1089,8 +1086,7 @@ namespace Project_ID_Card_Part1
                 }
                 else if (file_name_exported == "<EC>")
                 {
-                    string _base = value;
-                    MySaveFileName = _base;
+                    MySaveFileName = value;
                     MySaveFileName = mainobj.Get_Image_Name_With_Prefix_Suffix(MySaveFileName);
                     if (yes_its_back) { MySaveFileName += "_Back"; }
                     else { MySaveFileName += "_Front"; }

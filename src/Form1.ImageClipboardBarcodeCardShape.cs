@@ -118,8 +118,7 @@ namespace Project_ID_Card_Part1
                         }
                         pasted_ctrl.TabIndex = i + 1;
 
-                        float current_zoom = 100;
-                        current_zoom = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
+                        float current_zoom = Convert.ToInt32(Convert.ToString(View_toolstrip_combobox.SelectedItem).Trim(new char[] { '%' }));
                         // The pasted size is rescaled by the ratio of the current zoom to the zoom
                         // saved at copy time. For example, a picture 80 pixels wide copied at 50%
                         // and pasted at 100% becomes 80 * 100 / 50 = 160 pixels wide, so it keeps

@@ -125,15 +125,13 @@ namespace Project_ID_Card_Part1
                         if (dummy_backimg.Contains("\\Mini_BG\\"))
                         {
                             string b_image_fn = Path.GetFileName(dummy_backimg);
-                            string bi_d = Application.StartupPath + "\\" + "Mini_BG" + "\\" + b_image_fn;
-                            dummy_backimg = bi_d;
+                            dummy_backimg = Application.StartupPath + "\\" + "Mini_BG" + "\\" + b_image_fn;
                             canvas.STYLE_ADDRESS = dummy_backimg;
                         }
                         if (dummy_backimg.Contains("\\Background\\"))
                         {
                             string b_image_fn = Path.GetFileName(dummy_backimg);
-                            string bi_d = Application.StartupPath + "\\" + "Background" + "\\" + b_image_fn;
-                            dummy_backimg = bi_d;
+                            dummy_backimg = Application.StartupPath + "\\" + "Background" + "\\" + b_image_fn;
                             canvas.STYLE_ADDRESS = dummy_backimg;
                         }
                     }
@@ -234,8 +232,7 @@ namespace Project_ID_Card_Part1
                         if (dummy_backimg.Contains("\\Mini_BG\\"))
                         {
                             string b_image_fn = Path.GetFileName(dummy_backimg);
-                            string bi_d = Application.StartupPath + "\\" + "Mini_BG" + "\\" + b_image_fn;
-                            dummy_backimg = bi_d;
+                            dummy_backimg = Application.StartupPath + "\\" + "Mini_BG" + "\\" + b_image_fn;
                             side2.STYLE_ADDRESS = dummy_backimg;
                         }
                     }

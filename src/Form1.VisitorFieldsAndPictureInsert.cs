@@ -392,8 +392,7 @@ namespace Project_ID_Card_Part1
             {
                 // When unticked, the box goes back to today's date as two-digit day, short month
                 // name and four-digit year. It stays editable only if manual date entry is ticked.
-                string dateis = MyFunctions.Getdate("dd-MMM-yyyy");
-                txt_date.Text = dateis;
+                txt_date.Text = MyFunctions.Getdate("dd-MMM-yyyy");
                 if (cb_fnt_date_mnul.Checked)
                 {
                     txt_date.Enabled = true;
@@ -423,8 +422,7 @@ namespace Project_ID_Card_Part1
             {
                 // When unticked, the box shows the current 24-hour time. If manual time entry is
                 // off, the box is locked and timer1 is started to keep it current.
-                string timeis = MyFunctions.GetTime("HH:mm:ss");
-                txt_time.Text = timeis;
+                txt_time.Text = MyFunctions.GetTime("HH:mm:ss");
                 if (cb_fnt_time_mnul.Checked)
                 {
                     txt_time.Enabled = true;

@@ -159,8 +159,7 @@ namespace Project_ID_Card_Part1
 
                 // Truncates toward zero, so a side can come out one pixel short. A 333x100 image
                 // gives 80x24, not 80x24.02 rounded up.
-                Size thm_size = new Size((int)(originalWidth * factor), (int)(originalHeight * factor));
-                return thm_size;
+                return new Size((int)(originalWidth * factor), (int)(originalHeight * factor));
             }
             catch
             {
@@ -184,8 +183,7 @@ namespace Project_ID_Card_Part1
                 // Calculate the new dimensions
                 int newWidth = (int)(originalWidth * scale);
                 int newHeight = (int)(originalHeight * scale);
-                Size thm_size = new Size(newWidth, newHeight);
-                return thm_size;
+                return new Size(newWidth, newHeight);
             }
             catch
             {
