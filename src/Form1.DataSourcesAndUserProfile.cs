@@ -876,14 +876,14 @@ namespace Project_ID_Card_Part1
                         }
                     }
                     
-                    if ((int)MyCard_Active_Side == 0)
+                    if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                         Update_MyPanle_After_Show_User_Profile(ref canvas, SUP.ActivePanel);
                     else
                         Update_MyPanle_After_Show_User_Profile(ref side2, SUP.ActivePanel);
 
                     Fill_Card_Data_List();
 
-                    if ((int)MyCard_Active_Side == 0)
+                    if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                         Right_Side_Properties.Show_RightSide_Properties(this, canvas);
                     else
                         Right_Side_Properties.Show_RightSide_Properties(this, side2);
