@@ -451,14 +451,14 @@ namespace Project_ID_Card_Part1
 
             // One PrinterSettings object is reused; setting PrinterName switches which printer
             // IsDefaultPrinter reports on.
-            System.Drawing.Printing.PrinterSettings pnts = new System.Drawing.Printing.PrinterSettings();
+            System.Drawing.Printing.PrinterSettings printer_settings = new System.Drawing.Printing.PrinterSettings();
             foreach (string name in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
             {
                 // Blank printer names are skipped, so they can never be chosen as the default.
                 if (name != null && name.Trim().Length > 0)
                 {
-                    pnts.PrinterName = name;
-                    if (pnts.IsDefaultPrinter)
+                    printer_settings.PrinterName = name;
+                    if (printer_settings.IsDefaultPrinter)
                     {
                         my_prntr = name;
                         // Stops at the first printer reporting itself as default. my_prntr stays
