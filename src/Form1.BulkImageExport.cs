@@ -53,7 +53,7 @@ namespace Project_ID_Card_Part1
 
             // The JPEG compression is set up through ThreadSafe before any image is saved, so it
             // runs on the UI thread and not on this worker.
-            ThreadSafe((MethodInvoker)delegate
+            ThreadSafe(delegate
             {
                 convert_JpegCompression();
             });

@@ -679,7 +679,7 @@ namespace Project_ID_Card_Part1
             {
                 try
                 {
-                    card_width_tobe_convert = (double)Convert.ToDouble(card_nm_width.Value);
+                    card_width_tobe_convert = Convert.ToDouble(card_nm_width.Value);
 
                 }
                 catch (Exception ex)
@@ -732,7 +732,7 @@ namespace Project_ID_Card_Part1
             {
                 try
                 {
-                    card_height_tobe_convert = (double)Convert.ToDouble(card_nm_height.Value);
+                    card_height_tobe_convert = Convert.ToDouble(card_nm_height.Value);
 
                 }
                 catch (Exception ex)
@@ -785,11 +785,11 @@ namespace Project_ID_Card_Part1
                     // raise ValueChanged, and a clamped value must not overwrite the stored pixel
                     // size.
                     check_card_limit_value_set = true;
-                    card_nm_width.Maximum = (decimal)320; // in mm
-                    card_nm_height.Maximum = (decimal)425; // in mm
+                    card_nm_width.Maximum = 320; // in mm
+                    card_nm_height.Maximum = 425; // in mm
 
-                    card_nm_width.Minimum = (decimal)30;  // in mm
-                    card_nm_height.Minimum = (decimal)30; // in mm
+                    card_nm_width.Minimum = 30;  // in mm
+                    card_nm_height.Minimum = 30; // in mm
 
                     check_card_limit_value_set = false;
                 }
@@ -797,11 +797,11 @@ namespace Project_ID_Card_Part1
                 {
                     check_card_limit_value_set = true;
                     // These are the mm limits divided by 10: 320 mm → 32 cm and 425 mm → 42.5 cm.
-                    card_nm_width.Maximum = (decimal)32; // in cm
+                    card_nm_width.Maximum = 32; // in cm
                     card_nm_height.Maximum = 42.5m;  // in cm
 
-                    card_nm_width.Minimum = (decimal)3;  // in cm
-                    card_nm_height.Minimum = (decimal)3;  // in cm
+                    card_nm_width.Minimum = 3;  // in cm
+                    card_nm_height.Minimum = 3;  // in cm
 
                     check_card_limit_value_set = false;
                 }
@@ -814,8 +814,8 @@ namespace Project_ID_Card_Part1
                     card_nm_width.Maximum = 12.5984m;  // in Inch
                     card_nm_height.Maximum = 16.7323m;   // in Inch
 
-                    card_nm_width.Minimum = (decimal)1;  // in Inch
-                    card_nm_height.Minimum = (decimal)1;  // in Inch
+                    card_nm_width.Minimum = 1;  // in Inch
+                    card_nm_height.Minimum = 1;  // in Inch
                     check_card_limit_value_set = false;
                 }
             }

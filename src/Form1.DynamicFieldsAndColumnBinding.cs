@@ -240,7 +240,7 @@ namespace Project_ID_Card_Part1
                 {
                     if (Insert_Item_In_Gp_Mode_Dyn_List(OTL.MyControl_IDname, "0", "M", OTL, "T"))
                     {
-                        dynamic_control_arraylist_field.Add((object)OTL);
+                        dynamic_control_arraylist_field.Add(OTL);
                     }
                 }
                 // The control is added to the card even when the dynamic-list insert was refused.
@@ -286,7 +286,7 @@ namespace Project_ID_Card_Part1
                 OTL.MouseClick += new MouseEventHandler(lb_MouseClick);
 
                 Control_Adder(OTL, false, false);
-                dynamic_control_arraylist_label.Add((object)OTL);
+                dynamic_control_arraylist_label.Add(OTL);
             }
             catch (Exception ex)
             {
@@ -393,16 +393,16 @@ namespace Project_ID_Card_Part1
 
                     // Photo fields other than Fup_Photo, and "_field" entries, go into the dynamic
                     // list as spreadsheet ("E") bindings, using the number from the file.
-                    if ((!nodelist[0].ChildNodes[charpos].Name.ToString().Contains("Fup_Photo")) &&
-                        (nodelist[0].ChildNodes[charpos].Name.ToString().Contains("_Photo")))
+                    if ((!nodelist[0].ChildNodes[charpos].Name.Contains("Fup_Photo")) &&
+                        (nodelist[0].ChildNodes[charpos].Name.Contains("_Photo")))
                     {
-                        Insert_Item_In_Gp_Mode_Dyn_List(nodelist[0].ChildNodes[charpos].Name.ToString(), nodetext2.ToString(), "E", null, "");
+                        Insert_Item_In_Gp_Mode_Dyn_List(nodelist[0].ChildNodes[charpos].Name, nodetext2.ToString(), "E", null, "");
                     }
-                    else if (nodelist[0].ChildNodes[charpos].Name.ToString().Contains("_field"))
+                    else if (nodelist[0].ChildNodes[charpos].Name.Contains("_field"))
                     {
-                        Insert_Item_In_Gp_Mode_Dyn_List(nodelist[0].ChildNodes[charpos].Name.ToString(), nodetext2.ToString(), "E", null, "");
+                        Insert_Item_In_Gp_Mode_Dyn_List(nodelist[0].ChildNodes[charpos].Name, nodetext2.ToString(), "E", null, "");
                     }
-                    else if (nodelist[0].ChildNodes[charpos].Name.ToString().Contains("Header_Contains"))
+                    else if (nodelist[0].ChildNodes[charpos].Name.Contains("Header_Contains"))
                     {
                         // The stored value 1 turns Header_contains off. Any other number turns it
                         // on.

@@ -298,7 +298,7 @@ namespace Project_ID_Card_Part1
                     i = i - 21;
                     Control ctrl_obj = Menu_ctrl_List[i];
                     Selected_Control = ctrl_obj;
-                    c = (Control)Selected_Control;
+                    c = Selected_Control;
                     
                     bool lock_status = false;                    
                     // chk_ctrl_is_lock_or_not reads the field c, so c must be assigned before this

@@ -362,8 +362,8 @@ namespace Project_ID_Card_Part1
                     id1 = id1.Replace("B_label", "");
                     id1.Trim();
                     
-                    AddNewTextboxaslabel(t.MyControl_IDname, t.Text, (bool)t.MyControl_visible);
-                    AddNewCheckbox_left(t.MyControl_IDname, (bool)t.MyControl_visible);
+                    AddNewTextboxaslabel(t.MyControl_IDname, t.Text, t.MyControl_visible);
+                    AddNewCheckbox_left(t.MyControl_IDname, t.MyControl_visible);
 
                     Check_And_Validate_To_Increse_Control_Counter(side_str, "L");
                     foreach (OrientedTextLabel textboxdoc in dummy_arraylist_field)
@@ -374,8 +374,8 @@ namespace Project_ID_Card_Part1
                         id2.Trim();
                         if (id1 == id2)
                         {
-                            AddNewTextBox(textboxdoc.MyControl_IDname, textboxdoc.Text, (bool)textboxdoc.MyControl_visible);
-                            AddNewCheckbox_Right(textboxdoc.MyControl_IDname, (bool)textboxdoc.MyControl_visible);
+                            AddNewTextBox(textboxdoc.MyControl_IDname, textboxdoc.Text, textboxdoc.MyControl_visible);
+                            AddNewCheckbox_Right(textboxdoc.MyControl_IDname, textboxdoc.MyControl_visible);
                             Check_And_Validate_To_Increse_Control_Counter(side_str, "V");
                             // The matched field is removed from the list, and the loop breaks at
                             // once. Iterating on after Remove would make the enumerator throw. The
@@ -547,7 +547,7 @@ namespace Project_ID_Card_Part1
                     id1.Trim();
                     // The visibility values are unboxed with a cast, which throws if the stored
                     // object is not a bool.
-                    bool visible = (bool)t.MyControl_visible;
+                    bool visible = t.MyControl_visible;
                     AddNewTextboxaslabel_gp(t.MyControl_IDname, t.Text, visible);
                     AddNewCheckbox_left_gp(t.MyControl_IDname, visible);
                     Check_And_Validate_To_Increse_Control_Counter(side_str, "L");
@@ -559,7 +559,7 @@ namespace Project_ID_Card_Part1
                         id2.Trim();
                         if (id1 == id2)
                         {
-                            bool visiblee = (bool)textboxdoc.MyControl_visible;
+                            bool visiblee = textboxdoc.MyControl_visible;
                             AddNewTextBox_gp(textboxdoc.MyControl_IDname, textboxdoc.Text, "T", visiblee, textboxdoc);
                             AddNewCheckbox_Right_gp(textboxdoc.MyControl_IDname, visiblee, "T");
                             Check_And_Validate_To_Increse_Control_Counter(side_str, "V");

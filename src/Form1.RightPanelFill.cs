@@ -77,7 +77,7 @@ namespace Project_ID_Card_Part1
                 title = "Shape Properties";
                 Drawtools_txt_bordercolor.BackColor = t.BorderColorEllipsPen;
                 Drawtools_nm_borderwidth.Value = In_Range(Drawtools_nm_borderwidth, t.Trans_Border ? t.Border_Size_Ellips : 0);
-                Drawtools_cb_borderstyle.SelectedItem = t.Trans_Border && t.Border_Size_Ellips > 0 ? (object)t.BorderStyle : "None";
+                Drawtools_cb_borderstyle.SelectedItem = t.Trans_Border && t.Border_Size_Ellips > 0 ? t.BorderStyle : "None";
                 Drawtools_txt_fillcolor.BackColor = Drawtools_txt_startcolor.BackColor = Drawtools_txt_pencolor.BackColor = t.FillColor1;
                 Drawtools_txt_Endcolor.BackColor = Drawtools_txt_backcolor.BackColor = t.FillColor2;
                 Drawtools_cb_fillstyle.SelectedItem = t.Hatchstyle.ToString();

@@ -939,9 +939,9 @@ namespace Project_ID_Card_Part1
                             //...............................
                             foreach (Control newctrl1 in Activepanel.Controls)
                             {
-                                if (newctrl1.GetType() == typeof(TextBox) && ((TextBox)(object)newctrl1).Name == lbl_name.ToString())
+                                if (newctrl1.GetType() == typeof(TextBox) && ((TextBox)newctrl1).Name == lbl_name.ToString())
                                 {
-                                    ((TextBox)(object)newctrl1).Text = words2[0];
+                                    ((TextBox)newctrl1).Text = words2[0];
                                     lbl_chk_state = true;
                                     temp_lb = words2[0];
 
@@ -958,7 +958,7 @@ namespace Project_ID_Card_Part1
                                                     {
 
 
-                                                        if (((System.Windows.Forms.TextBox)(object)ctrl).Name==lbl_name.ToString()) {
+                                                        if (((System.Windows.Forms.TextBox)ctrl).Name==lbl_name.ToString()) {
 
 
                                                             int temp_Menu_Contrl_Index = Menu_Contrl_Index;
@@ -978,10 +978,10 @@ namespace Project_ID_Card_Part1
                                                                 return;
                                                             }
                                                             ctrl1.Focus();
-                                                             lnk_name = ((System.Windows.Forms.TextBox)(object)ctrl1).Name.ToString();
-                                                            ctrl_left = (double)ctrl1.Left;
-                                                             ctrl_top = (double)ctrl1.Top;
-                                                             ctrl_height = (double)ctrl1.Height;
+                                                             lnk_name = ((System.Windows.Forms.TextBox)ctrl1).Name.ToString();
+                                                            ctrl_left = ctrl1.Left;
+                                                             ctrl_top = ctrl1.Top;
+                                                             ctrl_height = ctrl1.Height;
                                                             //......................................
                                                             try
                                                             {
@@ -1022,9 +1022,9 @@ namespace Project_ID_Card_Part1
 //==========================================================================
 
                                 }
-                                if (newctrl1.GetType() == typeof(System.Windows.Forms.TextBox) && ((System.Windows.Forms.TextBox)(object)newctrl1).Name == fld_name.ToString())
+                                if (newctrl1.GetType() == typeof(System.Windows.Forms.TextBox) && ((System.Windows.Forms.TextBox)newctrl1).Name == fld_name.ToString())
                                 {
-                                    ((TextBox)(object)newctrl1).Text = words2[1];
+                                    ((TextBox)newctrl1).Text = words2[1];
                                     fld_chk_state = true;
                                     temp_text = words2[1];
 
@@ -1184,14 +1184,14 @@ namespace Project_ID_Card_Part1
 
                                 // Every OrientedTextLabel that has an ID is hidden. Only those
                                 // whose ID contains "label" or "field" are removed and disposed.
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname != "")
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname != "")
                                 {
 
-                                    ((OrientedTextLabel)(object)ctrl).MyControl_visible = false;
+                                    ((OrientedTextLabel)ctrl).MyControl_visible = false;
                                 }
 
 
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname.Contains("label"))
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname.Contains("label"))
                                 {
 
 
@@ -1199,7 +1199,7 @@ namespace Project_ID_Card_Part1
                                     Clear_Control_List.Add(ctrl);
 
                                 }
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname.Contains("field"))
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname.Contains("field"))
                                 {
                                     Clear_Control_List.Add(ctrl);
                                 }
@@ -1207,7 +1207,7 @@ namespace Project_ID_Card_Part1
                             }
                              // The photo control is not removed. Its ID is recorded in
                              // List_old_control so it can be reused when the photo is added again.
-                             if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)(object)ctrl).MyControl_IDname == "Fup_Photo")
+                             if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)ctrl).MyControl_IDname == "Fup_Photo")
                              {
                                 List_old_control.Add("Fup_Photo");
 
@@ -1236,14 +1236,14 @@ namespace Project_ID_Card_Part1
                             {
 
 
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname != "")
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname != "")
                                 {
 
-                                    ((OrientedTextLabel)(object)ctrl).MyControl_visible = false;
+                                    ((OrientedTextLabel)ctrl).MyControl_visible = false;
                                 }
 
 
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname.Contains("label"))
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname.Contains("label"))
                                 {
 
 
@@ -1251,7 +1251,7 @@ namespace Project_ID_Card_Part1
                                     Clear_Control_List.Add(ctrl);
 
                                 }
-                                if (((OrientedTextLabel)(object)ctrl).MyControl_IDname.Contains("field"))
+                                if (((OrientedTextLabel)ctrl).MyControl_IDname.Contains("field"))
                                 {
                                     Clear_Control_List.Add(ctrl);
                                 }
@@ -1612,7 +1612,7 @@ namespace Project_ID_Card_Part1
                 LogicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.VERTRES);
                 PhysicalScreenHeight = GetDeviceCaps(desktop, (int)DeviceCap.DESKTOPVERTRES);
 
-                float ScreenScalingFactor = (float)PhysicalScreenHeight / (float)LogicalScreenHeight;
+                float ScreenScalingFactor = (float)PhysicalScreenHeight / LogicalScreenHeight;
                 g.ReleaseHdc(desktop);
                 g.Dispose();
                 return ScreenScalingFactor;
@@ -1710,10 +1710,10 @@ namespace Project_ID_Card_Part1
 
                 foreach (Control ctrl in Activepanel.Controls)
                 {
-                    if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)(object)ctrl).MyControl_IDname == ctrl_ID)
+                    if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)ctrl).MyControl_IDname == ctrl_ID)
                     {
 
-                        if (((T_PicBox)(object)ctrl).MyControl_visible == false)
+                        if (((T_PicBox)ctrl).MyControl_visible == false)
                         {
 
                             break;
@@ -1747,7 +1747,7 @@ namespace Project_ID_Card_Part1
 
                 foreach (Control ctrl in Activepanel.Controls)
                 {
-                    if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)(object)ctrl).MyControl_IDname == ctrl_ID)
+                    if (ctrl.GetType() == typeof(T_PicBox) && ((T_PicBox)ctrl).MyControl_IDname == ctrl_ID)
                     {
                         exist = true;
 
@@ -1758,18 +1758,18 @@ namespace Project_ID_Card_Part1
                         }
 
 
-                        ((T_PicBox)(object)ctrl).MyControl_visible = true;
+                        ((T_PicBox)ctrl).MyControl_visible = true;
                        
                             if (imagepath == "")
                             {
-                                activepanel_image_path(((T_PicBox)(object)ctrl).Image_Location);
+                                activepanel_image_path(((T_PicBox)ctrl).Image_Location);
                                 break;
                             }
 
-                            ((T_PicBox)(object)ctrl).Image_Location = imagepath;
+                            ((T_PicBox)ctrl).Image_Location = imagepath;
                             try
                             {
-                                ((T_PicBox)(object)ctrl).GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath.Replace('\\', '/')));
+                                ((T_PicBox)ctrl).GRAPHIC_IMAGE_TEST = Image_Processor.SET_IMAGE_DIMENSION(System.Drawing.Image.FromFile(imagepath.Replace('\\', '/')));
                             }
                             catch (Exception ex) {
                                 mainobj.Message_Box_Log(ex.Message);
@@ -1804,7 +1804,7 @@ namespace Project_ID_Card_Part1
 
                 foreach (Control ctrl in Activepanel.Controls)
                 {
-                    if (ctrl.GetType() == typeof(OrientedTextLabel) && ((OrientedTextLabel)(object)ctrl).MyControl_IDname == ctrl_ID)
+                    if (ctrl.GetType() == typeof(OrientedTextLabel) && ((OrientedTextLabel)ctrl).MyControl_IDname == ctrl_ID)
                     {
                         exist = true;
 
