@@ -96,8 +96,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 
@@ -112,8 +111,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 
@@ -131,8 +129,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 
@@ -207,8 +204,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 
@@ -223,8 +219,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 
@@ -239,8 +234,7 @@ namespace Project_ID_Card_Part1
                                 {
                                     if (control_id == ctrl.Name)
                                     {
-                                        System.Windows.Forms.CheckBox chb_LayoutControl = (System.Windows.Forms.CheckBox)ctrl;
-                                        chb_return = chb_LayoutControl;
+                                        chb_return = (System.Windows.Forms.CheckBox)ctrl;
                                         break;
                                     }
 

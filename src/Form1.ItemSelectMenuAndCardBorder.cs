@@ -926,8 +926,7 @@ namespace Project_ID_Card_Part1
                             if (id_name == txt.Name)
                             {
                                 text_box_find = true;
-                                TextBox txt_temp = (TextBox)txt;
-                                ret_tb = txt_temp;
+                                ret_tb = (TextBox)txt;
                                 break;
                             }                            
                         }
@@ -942,8 +941,7 @@ namespace Project_ID_Card_Part1
                             if (id_name == (txt.Name.ToString()))
                             {
                                 text_box_find = true;
-                                TextBox txt_temp = (TextBox)txt;
-                                ret_tb = txt_temp;
+                                ret_tb = (TextBox)txt;
                                 break;
                             }
                         }
@@ -1082,8 +1080,7 @@ namespace Project_ID_Card_Part1
                             if (id_name == txt.Name)
                             {
                                 text_box_find = true;
-                                TextBox txt_temp = (TextBox)txt;
-                                ret_tb = txt_temp;
+                                ret_tb = (TextBox)txt;
                                 break;
                             }
                         }
@@ -1098,8 +1095,7 @@ namespace Project_ID_Card_Part1
                             if (id_name == (txt.Name.ToString()))
                             {
                                 text_box_find = true;
-                                TextBox txt_temp = (TextBox)txt;
-                                ret_tb = txt_temp;
+                                ret_tb = (TextBox)txt;
                                 break;
                             }
                         }
