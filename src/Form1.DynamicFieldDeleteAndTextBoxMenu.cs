@@ -934,51 +934,51 @@ namespace Project_ID_Card_Part1
                         // A selected column index below 0 means that field is not bound to a
                         // column, so it is skipped. Index 10, the front photo path, exists only
                         // for the front side.
-                        if (list_of_selected_col_index[0] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[0], txt_name.Text, true);
-                        if (list_of_selected_col_index[1] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[1], txt_position.Text, true);
-                        if (list_of_selected_col_index[2] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[2], txt_company.Text, true);
-                        if (list_of_selected_col_index[3] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[3], txt_slogen.Text, true);
-                        if (list_of_selected_col_index[4] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[4], txt_address.Text, true);
-                        if (list_of_selected_col_index[5] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[5], txt_phone.Text, true);
-                        if (list_of_selected_col_index[6] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[6], txt_faxno.Text, true);
-                        if (list_of_selected_col_index[7] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[7], txt_emailid.Text, true);
-                        if (list_of_selected_col_index[8] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[8], txt_website.Text, true);
-                        if (list_of_selected_col_index[9] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[9], txt_uniqueno.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.name] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.name], txt_name.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.position] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.position], txt_position.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.company] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.company], txt_company.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.slogen] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.slogen], txt_slogen.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.adderss] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.adderss], txt_address.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.phone] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.phone], txt_phone.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.fax] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.fax], txt_faxno.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.email] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.email], txt_emailid.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.website] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.website], txt_website.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.unique] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.unique], txt_uniqueno.Text, true);
                         if (list_of_selected_col_index[10] >= 0)
                             Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[10], textBox_vstr_f_pic.Text, true);
                     }
                     else
                     {
-                        if (list_of_selected_col_index[0] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[0], backside_txt_name.Text, true);
-                        if (list_of_selected_col_index[1] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[1], backside_txt_position.Text, true);
-                        if (list_of_selected_col_index[2] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[2], backside_txt_company.Text, true);
-                        if (list_of_selected_col_index[3] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[3], backside_txt_slogen.Text, true);
-                        if (list_of_selected_col_index[4] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[4], backside_txt_address.Text, true);
-                        if (list_of_selected_col_index[5] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[5], backside_txt_phone.Text, true);
-                        if (list_of_selected_col_index[6] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[6], backside_txt_fax.Text, true);
-                        if (list_of_selected_col_index[7] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[7], backside_txt_emailid.Text, true);
-                        if (list_of_selected_col_index[8] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[8], backside_txt_website.Text, true);
-                        if (list_of_selected_col_index[9] >= 0)
-                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[9], backside_txt_uniqueno.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.name] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.name], backside_txt_name.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.position] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.position], backside_txt_position.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.company] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.company], backside_txt_company.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.slogen] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.slogen], backside_txt_slogen.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.adderss] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.adderss], backside_txt_address.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.phone] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.phone], backside_txt_phone.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.fax] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.fax], backside_txt_fax.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.email] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.email], backside_txt_emailid.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.website] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.website], backside_txt_website.Text, true);
+                        if (list_of_selected_col_index[(int)CARDFIELDS.unique] >= 0)
+                            Set_Data_Grid_Excel_Data_Value(total_row, list_of_selected_col_index[(int)CARDFIELDS.unique], backside_txt_uniqueno.Text, true);
                     }
                 }
                 catch (Exception ex)

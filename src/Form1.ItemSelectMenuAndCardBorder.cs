@@ -591,7 +591,7 @@ namespace Project_ID_Card_Part1
                 chk_ctrl_is_lock_or_not();
             
             
-                if (MyCard_Active_Side == 0)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     canvas.ContextMenuStrip = contextMenuStrip1;
                     Create_Control_Select_Menu(canvas);

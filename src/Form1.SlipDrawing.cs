@@ -360,9 +360,9 @@ namespace Project_ID_Card_Part1
                     }
                 }
                 Mypanel mypanel = null;
-                // A side value of 0 picks side2 and any other value picks canvas. Only the labels
+                // Side_1 picks side2 and any other side picks canvas. Only the labels
                 // on that one panel are blanked, while the photo loop above always scans canvas.
-                if ((int)MyCard_Active_Side == 0)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     mypanel = side2;
                 }

@@ -312,28 +312,28 @@ namespace Project_ID_Card_Part1
                     // always matches excel_cbvalue_(k+1) and ser_cbvalue_(k+1), in the order Name
                     // through Photo. An unknown "Fup" ID changes nothing but still rewrites both
                     // arrays.
-                    list_of_selected_col_index[0] = excel_cbvalue_1;
-                    list_of_selected_col_index[1] = excel_cbvalue_2;
-                    list_of_selected_col_index[2] = excel_cbvalue_3;
-                    list_of_selected_col_index[3] = excel_cbvalue_4;
-                    list_of_selected_col_index[4] = excel_cbvalue_5;
-                    list_of_selected_col_index[5] = excel_cbvalue_6;
-                    list_of_selected_col_index[6] = excel_cbvalue_7;
-                    list_of_selected_col_index[7] = excel_cbvalue_8;
-                    list_of_selected_col_index[8] = excel_cbvalue_9;
-                    list_of_selected_col_index[9] = excel_cbvalue_10;
+                    list_of_selected_col_index[(int)CARDFIELDS.name] = excel_cbvalue_1;
+                    list_of_selected_col_index[(int)CARDFIELDS.position] = excel_cbvalue_2;
+                    list_of_selected_col_index[(int)CARDFIELDS.company] = excel_cbvalue_3;
+                    list_of_selected_col_index[(int)CARDFIELDS.slogen] = excel_cbvalue_4;
+                    list_of_selected_col_index[(int)CARDFIELDS.adderss] = excel_cbvalue_5;
+                    list_of_selected_col_index[(int)CARDFIELDS.phone] = excel_cbvalue_6;
+                    list_of_selected_col_index[(int)CARDFIELDS.fax] = excel_cbvalue_7;
+                    list_of_selected_col_index[(int)CARDFIELDS.email] = excel_cbvalue_8;
+                    list_of_selected_col_index[(int)CARDFIELDS.website] = excel_cbvalue_9;
+                    list_of_selected_col_index[(int)CARDFIELDS.unique] = excel_cbvalue_10;
                     list_of_selected_col_index[10] = excel_cbvalue_11;
 
-                    list_of_selected_SER_index[0] = ser_cbvalue_1;
-                    list_of_selected_SER_index[1] = ser_cbvalue_2;
-                    list_of_selected_SER_index[2] = ser_cbvalue_3;
-                    list_of_selected_SER_index[3] = ser_cbvalue_4;
-                    list_of_selected_SER_index[4] = ser_cbvalue_5;
-                    list_of_selected_SER_index[5] = ser_cbvalue_6;
-                    list_of_selected_SER_index[6] = ser_cbvalue_7;
-                    list_of_selected_SER_index[7] = ser_cbvalue_8;
-                    list_of_selected_SER_index[8] = ser_cbvalue_9;
-                    list_of_selected_SER_index[9] = ser_cbvalue_10;
+                    list_of_selected_SER_index[(int)CARDFIELDS.name] = ser_cbvalue_1;
+                    list_of_selected_SER_index[(int)CARDFIELDS.position] = ser_cbvalue_2;
+                    list_of_selected_SER_index[(int)CARDFIELDS.company] = ser_cbvalue_3;
+                    list_of_selected_SER_index[(int)CARDFIELDS.slogen] = ser_cbvalue_4;
+                    list_of_selected_SER_index[(int)CARDFIELDS.adderss] = ser_cbvalue_5;
+                    list_of_selected_SER_index[(int)CARDFIELDS.phone] = ser_cbvalue_6;
+                    list_of_selected_SER_index[(int)CARDFIELDS.fax] = ser_cbvalue_7;
+                    list_of_selected_SER_index[(int)CARDFIELDS.email] = ser_cbvalue_8;
+                    list_of_selected_SER_index[(int)CARDFIELDS.website] = ser_cbvalue_9;
+                    list_of_selected_SER_index[(int)CARDFIELDS.unique] = ser_cbvalue_10;
                     list_of_selected_SER_index[10] = ser_cbvalue_11;
 
 
