@@ -152,20 +152,20 @@ namespace Project_ID_Card_Part1
                                             b.LabelFont = (Font)((BarCode_PicBox)(c1)).Font;
                                             b.LabelPosition = ((BarCode_PicBox)(c1)).LABLE_POSITION;
                                             b.Alignment = ((BarCode_PicBox)(c1)).ALLINGMENT_POSITION;
-                                            string _GHJu="";
+                                            string flip_type="";
                                             // A missing flip type is stored back as
                                             // RotateNoneFlipNone, so the parses below never get
                                             // null.
                                             if (((BarCode_PicBox)(c1)).FILP_TYPE == null)
                                             {
                                                 ((BarCode_PicBox)(c1)).FILP_TYPE = (RotateFlipType.RotateNoneFlipNone).ToString();
-                                                 _GHJu= ((BarCode_PicBox)(c1)).FILP_TYPE;
+                                                 flip_type= ((BarCode_PicBox)(c1)).FILP_TYPE;
                                             }
                                             else
                                             {
-                                                 _GHJu= ((BarCode_PicBox)(c1)).FILP_TYPE;
+                                                 flip_type= ((BarCode_PicBox)(c1)).FILP_TYPE;
                                             }
-                                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), _GHJu, true);
+                                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), flip_type, true);
                                             b.IncludeLabel = ((BarCode_PicBox)(c1)).INCLUDE_BARCODE_LABLE;
 
                                             int _Final_Width = (int)((BarCode_PicBox)(c1)).BARCODE_WIDTH;
@@ -307,7 +307,7 @@ namespace Project_ID_Card_Part1
                                     try
                                     {
                                         string _Value = "";
-                                        bool _bolen = true;
+                                        bool has_bound_value = true;
                                       
                                         if (((T_PicBox)(c1)).DataSet == true)
                                         {
@@ -347,9 +347,9 @@ namespace Project_ID_Card_Part1
                                         }
                                         else
                                         {
-                                            _bolen = false;
+                                            has_bound_value = false;
                                         }
-                                        if (_bolen)
+                                        if (has_bound_value)
                                         {
                                             if (_Value.Trim().Length > 0)
                                             {
@@ -511,17 +511,17 @@ namespace Project_ID_Card_Part1
                                             b.LabelFont = (Font)((BarCode_PicBox)(c1)).Font;
                                             b.LabelPosition = ((BarCode_PicBox)(c1)).LABLE_POSITION;
                                             b.Alignment = ((BarCode_PicBox)(c1)).ALLINGMENT_POSITION;
-                                            string _GHJu = "";
+                                            string flip_type = "";
                                             if (((BarCode_PicBox)(c1)).FILP_TYPE == null)
                                             {
                                                 ((BarCode_PicBox)(c1)).FILP_TYPE = (RotateFlipType.RotateNoneFlipNone).ToString();
-                                                _GHJu = ((BarCode_PicBox)(c1)).FILP_TYPE;
+                                                flip_type = ((BarCode_PicBox)(c1)).FILP_TYPE;
                                             }
                                             else
                                             {
-                                                _GHJu = ((BarCode_PicBox)(c1)).FILP_TYPE;
+                                                flip_type = ((BarCode_PicBox)(c1)).FILP_TYPE;
                                             }
-                                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), _GHJu, true);
+                                            b.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), flip_type, true);
                                             b.IncludeLabel = ((BarCode_PicBox)(c1)).INCLUDE_BARCODE_LABLE;
 
                                             int _Final_Width = (int)((BarCode_PicBox)(c1)).BARCODE_WIDTH;
@@ -639,7 +639,7 @@ namespace Project_ID_Card_Part1
                                     try
                                     {
                                         string _Value = "";
-                                        bool _bolen = true;
+                                        bool has_bound_value = true;
 
                                         if (((T_PicBox)(c1)).DataSet == true)
                                         {
@@ -676,9 +676,9 @@ namespace Project_ID_Card_Part1
                                         }
                                         else
                                         {
-                                            _bolen = false;
+                                            has_bound_value = false;
                                         }
-                                        if (_bolen)
+                                        if (has_bound_value)
                                         {
                                             if (_Value.Trim().Length > 0)
                                             {
@@ -862,9 +862,9 @@ namespace Project_ID_Card_Part1
                 // Null when S1 is null or any step above throws; callers have to check for it.
                 return IMg1;
             }
-            catch (Exception Saat)
+            catch (Exception ex)
             {
-                Form1.mainobj.Message_Box_Log(Saat.Message);
+                Form1.mainobj.Message_Box_Log(ex.Message);
                 return null;
             }
         }
