@@ -451,23 +451,23 @@ namespace Project_ID_Card_Part1
                         Color ClrFrmClrStr = ChangeColorBrightness( temp , factor );
                         factor += 0.1f;
 
-                        Button outero_BTN_outer = new Button();
+                        Button color_btn = new Button();
                         
                         // The name is the panel's count before this button is added. Names
                         // therefore run 0, 1, 2 in insertion order and stay unique only while
                         // nothing is removed from the panel.
-                        outero_BTN_outer.Name = flowLayoutPanel_CLR.Controls.Count
+                        color_btn.Name = flowLayoutPanel_CLR.Controls.Count
                                                                 .ToString();
-                        outero_BTN_outer.Text = string.Empty;
-                        outero_BTN_outer.Size = new Size( 45 , 45 );
-                        outero_BTN_outer.BackColor = ClrFrmClrStr;
+                        color_btn.Text = string.Empty;
+                        color_btn.Size = new Size( 45 , 45 );
+                        color_btn.BackColor = ClrFrmClrStr;
                         // Removing before adding keeps exactly one button4_Click handler attached.
                         // On a freshly created button the removal does nothing.
-                        outero_BTN_outer.Click -= new EventHandler( 
+                        color_btn.Click -= new EventHandler( 
                                                 button4_Click );
-                        outero_BTN_outer.Click += new EventHandler(
+                        color_btn.Click += new EventHandler(
                                                 button4_Click ); ;
-                        flowLayoutPanel_CLR.Controls.Add( outero_BTN_outer );
+                        flowLayoutPanel_CLR.Controls.Add( color_btn );
                     }
                 }
             }

@@ -89,10 +89,10 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                xlsx_mainform abc1 = new xlsx_mainform(File_name);
+                xlsx_mainform excel_form = new xlsx_mainform(File_name);
 
-                abc1.ExcelBatch_ProcessingMode = true;
-                DialogResult result = abc1.ShowDialog(this);
+                excel_form.ExcelBatch_ProcessingMode = true;
+                DialogResult result = excel_form.ShowDialog(this);
                 if (result == System.Windows.Forms.DialogResult.OK)
                 {
                     button_view_excel_data_2.Enabled = true;
@@ -106,7 +106,7 @@ namespace Project_ID_Card_Part1
                     // The shared Excel table is replaced only when the dialog returned a table.
                     // The old table is disposed first so it does not linger after the new one
                     // takes its place.
-                    if (abc1.ExcelBatching_Table != null)
+                    if (excel_form.ExcelBatching_Table != null)
                     {
                         if (ExcelBatching.MyExcel_Table != null)
                         {
@@ -114,7 +114,7 @@ namespace Project_ID_Card_Part1
                             ExcelBatching.MyExcel_Table = null;
                         }
 
-                        ExcelBatching.MyExcel_Table = abc1.ExcelBatching_Table;
+                        ExcelBatching.MyExcel_Table = excel_form.ExcelBatching_Table;
                         // The file path is stored together with the table so both always describe
                         // the same sheet. The column headers are refreshed afterwards so the field
                         // combo boxes list the new columns.
@@ -123,8 +123,8 @@ namespace Project_ID_Card_Part1
                         Excel_Columns_Header_Update();
                     }
                 }
-                abc1.Dispose();
-                abc1 = null;
+                excel_form.Dispose();
+                excel_form = null;
             }
             catch (Exception er)
             {
