@@ -224,27 +224,27 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                     // The path is lowercased, so the letter replacement below sees only lowercase
                     // "h" and "v".
                     Hflipped_path_11 = Hflipped_path_11.ToLower();
-                    string ORGINALARN = Path.GetFileNameWithoutExtension(Hflipped_path_11);
-                    string modifiedArn = "";
+                    string original_name = Path.GetFileNameWithoutExtension(Hflipped_path_11);
+                    string modified_name = "";
                     if (PREVIOUSPRESET11 == PRESET.HORIZONTAL && CURRENTPRESET11 == PRESET.VERTICAL)
                     {
                         // Every "h" in the file name becomes "v", for example "card_h1" becomes
                         // "card_v1". The folder part is left alone unless the same text appears
                         // there too.
-                        modifiedArn = ORGINALARN.Replace("h", "v");
-                        Hflipped_path_11 = Hflipped_path_11.Replace(ORGINALARN, modifiedArn);
+                        modified_name = original_name.Replace("h", "v");
+                        Hflipped_path_11 = Hflipped_path_11.Replace(original_name, modified_name);
                     }
                     else if (PREVIOUSPRESET11 == PRESET.VERTICAL && CURRENTPRESET11 == PRESET.HORIZONTAL)
                     {
-                        modifiedArn = ORGINALARN.Replace("v", "h");
-                        Hflipped_path_11 = Hflipped_path_11.Replace(ORGINALARN, modifiedArn);
+                        modified_name = original_name.Replace("v", "h");
+                        Hflipped_path_11 = Hflipped_path_11.Replace(original_name, modified_name);
                     }
                     if (File.Exists(Hflipped_path_11))
                     {
                         VALID_PATH = true;
                         // An unchanged name means the file name had no letter to swap, so the old
                         // template is kept.
-                        if (ORGINALARN == modifiedArn)
+                        if (original_name == modified_name)
                         { VALID_PATH = false; }
                     }
                 }
@@ -514,18 +514,18 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
             try
             {
                 string selected_item = "";
-                string strng11 = "mm";
+                string unit_str = "mm";
                 if (pv_cb_sizein.SelectedIndex == 0)
                 {
-                    strng11 = "mm";
+                    unit_str = "mm";
                 }
                 else if (pv_cb_sizein.SelectedIndex == 1)
                 {
-                    strng11 = "cm";
+                    unit_str = "cm";
                 }
                 else if (pv_cb_sizein.SelectedIndex == 2)
                 {
-                    strng11 = "in";
+                    unit_str = "in";
                 }
                 if (MySampleSide_Preset == PRESET.CUSTOM)
                 {
@@ -565,7 +565,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                             if (selected_item == "Custom")
                             {
                                 size_txt = strforw + " X " + strforh;
-                                size_txt = selected_item + " ( " + size_txt + " " + strng11 + " )";
+                                size_txt = selected_item + " ( " + size_txt + " " + unit_str + " )";
                             }
                         }
                         else
@@ -575,7 +575,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                     }
                     else
                     {
-                        size_txt = selected_item + " ( " + size_txt + " " + strng11 + " )";
+                        size_txt = selected_item + " ( " + size_txt + " " + unit_str + " )";
                     }
                 label_sel_card.Text = size_txt;
             }
