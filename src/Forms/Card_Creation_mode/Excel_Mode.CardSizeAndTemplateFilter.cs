@@ -486,8 +486,8 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                 { return; }
                 // The old size is read before resizing; the item repositioning below scales from
                 // old to new.
-                float OLD_WIDTH = (float)MySample_Side_1.Size.Width;
-                float OLD_HEIGHT = (float)MySample_Side_1.Size.Height;
+                float OLD_WIDTH = MySample_Side_1.Size.Width;
+                float OLD_HEIGHT = MySample_Side_1.Size.Height;
                 MySample_Side_1.Size = new System.Drawing.Size((int)WIDTH, (int)HEIGHT);
                 // Side 2 is assumed to exist whenever side 1 does.
                 MySample_Side_2.Size = new System.Drawing.Size((int)WIDTH, (int)HEIGHT);
@@ -601,7 +601,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
                     {
                         if (listBox_card_size.SelectedIndex == -1)
                         {
-                            cSize = new SizeF((float)(decimal)numericUpDown_width.Value, (float)(decimal)numericUpDown_height.Value);
+                            cSize = new SizeF((float)numericUpDown_width.Value, (float)numericUpDown_height.Value);
                         }
                         else
                         {

@@ -644,7 +644,7 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 				this.back_bk_img_pnl = null;
 				// miniBG1 acts as the "no image" choice: it resets the active side to plain white
 				// instead of applying an image.
-				if ((object)this.MyBG_PicBox!=(object)this.miniBG1)
+				if (this.MyBG_PicBox!=this.miniBG1)
 				{
 					this.MyBG_PicBox._MYIMAGEBorder = true;
 					if (this.PB.Selected_Control!=null)

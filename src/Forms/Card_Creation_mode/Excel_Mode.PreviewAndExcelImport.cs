@@ -368,16 +368,16 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 
             // Centre the card with a 2 px margin on each side. If the margin would push the offset
             // below zero, centre it without the margin instead.
-            int xe = (int)(use_panel_4_preview.Width - New_width - (2 * MARGIN)) / 2;
+            int xe = (use_panel_4_preview.Width - New_width - (2 * MARGIN)) / 2;
             if (xe < 0)
             {
-                xe = (int)((use_panel_4_preview.Width - New_width)) / 2;
+                xe = (use_panel_4_preview.Width - New_width) / 2;
             }
 
-            int ys = (int)(use_panel_4_preview.Height - New_height - (2 * MARGIN)) / 2;
+            int ys = (use_panel_4_preview.Height - New_height - (2 * MARGIN)) / 2;
             if (ys < 0)
             {
-                ys = (int)((use_panel_4_preview.Height - New_height)) / 2;
+                ys = (use_panel_4_preview.Height - New_height) / 2;
             }
 
             card_1_location = new Point(xe + MARGIN, ys + MARGIN);
@@ -505,8 +505,8 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
             // the control positions.
             if (oldwid != New_width || oldhei != New_height)
             {
-                MySample_Side_1.Size = new Size((int)New_width, (int)New_height);
-                MySample_Side_2.Size = new Size((int)New_width, (int)New_height);
+                MySample_Side_1.Size = new Size(New_width, New_height);
+                MySample_Side_2.Size = new Size(New_width, New_height);
 
                 MySample_Side_1.Location = card_1_location;
                 MySample_Side_2.Location = card_2_location;
