@@ -138,7 +138,7 @@ namespace Project_ID_Card_Part1
                 using (Brush b = new LinearGradientBrush(r, l.cuteColor1, l.cuteColor2, LinearGradientMode.Horizontal))
                     g.FillRectangle(b, r);
 
-            using (Brush text_brush = l.ForeColor1 == l.ForeColor2 ? (Brush)new SolidBrush(l.ForeColor1) : new LinearGradientBrush(r, l.ForeColor1, l.ForeColor2, LinearGradientMode.Horizontal))
+            using (Brush text_brush = l.ForeColor1 == l.ForeColor2 ? new SolidBrush(l.ForeColor1) : new LinearGradientBrush(r, l.ForeColor1, l.ForeColor2, LinearGradientMode.Horizontal))
             using (StringFormat sf = new StringFormat())
             {
                 sf.Alignment = l.HORIZONTAL_ALLINGMENT;

@@ -407,8 +407,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                         // The print path enlarges both scales by a fixed factor of about 1.0417
                         // over the preview path; without it, printed cards come out smaller than
                         // the same layout in preview.
-                        X_Scaling = (Current_Setting_Page_Width - Total_Panel_X_Margin) / (float)paneltoprint.Width * 1.04166666F;
-                        Y_Scaling = (Current_Setting_Page_Height - Total_Panel_Y_Margin) / (float)paneltoprint.Height * 1.04166666F;
+                        X_Scaling = (Current_Setting_Page_Width - Total_Panel_X_Margin) / paneltoprint.Width * 1.04166666F;
+                        Y_Scaling = (Current_Setting_Page_Height - Total_Panel_Y_Margin) / paneltoprint.Height * 1.04166666F;
                     }
                     else//for print preview
                     {
@@ -416,8 +416,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                         float Total_Panel_Y_Margin = 0;
                         Total_Panel_X_Margin = Current_Setting_Left_Margin + Current_Setting_Right_Margin;
                         Total_Panel_Y_Margin = Current_Setting_Top_Margin + Current_Setting_Bottom_Margin;
-                        X_Scaling = (Current_Setting_Page_Width - Total_Panel_X_Margin) / (float)paneltoprint.Width;
-                        Y_Scaling = (Current_Setting_Page_Height - Total_Panel_Y_Margin) / (float)paneltoprint.Height;
+                        X_Scaling = (Current_Setting_Page_Width - Total_Panel_X_Margin) / paneltoprint.Width;
+                        Y_Scaling = (Current_Setting_Page_Height - Total_Panel_Y_Margin) / paneltoprint.Height;
                     }
                
             }

@@ -128,8 +128,8 @@ namespace Project_ID_Card_Part1.Forms.Print
                 // 1.0416667 is about 100/96. It converts the 96-per-inch sizes used here into the
                 // hundredths of an inch that PrintPage graphics use by default. For example, 96 *
                 // 1.0416667 = 100, which is one inch.
-                X_Scaling = (float)1.041666651666667f;
-                Y_Scaling = (float)1.041666651666667f;
+                X_Scaling = 1.041666651666667f;
+                Y_Scaling = 1.041666651666667f;
                 if (page == 0)
                 {
                     //Page current x y and h w
