@@ -79,8 +79,8 @@ public partial class MyTemplates : Form
                     // Before the new sample is loaded, the previous front and back panels are kept
                     // in frnt_bk_img_pnl and back_bk_img_pnl, so these end up null only when no
                     // earlier sample existed.
-                    this.frnt_bk_img_pnl = (Mypanel)null;
-                    this.back_bk_img_pnl = (Mypanel)null;
+                    this.frnt_bk_img_pnl = null;
+                    this.back_bk_img_pnl = null;
                     if (this.MySample_Side_1 != null)
                         this.frnt_bk_img_pnl = this.MySample_Side_1;
                     if (this.MySample_Side_2 != null)
@@ -174,7 +174,7 @@ public partial class MyTemplates : Form
                 // Data-set and Excel bindings from the template are cleared on every text, picture
                 // and barcode control, so a fresh sample starts unbound. The type checks use exact
                 // types, so subclasses of these controls are left as they are.
-                foreach (Control control in (Control.ControlCollection)this.MySample_Side_1.Controls)
+                foreach (Control control in this.MySample_Side_1.Controls)
                 {
                     if (control.GetType() != typeof(Label))
                     {
@@ -211,7 +211,7 @@ public partial class MyTemplates : Form
             {
                 try
                 {
-                    foreach (Control control in (Control.ControlCollection)this.MySample_Side_2.Controls)
+                    foreach (Control control in this.MySample_Side_2.Controls)
                     {
                         if (control.GetType() != typeof(Label))
                         {
@@ -353,10 +353,10 @@ public partial class MyTemplates : Form
         {
             // Only the vertical combo is checked for duplicates, so both alignment combos rely on
             // being filled together and never separately.
-            if (!this.Template_cb_vertical_align.Items.Contains((object)stringAlignment))
+            if (!this.Template_cb_vertical_align.Items.Contains(stringAlignment))
             {
-                this.Template_cb_horizotal_align.Items.Add((object)stringAlignment);
-                this.Template_cb_vertical_align.Items.Add((object)stringAlignment);
+                this.Template_cb_horizotal_align.Items.Add(stringAlignment);
+                this.Template_cb_vertical_align.Items.Add(stringAlignment);
             }
         }
         foreach (System.Drawing.Drawing2D.DashStyle dashStyle in Enum.GetValues(typeof(System.Drawing.Drawing2D.DashStyle)))
@@ -364,8 +364,8 @@ public partial class MyTemplates : Form
             // DashStyle.Custom is left out because it needs a user-defined dash pattern.
             if (dashStyle != System.Drawing.Drawing2D.DashStyle.Custom)
             {
-                if (!this.Templates_cb_borderstyle.Items.Contains((object)dashStyle))
-                    this.Templates_cb_borderstyle.Items.Add((object)dashStyle);
+                if (!this.Templates_cb_borderstyle.Items.Contains(dashStyle))
+                    this.Templates_cb_borderstyle.Items.Add(dashStyle);
             }
         }
         if (this.Templates_cb_borderstyle.SelectedIndex == -1)
@@ -550,7 +550,7 @@ public partial class MyTemplates : Form
             this.Populate_Solid_Color();
             this.Load_Card_Size();
             foreach (PRESET preset in Enum.GetValues(typeof(PRESET)))
-                this.comboBox_preset.Items.Add((object)preset);
+                this.comboBox_preset.Items.Add(preset);
             if (this.comboBox_preset.Items.Count > 0)
                 this.comboBox_preset.SelectedIndex = 0;
             // Index 1 is assumed to mean two sides by default. The filter handler later sets 0 for
@@ -717,8 +717,8 @@ public partial class MyTemplates : Form
             this.MySample_Side_2.Click -= new EventHandler(this.MySample_Side_1_Click);
             this.MySample_Side_1.MouseMove -= new MouseEventHandler(this.MySample_Side_1_MouseMove);
             this.MySample_Side_2.MouseMove -= new MouseEventHandler(this.MySample_Side_1_MouseMove);
-            this.MySample_Side_1.ContextMenuStrip = (ContextMenuStrip)null;
-            this.MySample_Side_2.ContextMenuStrip = (ContextMenuStrip)null;
+            this.MySample_Side_1.ContextMenuStrip = null;
+            this.MySample_Side_2.ContextMenuStrip = null;
 
         }
         catch (Exception ex)
@@ -747,8 +747,8 @@ public partial class MyTemplates : Form
                     return;
                 }
                 PB.HideHandles();
-                F1.c = (Control)null;
-                F1.Selected_Control = (Control)null;
+                F1.c = null;
+                F1.Selected_Control = null;
                 if (this.MySample_Side_1 != null && this.MySample_Side_2 != null)
                 {
                     if (Form1.mainobj.MyCard_StartPage_Option == StartPage_Option.SingleLiveMode)

@@ -782,8 +782,8 @@ namespace Project_ID_Card_Part1
                     // The smaller ratio keeps the aspect ratio and fits both dimensions. Example:
                     // 400x250 available and a 323x204 card give ratios of about 1.238 and 1.225,
                     // so the card is about 395x250.
-                    double ratio_w = (double)clr_p_size.Width / (double)src_width;
-                    double ratio_h = (double)clr_p_size.Height / (double)src_height;
+                    double ratio_w = clr_p_size.Width / (double)src_width;
+                    double ratio_h = clr_p_size.Height / (double)src_height;
                     double ratio = Math.Min(ratio_w, ratio_h);
                     New_width = (int)(src_width * ratio);
                     New_height = (int)(src_height * ratio);
@@ -810,8 +810,8 @@ namespace Project_ID_Card_Part1
                 float cd_height = New_height;
 
                 // spSpace is 0, so both sides get the same location within their own panels.
-                card_1_location = new Point((int)(left_rt_sps + adj), (int)(top_dwn_sps + adj) + spSpace);
-                card_2_location = new Point((int)(left_rt_sps + adj), (int)(top_dwn_sps + adj) - spSpace);
+                card_1_location = new Point(left_rt_sps + adj, top_dwn_sps + adj + spSpace);
+                card_2_location = new Point(left_rt_sps + adj, top_dwn_sps + adj - spSpace);
 
                 MySample_Side_1.Location = card_1_location;
                 MySample_Side_2.Location = card_2_location;

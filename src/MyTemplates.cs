@@ -393,9 +393,9 @@ namespace Project_ID_Card_Part1
         /// </summary>
         public static Color ChangeColorBrightness( Color color , float correctionFactor )
         {
-            float red = (float) color.R;
-            float green = (float) color.G;
-            float blue = (float) color.B;
+            float red = color.R;
+            float green = color.G;
+            float blue = color.B;
 
             if ( correctionFactor < 0 )
             {
