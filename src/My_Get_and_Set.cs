@@ -94,7 +94,7 @@ namespace Project_ID_Card_Part1
                                         // When this label is the selected control, its new text is
                                         // copied to the property panel and the text editor so they
                                         // stay in step.
-                                        if (((object)(Form1.mainobj.c)) == (Control)c1)
+                                        if (Form1.mainobj.c == c1)
                                         {
                                             Right_Side_Properties.RHS_Update_Text = c1.Text;
                                             UC_colorwheel_text.UC_colorobj_text.Text_textBox.Text = c1.Text;
@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1
                                             _Value = _Value.Replace("\u0009", "");
                                             b = new Barcode();
 
-                                            b.LabelFont = (Font)((BarCode_PicBox)(c1)).Font;
+                                            b.LabelFont = ((BarCode_PicBox)(c1)).Font;
                                             b.LabelPosition = ((BarCode_PicBox)(c1)).LABLE_POSITION;
                                             b.Alignment = ((BarCode_PicBox)(c1)).ALLINGMENT_POSITION;
                                             string flip_type="";
@@ -396,7 +396,7 @@ namespace Project_ID_Card_Part1
 
                                             // When this picture is the selected control, the
                                             // property panel gets the new path and image.
-                                            if (((object)(Form1.mainobj.c)) == (Control)c1)
+                                            if (Form1.mainobj.c == c1)
                                             {
                                                 Right_Side_Properties.RHS_Image_Address = _Value;
                                                 Right_Side_Properties.RHS_ImageControl_IMAGE = ((T_PicBox)(c1)).GRAPHIC_IMAGE_TEST;
@@ -464,7 +464,7 @@ namespace Project_ID_Card_Part1
 
                                         }
 
-                                        if (((object)(Form1.mainobj.c)) == (Control)c1)
+                                        if (Form1.mainobj.c == c1)
                                         {
                                             Right_Side_Properties.RHS_Update_Text = c1.Text;
                                             UC_colorwheel_text.UC_colorobj_text.Text_textBox.Text = c1.Text;
@@ -508,7 +508,7 @@ namespace Project_ID_Card_Part1
                                             _Value = _Value.Replace("\u0009", "");
                                             b = new Barcode();
 
-                                            b.LabelFont = (Font)((BarCode_PicBox)(c1)).Font;
+                                            b.LabelFont = ((BarCode_PicBox)(c1)).Font;
                                             b.LabelPosition = ((BarCode_PicBox)(c1)).LABLE_POSITION;
                                             b.Alignment = ((BarCode_PicBox)(c1)).ALLINGMENT_POSITION;
                                             string flip_type = "";
@@ -721,7 +721,7 @@ namespace Project_ID_Card_Part1
                                                 ((T_PicBox)(c1)).GRAPHIC_IMAGE_TEST = Resources.no;
                                             }
 
-                                            if (((object)(Form1.mainobj.c)) == (Control)c1)
+                                            if (Form1.mainobj.c == c1)
                                             {
                                                 Right_Side_Properties.RHS_Image_Address = _Value;
                                                 Right_Side_Properties.RHS_ImageControl_IMAGE = ((T_PicBox)(c1)).GRAPHIC_IMAGE_TEST;
@@ -767,8 +767,8 @@ namespace Project_ID_Card_Part1
                 }
                 // Output resolution over the 96-dpi design surface; at 300 dpi each side scales by
                 // 300/96 = 3.125, so a 324x204 panel renders to 1012x637.
-                _ScaleX = (float)((float)(MyDpi) / (float)(96));
-                _ScaleY = (float)((float)(MyDpi) / (float)(96));
+                _ScaleX = (float)(MyDpi) / 96;
+                _ScaleY = (float)(MyDpi) / 96;
                 if (S1 != null)
                 {
                     if (yes_export_it == true)
@@ -779,8 +779,8 @@ namespace Project_ID_Card_Part1
                             // dpi or less; at 300 dpi this is (300+300-50)/96 ≈ 5.73, so a
                             // 324-pixel-wide panel is drawn about 1856 pixels wide and later
                             // shrunk.
-                            _ScaleX = (float)((float)(MyDpi + MyDpi - 50) / (float)(96));
-                            _ScaleY = (float)((float)(MyDpi + MyDpi - 50) / (float)(96));
+                            _ScaleX = (float)(MyDpi + MyDpi - 50) / 96;
+                            _ScaleY = (float)(MyDpi + MyDpi - 50) / 96;
                         }
                     }
                    
@@ -838,8 +838,8 @@ namespace Project_ID_Card_Part1
                                 if (MyDpi <= 300 && (int)Form1.mainobj.MyCard_Category == 0)
                                 {
                                     Image _img_clone = (Image)IMg1.Clone();
-                                    _ScaleX = (float)((float)(MyDpi) / (float)(96));
-                                    _ScaleY = (float)((float)(MyDpi) / (float)(96));
+                                    _ScaleX = (float)(MyDpi) / 96;
+                                    _ScaleY = (float)(MyDpi) / 96;
                                     // The final size is taken from S1 even when only the back side
                                     // was drawn, so both sides are assumed to share the front
                                     // panel's dimensions.
