@@ -128,8 +128,8 @@ namespace Project_ID_Card_Part1
                 {
                     // Unit index 2 is inches at 96 px per inch, so 3.375 in becomes 324 px. Any
                     // other index leaves Final_IDcard_Width and Final_IDcard_Height unchanged.
-                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * (float)96);
-                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * (float)96);
+                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * 96);
+                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * 96);
                 }
                 // The unit is copied to the designer before its width and height controls are set,
                 // so those values are read in the wizard's unit.
@@ -156,8 +156,8 @@ namespace Project_ID_Card_Part1
                 }
                 else if (pv_cb_sizein.SelectedIndex == 2)
                 {
-                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * (float)96);
-                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * (float)96);
+                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * 96);
+                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * 96);
                 }
                 #endregion
               
@@ -252,7 +252,7 @@ namespace Project_ID_Card_Part1
                     // make this value differ slightly from the one worked out in
                     // button_next_Click.
                     if (pv_cb_sizein.SelectedIndex == 2)
-                        card_width_tobe_convert = (float)card_width_tobe_convert * (float)96;
+                        card_width_tobe_convert = (float)card_width_tobe_convert * 96;
                     else if (pv_cb_sizein.SelectedIndex == 1)
                         card_width_tobe_convert = ((float)card_width_tobe_convert / 2.54f) * 96;
                     else if (pv_cb_sizein.SelectedIndex == 0)
@@ -296,7 +296,7 @@ namespace Project_ID_Card_Part1
                 try
                 {
                     if (pv_cb_sizein.SelectedIndex == 2)
-                        card_height_tobe_convert = (float)card_height_tobe_convert * (float)96;
+                        card_height_tobe_convert = (float)card_height_tobe_convert * 96;
                     else if (pv_cb_sizein.SelectedIndex == 1)
                         card_height_tobe_convert = ((float)card_height_tobe_convert / 2.54f) * 96;
                     else if (pv_cb_sizein.SelectedIndex == 0)
@@ -523,8 +523,8 @@ namespace Project_ID_Card_Part1
                 }
                 else if (pv_cb_sizein.SelectedIndex == 2)
                 {
-                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * (float)96);
-                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * (float)96);
+                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * 96);
+                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * 96);
                 }
                 f1.pv_cb_sizein.SelectedIndex = pv_cb_sizein.SelectedIndex;
 
@@ -543,8 +543,8 @@ namespace Project_ID_Card_Part1
                 }
                 else if (pv_cb_sizein.SelectedIndex == 2)
                 {
-                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * (float)96);
-                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * (float)96);
+                    f1.Final_IDcard_Width = (float)((double)numericUpDown_width.Value * 96);
+                    f1.Final_IDcard_Height = (float)((double)numericUpDown_height.Value * 96);
                 }
 
                 #endregion
@@ -916,8 +916,8 @@ namespace Project_ID_Card_Part1
                     // Only these three unit indexes are supported. Any other index leaves the
                     // previous preview size, New_width and New_height having already been reset to
                     // 0.
-                    CARD_W = (float)((double)numericUpDown_width.Value * (float)96);
-                    CARD_H = (float)((double)numericUpDown_height.Value * (float)96);
+                    CARD_W = (float)((double)numericUpDown_width.Value * 96);
+                    CARD_H = (float)((double)numericUpDown_height.Value * 96);
                 }
                 else
                     return;
@@ -940,8 +940,8 @@ namespace Project_ID_Card_Part1
                     // in the panel. A 324 × 204 px card in a 390 × 290 area scales by 1.2037,
                     // giving 390 × 245. A zero card size gives infinite ratios, and the int cast
                     // then gives an undefined size.
-                    double wRatio = (double)panel_avail_prev_size.Width / (double)original_w;
-                    double hRatio = (double)panel_avail_prev_size.Height / (double)original_h;
+                    double wRatio = panel_avail_prev_size.Width / (double)original_w;
+                    double hRatio = panel_avail_prev_size.Height / (double)original_h;
 
                     double scaleFactor = (double)Math.Min(wRatio, hRatio);
 

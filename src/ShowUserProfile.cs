@@ -587,7 +587,7 @@ namespace Project_ID_Card_Part1
                                                 // orientations.
                                                 T_PicBx.GRAPHIC_IMAGE_TEST = Image_Processor.GET_MyPictureBox_Image(bit_1, Photo.GrayScale, Photo.SEPIA, Photo.FIV,
                                                    Photo.FIH, Photo.IMAGE_HUE, (int)Photo.Rotational_Angle, Photo.BRITNESS,
-                                                   Photo.CONTRAST, Photo.IMAGE_TRANSPRANCY, (float)0, (float)0, (float)0,
+                                                   Photo.CONTRAST, Photo.IMAGE_TRANSPRANCY, 0, 0, 0,
                                                    Photo_LB.Width, Photo_LB.Height, Photo.Invert_Color, true);
                                             }
                                             else
@@ -781,7 +781,7 @@ namespace Project_ID_Card_Part1
                 // The zoom value is set to 100, then the size is scaled by Zoom_Value percent. For
                 // example, a 400 px wide panel at Zoom_Value 50 becomes 200 px wide.
                 ActivePanel.Curnt_ZoomValue_For_Mypanel = System.Convert.ToInt32(100);
-                ActivePanel.Size = new System.Drawing.Size((int)((float)ActivePanel.Width * (float)(Zoom_Value) / float.Parse("100")), (int)((float)ActivePanel.Height * (float)(Zoom_Value) / float.Parse("100")));
+                ActivePanel.Size = new System.Drawing.Size((int)((float)ActivePanel.Width * Zoom_Value / float.Parse("100")), (int)((float)ActivePanel.Height * Zoom_Value / float.Parse("100")));
                 ActivePanel.Invalidate();
                 // Pending paint messages are handled before the form closes, so the resized panel
                 // redraws.
