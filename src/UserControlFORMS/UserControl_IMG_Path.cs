@@ -125,7 +125,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                 // print as bytes.
                 while (Math.Round(lenn / 1024) >= 1)
                 {
-                    lenn = (decimal)lenn / (decimal)1024;
+                    lenn = lenn / 1024;
                     order++;
                 }
                 // format output
@@ -589,7 +589,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
             try
             {
                 List_operation_Button_State();
-                int currr_sel_index = (int)listView1.SelectedItems[0].Index;
+                int currr_sel_index = listView1.SelectedItems[0].Index;
 
                 if (listView1.Items.Count > 0)
                 {
@@ -597,7 +597,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                     if (file_name_with_ext != null)
                     {
                         // Subitem 5 is the full path stored at load time.
-                        String file_path_with_ext = listView1.Items[currr_sel_index].SubItems[5].Text.ToString();
+                        String file_path_with_ext = listView1.Items[currr_sel_index].SubItems[5].Text;
                         label_file_name.Text = file_name_with_ext;
                         label_file_path.Text = file_path_with_ext;
 
@@ -649,7 +649,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                 // SelectedIndexChanged events fired by RemoveAt, Insert and the reselect return at
                 // once instead of reloading the preview mid-move.
                 shift_list_item = true;
-                index = (int)listView1.SelectedItems[0].Index;
+                index = listView1.SelectedItems[0].Index;
                 ListViewItem g = listView1.Items[index];
 
                 // new_index applies to the list after the removal. For the down button, index + 1
@@ -756,7 +756,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
             {
                 return;
             }
-            Move_list_item_to_other_index((int)listView1.SelectedItems[0].Index - 1);
+            Move_list_item_to_other_index(listView1.SelectedItems[0].Index - 1);
         }
 
         //Move selected item to down index
@@ -766,7 +766,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
             {
                 return;
             }
-            Move_list_item_to_other_index((int)listView1.SelectedItems[0].Index + 1);
+            Move_list_item_to_other_index(listView1.SelectedItems[0].Index + 1);
         }
 
         //Move selected item to last index
@@ -948,7 +948,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                 // are skipped. File.Create above overwrites an existing file of the same name.
                 for (int i = 0; i < this.listView1.Items.Count; i++)
                 {
-                    every_img_path = this.listView1.Items[i].SubItems[5].Text.ToString();
+                    every_img_path = this.listView1.Items[i].SubItems[5].Text;
                     if (every_img_path != "")
                     {
                         try
