@@ -291,8 +291,7 @@ namespace Project_ID_Card_Part1
                                     FileInfo t = new FileInfo(treeView_ud_templates.SelectedNode.Name);
                                     if (after_edit_nodename != "")
                                     {                                        
-                                        TreeNode Projct_njct = treeView_ud_templates.SelectedNode;
-                                        mySelectedNode = Projct_njct;
+                                        mySelectedNode = treeView_ud_templates.SelectedNode;
                                         string sourceFile = t.FullName;
                                         // The original extension is kept and only the base name
                                         // changes.
