@@ -155,8 +155,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
                         String selected_folder_path = dnGREPDialog.SelectedPath;
                         // The folder name seeds the name box. Because it is treated as a file
                         // name, any dotted part is dropped, e.g. a folder "Team.A" gives "Team".
-                        string name_of_folder = Path.GetFileNameWithoutExtension(selected_folder_path);
-                        textBox_name.Text = name_of_folder;
+                        textBox_name.Text = Path.GetFileNameWithoutExtension(selected_folder_path);
                         this.textBox_image_folder.Text = selected_folder_path;
                         // Both are cleared before the fill, so the list holds only the new
                         // folder's files.
@@ -997,8 +996,7 @@ namespace Project_ID_Card_Part1.UserControlFORMS
             {
                 // Also clears loading, since it runs at the end of each fill.
                 loading = false;
-                String list_item_count = "Total Images : " + listView1.Items.Count.ToString();
-                label_list_count.Text = list_item_count;
+                label_list_count.Text = "Total Images : " + listView1.Items.Count.ToString();
                 List_operation_Button_State();
             }
             catch
