@@ -79,9 +79,8 @@ namespace Project_ID_Card_Part1.Forms.Card_Creation_mode
 		/// </summary>
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
-			// 256 and 260 are WM_KEYDOWN and WM_SYSKEYDOWN. Key-up and other messages go straight
-			// to the base handler.
-			if (msg.Msg == 256 || msg.Msg == 260)
+			// Key-up and other messages go straight to the base handler.
+			if (msg.Msg == Constants.WM_KEYDOWN || msg.Msg == Constants.WM_SYSKEYDOWN)
 			{
 				if (keyData == Keys.F1)
 				{
