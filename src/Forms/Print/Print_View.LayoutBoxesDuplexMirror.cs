@@ -563,9 +563,9 @@ namespace Project_ID_Card_Part1.Forms.Print
         {
             try
             {
-                // 0x0100 and 0x0104 are WM_KEYDOWN and WM_SYSKEYDOWN, so F1 opens help on key-down
-                // even with Alt held. The key is still passed to base handling.
-                if (msg.Msg == 0x0100 || msg.Msg == 0x0104)
+                // F1 opens help on key-down even with Alt held. The key is still passed to base
+                // handling.
+                if (msg.Msg == Constants.WM_KEYDOWN || msg.Msg == Constants.WM_SYSKEYDOWN)
                 {
                     if (keyData == Keys.F1)
                         this.button_Help.PerformClick();
