@@ -28,10 +28,9 @@ namespace Project_ID_Card_Part1
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
 
-            // 0x100 and 0x104 are WM_KEYDOWN and WM_SYSKEYDOWN, so key-up messages and characters
-            // go straight to the base handler. F1 is handled here and then falls through to the
-            // checks below.
-            if (msg.Msg == 0x100 || msg.Msg == 0x104)
+            // Key-up messages and characters go straight to the base handler. F1 is handled here
+            // and then falls through to the checks below.
+            if (msg.Msg == Constants.WM_KEYDOWN || msg.Msg == Constants.WM_SYSKEYDOWN)
             {
                 if (keyData == Keys.F1)
                 {

@@ -254,7 +254,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                if (msg.Msg == 0x0100 || msg.Msg == 0x0104)
+                if (msg.Msg == Constants.WM_KEYDOWN || msg.Msg == Constants.WM_SYSKEYDOWN)
                 {
                     if (keyData == Keys.F1)
                     {
