@@ -773,9 +773,9 @@ namespace Project_ID_Card_Part1
                 {
                     if (yes_export_it == true)
                     {
-                        if (MyDpi <= 300 && (int)Form1.mainobj.MyCard_Category==0)
+                        if (MyDpi <= 300 && Form1.mainobj.MyCard_Category==CARD_CATEGORY.PVC_Card)
                         {
-                            // Draws at an enlarged scale first for exports of category 0 at 300
+                            // Draws at an enlarged scale first for PVC card exports at 300
                             // dpi or less; at 300 dpi this is (300+300-50)/96 ≈ 5.73, so a
                             // 324-pixel-wide panel is drawn about 1856 pixels wide and later
                             // shrunk.
@@ -835,7 +835,7 @@ namespace Project_ID_Card_Part1
                                 // because this is the step that shrinks the oversized drawing back
                                 // to MyDpi/96; if only one of the two changes, exports come out at
                                 // the wrong size.
-                                if (MyDpi <= 300 && (int)Form1.mainobj.MyCard_Category == 0)
+                                if (MyDpi <= 300 && Form1.mainobj.MyCard_Category == CARD_CATEGORY.PVC_Card)
                                 {
                                     Image _img_clone = (Image)IMg1.Clone();
                                     _ScaleX = (float)(MyDpi) / 96;
