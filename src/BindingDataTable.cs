@@ -24,7 +24,7 @@ namespace Project_ID_Card_Part1
                     if (Form1.mainobj.Check_Control_Is_Visible_Or_Not(ctl))
                     {
                         // Only controls for which this check returns false contribute columns.
-                        if (Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(ctl) == false)
+                        if (Form1.mainobj.Check_Control_Is_Blocked_From_Print(ctl) == false)
                         {
                             // This is an exact type test, so subclasses of these controls do not
                             // match.
@@ -70,7 +70,7 @@ namespace Project_ID_Card_Part1
                     {
                         if (Form1.mainobj.Check_Control_Is_Visible_Or_Not(ctl))
                         {
-                            if (Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(ctl) == false)
+                            if (Form1.mainobj.Check_Control_Is_Blocked_From_Print(ctl) == false)
                             {
                                 if (ctl.GetType() == typeof(Project_ID_Card_Part1.OrientedTextLabel))
                                 {

@@ -608,9 +608,9 @@ namespace Project_ID_Card_Part1
                         if (mainobj.Check_Control_Is_Visible_Or_Not(ctrl))
                         {
 
-                            bool _IsPrintControl = mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(ctrl);
+                            bool _IsPrintBlocked = mainobj.Check_Control_Is_Blocked_From_Print(ctrl);
 
-                            if (!_IsPrintControl)
+                            if (!_IsPrintBlocked)
                             {
                                 if (ctrl.GetType() == typeof(OrientedTextLabel))
                                 {
@@ -663,9 +663,9 @@ namespace Project_ID_Card_Part1
                         if (mainobj.Check_Control_Is_Visible_Or_Not(ctrl))
                         {
 
-                            bool _IsPrintControl = mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(ctrl);
+                            bool _IsPrintBlocked = mainobj.Check_Control_Is_Blocked_From_Print(ctrl);
 
-                            if (!_IsPrintControl)
+                            if (!_IsPrintBlocked)
                             {
                                 if (ctrl.GetType() == typeof(OrientedTextLabel))
                                 {

@@ -124,7 +124,7 @@ namespace Project_ID_Card_Part1
                     // Exactly one of allow-print and block-print is enabled. If the element is
                     // currently allowed to print, only the block option is offered, and the
                     // reverse.
-                    if (mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(Selected_Control))
+                    if (mainobj.Check_Control_Is_Blocked_From_Print(Selected_Control))
                     {
                         toolStrip_PRINT_CTRL.Enabled = true;
                         toolStrip_PRINT_BLOCK.Enabled = false;

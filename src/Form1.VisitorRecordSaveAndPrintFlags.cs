@@ -1089,7 +1089,7 @@ namespace Project_ID_Card_Part1
         /// Types not listed give false. Unlike the toolbar handlers, this uses 'is', so subclasses
         /// match here.
         /// </summary>
-        public bool Check_Control_Is_Allowd_To_Print_Or_Not(Control pass_c)
+        public bool Check_Control_Is_Blocked_From_Print(Control pass_c)
         {
             bool return_val = false;
             try

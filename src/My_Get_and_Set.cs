@@ -50,8 +50,8 @@ namespace Project_ID_Card_Part1
                 {
                     if (Form1.mainobj.Check_Control_Is_Visible_Or_Not(c1) == true)
                     {
-                        bool Allowed_Or_Not = Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c1);
-                        if (Allowed_Or_Not == false)
+                        bool Print_Blocked = Form1.mainobj.Check_Control_Is_Blocked_From_Print(c1);
+                        if (Print_Blocked == false)
                         {
                             #region OrientedText_lable
                             if (c1.GetType() == typeof(OrientedTextLabel))
@@ -428,8 +428,8 @@ namespace Project_ID_Card_Part1
                 {
                     if (Form1.mainobj.Check_Control_Is_Visible_Or_Not(c1) == true)
                     {
-                        bool Allowed_Or_Not = Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c1);
-                        if (Allowed_Or_Not == false)
+                        bool Print_Blocked = Form1.mainobj.Check_Control_Is_Blocked_From_Print(c1);
+                        if (Print_Blocked == false)
                         {
                             #region OrientedText_lable
                             if (c1.GetType() == typeof(OrientedTextLabel))

@@ -70,7 +70,7 @@ namespace Project_ID_Card_Part1
                 Control c = side.Controls[i];
                 // In print the program's own visibility flag decides: a side not on show reports
                 // every item as not Visible.
-                if (for_print ? (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Allowd_To_Print_Or_Not(c)) : !c.Visible)
+                if (for_print ? (!Form1.mainobj.Check_Control_Is_Visible_Or_Not(c) || Form1.mainobj.Check_Control_Is_Blocked_From_Print(c)) : !c.Visible)
                     continue;
                 GraphicsState item = g.Save();
                 g.TranslateTransform(c.Left, c.Top);
