@@ -614,12 +614,9 @@ namespace Project_ID_Card_Part1
                         string img_url = "";
                         int selected_cell_index = 0;
                         // The image path is only read from the grid when a row is selected.
-                        if (listBox_gp_mode_data.SelectedRows.Count > 0)
-                        {
-                            selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
-                        }
                         if (excel_cbvalue_11 >= 0 && listBox_gp_mode_data.SelectedRows.Count > 0)
                         {
+                            selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
                             img_url = Get_Grid_Excel_Data_Value(excel_cbvalue_11, selected_cell_index); 
                         }
                         // On the front side a photo control is created even when no image column
@@ -641,12 +638,9 @@ namespace Project_ID_Card_Part1
                     {
                         string img_url = "";
                         int selected_cell_index = 0;
-                        if (listBox_gp_mode_data.SelectedRows.Count > 0)
-                        {
-                            selected_cell_index = selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
-                        }
                         if (excel_cbvalue_12 >= 0 && listBox_gp_mode_data.SelectedRows.Count > 0)
                         {
+                            selected_cell_index = selected_cell_index = listBox_gp_mode_data.SelectedRows[0].Index;
                             img_url = Get_Grid_Excel_Data_Value(excel_cbvalue_12, selected_cell_index);
                             createnew_T_pic_control(img_url);
                             activepanel_image_path(img_url);
