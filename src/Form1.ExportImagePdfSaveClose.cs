@@ -639,6 +639,8 @@ namespace Project_ID_Card_Part1
             catch (Exception ex)
             {
                 mainobj.Message_Box_Log(ex.Message);
+                // The caller reports the failure and shows no success message.
+                throw;
             }
         }
         #endregion
@@ -729,10 +731,15 @@ namespace Project_ID_Card_Part1
                         {
                             case System.Windows.Forms.DialogResult.Yes: //Yes
                                 // The start-up state is restored only when the save succeeds. A
-                                // failed or abandoned save leaves the design open.
+                                // failed or abandoned save leaves the design open, except in group
+                                // live mode, whose list is saved without a design log name.
                                 if (Save_DesignLog(false))
                                 {
                                     Project_StartUp_Conditions();
+                                }
+                                else if (MyCard_StartPage_Option != StartPage_Option.GroupLiveMode)
+                                {
+                                    return;
                                 }
                                 break;
                             case System.Windows.Forms.DialogResult.No:
@@ -818,12 +825,12 @@ namespace Project_ID_Card_Part1
 
         private void _200ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 1;
+            View_toolstrip_combobox.SelectedIndex = 4;
         }
 
         private void _150toolStripMenuItem25_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 1;
+            View_toolstrip_combobox.SelectedIndex = 6;
         }
 
         private void _100toolStripMenuItem26_Click(object sender, EventArgs e)
@@ -833,12 +840,12 @@ namespace Project_ID_Card_Part1
 
         private void _80toolStripMenuItem27_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 4;
+            View_toolstrip_combobox.SelectedIndex = 10;
         }
 
         private void _40toolStripMenuItem28_Click(object sender, EventArgs e)
         {
-            View_toolstrip_combobox.SelectedIndex = 5;
+            View_toolstrip_combobox.SelectedIndex = 13;
         }
         /// <summary>
         /// The toolbar zoom combo is matched to the view combo after the action sets it, so both

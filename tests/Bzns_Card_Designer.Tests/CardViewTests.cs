@@ -44,6 +44,22 @@ namespace Bzns_Card_Designer.Tests
         }
 
         [Fact]
+        public void Each_View_Zoom_menu_item_sets_its_own_zoom()
+        {
+            DesignFileTests.New_Card(f1);
+            try
+            {
+                foreach (var (item, zoom) in new[] { ("_400ToolStripMenuItem", "400%"), ("_200ToolStripMenuItem", "200%"), ("_150toolStripMenuItem25", "150%"),
+                    ("_100toolStripMenuItem26", "100%"), ("_80toolStripMenuItem27", "80%"), ("_40toolStripMenuItem28", "40%") })
+                {
+                    Dialogs.Call(f1, item + "_Click");
+                    Assert.Equal(zoom, f1.View_toolstrip_combobox.SelectedItem);
+                }
+            }
+            finally { f1.View_toolstrip_combobox.SelectedItem = "100%"; }
+        }
+
+        [Fact]
         public void Fit_to_size_gives_a_small_portrait_card_the_largest_zoom()
         {
             DesignFileTests.New_Card(f1);

@@ -109,10 +109,12 @@ namespace Bzns_Card_Designer.Tests
         /// Runs the export the Export_Side dialog's OK leads to (Export_Single_IMAGE_Or_PDF_File),
         /// with the choices that dialog sets, and closes the "exported" message it ends with.
         /// Returns the folder the program was told to write to; the test deletes it when it has read the files.
+        /// With unwritable, a folder stands where that file would go, and no "exported" message may show.
         /// </summary>
-        private string Export(bool pdf, string extension, string side, int dpi)
+        private string Export(bool pdf, string extension, string side, int dpi, string unwritable = null)
         {
             string folder = Path.Combine(Path.GetTempPath(), "T2_export_" + Guid.NewGuid().ToString("N"));
+            if (unwritable != null) Directory.CreateDirectory(Path.Combine(folder, unwritable));
             f1.Filepathextenction = folder;
             f1.fileextenction = extension;
             f1.batch_export_image_index_type = Math.Max(0, Array.IndexOf(new[] { "jpg", "gif", "bmp", "png", "tiff" }, extension)) + 1;
@@ -130,7 +132,7 @@ namespace Bzns_Card_Designer.Tests
                 close.Start();
                 f1.Export_Single_IMAGE_Or_PDF_File(side, System.Drawing.Text.TextRenderingHint.AntiAliasGridFit, dpi);
             }
-            Assert.True(told);
+            Assert.Equal(unwritable == null, told);
             return folder;
         }
 
@@ -158,6 +160,25 @@ namespace Bzns_Card_Designer.Tests
                 Assert.Equal(159, page.Height.Point, 1);
             }
             Directory.Delete(folder);
+        }
+
+        [Fact]
+        public void File_Close_answered_Yes_keeps_the_design_open_when_its_save_is_cancelled()
+        {
+            New_Card(f1);
+            f1.Card_For_Design_Of_Not = true;   // as a design opens
+            f1.SaveAS_Filename = "Empty";
+            var shown = Dialogs.Answer(System.Windows.Forms.DialogResult.Yes, () => Dialogs.Call(f1, "closeToolStripMenuItem_Click"), f => f.Close());   // the Save as dialog
+            Assert.Equal(new[] { "Do you want to save changes ?" }, shown);
+            Assert.True(f1.Card_For_Design_Of_Not);
+            Assert.Equal(2, f1.canvas.Controls.Count + f1.side2.Controls.Count);
+        }
+
+        [Fact]
+        public void Pdf_export_that_cannot_write_its_file_shows_no_success()
+        {
+            New_Card(f1);
+            Directory.Delete(Export(true, "pdf", "F", 96, "Card_Front.pdf"), true);
         }
 
         [Fact]
