@@ -388,8 +388,11 @@ namespace Project_ID_Card_Part1
                 // browse, so the list is hidden and emptied.
                 if ((export_count <= 1) && (USE_Dataset == false && USE_ExcelBinding == false))
                 {
-                    Hide_Data_List();
-                    dataGridView_Card_Data.Rows.Clear();
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        Hide_Data_List();
+                        dataGridView_Card_Data.Rows.Clear();
+                    }));
                     return;
                 }
                 Clear_All_Batch_Data_Table();
@@ -442,16 +445,21 @@ namespace Project_ID_Card_Part1
                 }
                 else
                 {
-                    // This branch assumes a row is already selected; with no selection
-                    // SelectedRows[0] throws and the catch only logs the message.
-                    int ROW_INDEX = dataGridView_Card_Data.SelectedRows[0].Index;
-                    dataGridView_Card_Data.ClearSelection();
-                    if (ROW_INDEX < dataGridView_Card_Data.Rows.Count)
+                    // With no row selected there is no selection to re-apply.
+                    this.Invoke(new MethodInvoker(() =>
                     {
-                        Same_Row_Reselect = true;
-                        dataGridView_Card_Data.Rows[ROW_INDEX].Selected = true;
-                        Same_Row_Reselect = false;
-                    }
+                        if (dataGridView_Card_Data.SelectedRows.Count > 0)
+                        {
+                            int ROW_INDEX = dataGridView_Card_Data.SelectedRows[0].Index;
+                            dataGridView_Card_Data.ClearSelection();
+                            if (ROW_INDEX < dataGridView_Card_Data.Rows.Count)
+                            {
+                                Same_Row_Reselect = true;
+                                dataGridView_Card_Data.Rows[ROW_INDEX].Selected = true;
+                                Same_Row_Reselect = false;
+                            }
+                        }
+                    }));
                 }
             }
             catch (Exception ex)
@@ -463,11 +471,11 @@ namespace Project_ID_Card_Part1
         private void backgroundWorker_Fill_Card_Data_DoWork(object sender, DoWorkEventArgs e)
         {
            
-            // The alert is shown modally on the UI thread, so it is hidden here before the grid
-            // fill starts marshalling rows back through Invoke.
+            // The alert is a window of the UI thread, so it is hidden there before the grid fill
+            // starts marshalling rows back through Invoke.
             if (alert != null)
             {
-                alert.Hide();
+                ThreadSafe(alert.Hide);
             }
             Fill_Card_Data_List_In_Grid(); 
         }

@@ -300,8 +300,8 @@ namespace Project_ID_Card_Part1
                 excel_data_table = new DataTable();
                 foreach (DataGridViewColumn dc in dataGridView_All_Excel_Data.Columns)
                 {
-                    // Only visible grid columns become table columns, but each row array below is
-                    // sized to all grid columns.
+                    // Only visible grid columns become table columns, and each row below takes
+                    // the cells of those columns alone.
                     if (dc.Visible)
                     {
                         excel_data_table.Columns.Add(dc.HeaderText);
@@ -313,12 +313,15 @@ namespace Project_ID_Card_Part1
                     foreach (DataGridViewRow row in dataGridView_All_Excel_Data.Rows)
                     {
                         Add_Row_In_GP_List_View(row);
-                        object[] addRowCell = new object[dataGridView_All_Excel_Data.Columns.Count];
+                        List<object> addRowCell = new List<object>();
                         for (j = 0; j < row.Cells.Count; j++)
                         {
-                            addRowCell[j] = row.Cells[j].Value;
+                            if (row.Cells[j].OwningColumn.Visible)
+                            {
+                                addRowCell.Add(row.Cells[j].Value);
+                            }
                         }
-                        excel_data_table.Rows.Add(addRowCell);
+                        excel_data_table.Rows.Add(addRowCell.ToArray());
                     }
                     ExcelBatching.MyExcel_Table = excel_data_table;
                     ExcelBatching.MyExcelFile_Path = GP_Excel_File;
@@ -380,10 +383,9 @@ namespace Project_ID_Card_Part1
                         {
                             if (File.Exists(XML_PATH))
                             {
-                                // The name is cut at the first dot anywhere in the path, so
-                                // "proj.xml" becomes "proj.bzm". A dot in a folder name cuts the
-                                // path there.
-                                string def_name = XML_PATH.Remove(XML_PATH.IndexOf('.')) + ".bzm";
+                                // The list's file takes the .bzm extension, so "proj.xml" becomes
+                                // "proj.bzm".
+                                string def_name = Path.ChangeExtension(XML_PATH, ".bzm");
                                 Save_Excel_XML_Project_and_Log(def_name);
                             }
 

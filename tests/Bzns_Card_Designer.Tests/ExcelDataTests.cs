@@ -3,6 +3,7 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using Project_ID_Card_Part1;
 using Project_ID_Card_Part1.Forms.Card_Creation_mode;
@@ -99,7 +100,33 @@ namespace Bzns_Card_Designer.Tests
             f1.MyCard_StartPage_Option = StartPage_Option.Wizard;
             f1.Fill_Card_Data_List_In_Grid();
             Assert.Equal(new object[] { 1, 2, 3 }, f1.dataGridView_Card_Data.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value));
-            ExcelBatching.MyExcel_Table = null;
+            // Filled again by its worker, as a change on the card does, which leaves the list to the window's thread:
+            // the record chosen stays chosen, and a card that binds nothing empties the list.
+            var filling = (System.ComponentModel.BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
+            TextWriter console = Console.Out;
+            var log = new StringWriter();
+            Console.SetOut(log);   // where the program logs what it catches
+            System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                Assert.NotEqual(IntPtr.Zero, f1.dataGridView_Card_Data.Handle);   // as shown
+                f1.dataGridView_Card_Data.Rows[1].Selected = true;
+                f1.Fill_Card_Data_List_Thread_Fun();
+                while (filling.IsBusy) System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(1, Assert.Single(f1.dataGridView_Card_Data.SelectedRows.Cast<System.Windows.Forms.DataGridViewRow>()).Index);
+                f1.canvas.Controls.Clear();
+                f1.side2.Controls.Clear();
+                f1.Fill_Card_Data_List_Thread_Fun();
+                while (filling.IsBusy) System.Windows.Forms.Application.DoEvents();
+                Assert.Empty(f1.dataGridView_Card_Data.Rows);
+                Assert.DoesNotContain("Cross-thread", log.ToString());
+            }
+            finally
+            {
+                Console.SetOut(console);
+                System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
+                ExcelBatching.MyExcel_Table = null;
+            }
         }
 
         [Fact]
@@ -129,6 +156,41 @@ namespace Bzns_Card_Designer.Tests
                 f1.listBox_gp_mode_data.Rows.Clear();
                 f1.dataGridView_All_Excel_Data.DataSource = null;
                 f1.list_of_selected_col_index.Clear();
+                f1.MyCard_StartPage_Option = old_option;
+            }
+        }
+
+        [Fact]
+        public void File_Save_in_group_live_mode_writes_the_project_beside_its_list_in_a_folder_with_a_dot()
+        {
+            StartPage_Option old_option = f1.MyCard_StartPage_Option;
+            string old_xml = f1.XML_PATH;
+            DesignFileTests.New_Card(f1);
+            f1.MyCard_StartPage_Option = StartPage_Option.GroupLiveMode;
+            var table = new DataTable();
+            table.Columns.Add("Name");
+            table.Rows.Add("Ann");
+            f1.dataGridView_All_Excel_Data.DataSource = table;
+            f1.list_of_selected_col_index.Clear();
+            f1.list_of_selected_col_index.AddRange(Enumerable.Repeat(-1, 12));
+            f1.gridview_colomn_to_listview();
+            f1.listBox_gp_mode_data.Rows[0].Selected = true;
+            string folder = Path.Combine(Path.GetTempPath(), "T.list_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            f1.XML_PATH = Path.Combine(folder, "staff.xml");
+            File.WriteAllText(f1.XML_PATH, "");
+            try
+            {
+                Dialogs.Call(f1, "saveDesignToolStripMenuItem_Click");
+                Assert.True(File.Exists(Path.Combine(folder, "staff.bzm")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+                f1.listBox_gp_mode_data.Rows.Clear();
+                f1.dataGridView_All_Excel_Data.DataSource = null;
+                f1.list_of_selected_col_index.Clear();
+                f1.XML_PATH = old_xml;
                 f1.MyCard_StartPage_Option = old_option;
             }
         }
