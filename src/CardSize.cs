@@ -43,9 +43,8 @@ namespace Project_ID_Card_Part1
                 IDCARD_WIDTH = (Form1.mainobj.Final_IDcard_Width) / 96f;
                 IDCARD_HEIGHT = (Form1.mainobj.Final_IDcard_Height) / 96f;
             }
-            // For ID_Card the parsed item text always replaces the custom values, so this branch
-            // needs a real item string even when the index is -1.
-            if (My_CardCategory == CARD_CATEGORY.PVC_Card)
+            // For ID_Card a listed size is parsed from the item text.
+            else if (My_CardCategory == CARD_CATEGORY.PVC_Card)
             {
                 //(3.43 x 1.37 INCHES)   or in MM
                 //(88 x 35.4 MM)

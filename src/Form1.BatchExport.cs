@@ -1170,7 +1170,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Returns a path that does not exist yet by adding "(1)", "(2)" and so on. For example,
         /// with card.jpg present and card(1).jpg present, the result is card(2).jpg. Doubled
-        /// backslashes are then collapsed.
+        /// backslashes are then collapsed, except the one that starts a network path.
         /// </summary>
         public string Check_Exist_Path_and_Create_New(string path_str)
         {
@@ -1201,7 +1201,7 @@ namespace Project_ID_Card_Part1
                 }
             }
             catch (Exception E) { mainobj.Message_Box_Log(E.Message); }
-            exportPath = exportPath.Replace(@"\\", @"\");
+            exportPath = (exportPath.StartsWith(@"\\") ? @"\" : "") + exportPath.Replace(@"\\", @"\");
             return exportPath;
         }
 

@@ -842,7 +842,7 @@ namespace Project_ID_Card_Part1
                         listBox_card_size.SelectedIndex = -1;
                         // Index 0 divides by 3.7795276. For example, a width of 378 becomes about
                         // 100.0.
-                        if ( pv_cb_sizein.SelectedIndex == 0 )//CM
+                        if ( pv_cb_sizein.SelectedIndex == 0 )//MM
                         {
                             // Each value passes through the min/max check before assignment,
                             // because NumericUpDown.Value throws when given a value outside
@@ -850,7 +850,7 @@ namespace Project_ID_Card_Part1
                             numericUpDown_width.Value = Check_min_max_card_width( (decimal) ( ( btnTB.MyCard_Width / 3.7795276f ) ) );
                             numericUpDown_height.Value = Check_min_max_card_heigt( (decimal) ( ( btnTB.MyCard_Height / 3.7795276f ) ) );
                         }
-                        else if ( pv_cb_sizein.SelectedIndex == 1 )//MM
+                        else if ( pv_cb_sizein.SelectedIndex == 1 )//CM
                         {
                             numericUpDown_width.Value = Check_min_max_card_width( (decimal) ( ( btnTB.MyCard_Width / 37.795276f ) ) );
                             numericUpDown_height.Value = Check_min_max_card_heigt( (decimal) ( ( btnTB.MyCard_Height / 37.795276f ) ) );

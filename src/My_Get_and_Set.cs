@@ -785,15 +785,15 @@ namespace Project_ID_Card_Part1
                     }
                    
                     #region This_is_main
-                    // Both branches give the same size, so "BOTH" gets a bitmap only one panel
-                    // high; the back side drawn at S1.Height lies at or past the bottom edge.
+                    // "BOTH" gets a bitmap two panels high, with the back side drawn below the
+                    // front at S1.Height.
                     if (Which_Side == "F" || Which_Side == "B")
                     {
                         IMg1 = new System.Drawing.Bitmap((int)(S1.Width * _ScaleX), (int)(S1.Height * _ScaleY));
                     }
                     else
                     {
-                        IMg1 = new System.Drawing.Bitmap((int)(S1.Width * _ScaleX), (int)(S1.Height * _ScaleY));
+                        IMg1 = new System.Drawing.Bitmap((int)(S1.Width * _ScaleX), (int)((S1.Height + S2.Height) * _ScaleY));
                     }
                     using (Graphics img_grap = Graphics.FromImage(IMg1))
                     {
@@ -842,8 +842,8 @@ namespace Project_ID_Card_Part1
                                     _ScaleY = (float)(MyDpi) / 96;
                                     // The final size is taken from S1 even when only the back side
                                     // was drawn, so both sides are assumed to share the front
-                                    // panel's dimensions.
-                                    IMg1 = (RotateImage.Utilities.ResizeImage(_img_clone, (int)(S1.Width * _ScaleX), (int)(S1.Height * _ScaleY)));
+                                    // panel's dimensions; "BOTH" keeps the back's height below it.
+                                    IMg1 = (RotateImage.Utilities.ResizeImage(_img_clone, (int)(S1.Width * _ScaleX), (int)((Which_Side == "BOTH" ? S1.Height + S2.Height : S1.Height) * _ScaleY)));
                                     _img_clone.Dispose();
                                 }
                             }
