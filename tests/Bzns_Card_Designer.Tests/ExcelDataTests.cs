@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using Project_ID_Card_Part1;
 using Project_ID_Card_Part1.Forms.Card_Creation_mode;
@@ -102,7 +101,6 @@ namespace Bzns_Card_Designer.Tests
             Assert.Equal(new object[] { 1, 2, 3 }, f1.dataGridView_Card_Data.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells[0].Value));
             // Filled again by its worker, as a change on the card does, which leaves the list to the window's thread:
             // the record chosen stays chosen, and a card that binds nothing empties the list.
-            var filling = (System.ComponentModel.BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
             TextWriter console = Console.Out;
             var log = new StringWriter();
             Console.SetOut(log);   // where the program logs what it catches
@@ -112,12 +110,12 @@ namespace Bzns_Card_Designer.Tests
                 Assert.NotEqual(IntPtr.Zero, f1.dataGridView_Card_Data.Handle);   // as shown
                 f1.dataGridView_Card_Data.Rows[1].Selected = true;
                 f1.Fill_Card_Data_List_Thread_Fun();
-                while (filling.IsBusy) System.Windows.Forms.Application.DoEvents();
+                Form1Fixture.Wait_For_Record_List(f1);
                 Assert.Equal(1, Assert.Single(f1.dataGridView_Card_Data.SelectedRows.Cast<System.Windows.Forms.DataGridViewRow>()).Index);
                 f1.canvas.Controls.Clear();
                 f1.side2.Controls.Clear();
                 f1.Fill_Card_Data_List_Thread_Fun();
-                while (filling.IsBusy) System.Windows.Forms.Application.DoEvents();
+                Form1Fixture.Wait_For_Record_List(f1);
                 Assert.Empty(f1.dataGridView_Card_Data.Rows);
                 Assert.DoesNotContain("Cross-thread", log.ToString());
             }

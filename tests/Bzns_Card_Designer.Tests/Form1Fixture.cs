@@ -16,6 +16,13 @@ namespace Bzns_Card_Designer.Tests
             Program.YES_ITS_DEMO = true;
             Form = new Form1(string.Empty);
         }
+
+        /// <summary>Waits, handling the window's messages, until the record list worker has ended.</summary>
+        public static void Wait_For_Record_List(Form1 f1)
+        {
+            var filling = (System.ComponentModel.BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f1);
+            while (filling.IsBusy) System.Windows.Forms.Application.DoEvents();
+        }
     }
 
     [CollectionDefinition("Form1")]

@@ -83,8 +83,7 @@ namespace Bzns_Card_Designer.Tests
         {
             StartPage_Option old_option = f1.MyCard_StartPage_Option;
             DesignFileTests.New_Card(f1);
-            var filling = (BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
-            while (filling.IsBusy) Application.DoEvents();   // the record list fill ends first: it and the visitor load share the wait window
+            Form1Fixture.Wait_For_Record_List(f1);   // the record list fill ends first: it and the visitor load share the wait window
             f1.MyCard_StartPage_Option = StartPage_Option.SingleLiveMode;
             f1.Check_And_Create_Visitor_DB_File();
             var loading = (BackgroundWorker)typeof(Form1).GetField("Visito_DB_To_Card_Details_Thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);

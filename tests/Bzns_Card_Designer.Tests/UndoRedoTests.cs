@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Bzns_Card_Designer;
 using Project_ID_Card_Part1;
@@ -70,8 +68,7 @@ namespace Bzns_Card_Designer.Tests
             string name = "T40_" + Guid.NewGuid().ToString("N");
             string file = MyFunctions.Dataset_Path(name);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
-            var filling = (BackgroundWorker)typeof(Form1).GetField("backgroundWorker_Fill_Card_Data", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f1);
-            Action settle = () => { while (filling.IsBusy) Application.DoEvents(); };
+            Action settle = () => Form1Fixture.Wait_For_Record_List(f1);
             try
             {
                 Assert.NotEqual(IntPtr.Zero, f1.dataGridView_Card_Data.Handle);   // as shown, the list selects the first row it gets
